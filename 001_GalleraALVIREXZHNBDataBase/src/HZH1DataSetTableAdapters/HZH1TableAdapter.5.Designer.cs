@@ -1,0 +1,142 @@
+namespace Gallera.ALVIREX.ZHNB.DataBase.HZH1DataSetTableAdapters {
+    /// <summary>
+    ///Represents the connection and commands used to retrieve and save data.
+    ///</summary>
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    [global::System.ComponentModel.DataObjectAttribute(true)]
+    [global::System.ComponentModel.DesignerAttribute("Microsoft.VSDesigner.DataSource.Design.TableAdapterDesigner, Microsoft.VSDesigner" +
+        ", Version=8.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+    public partial class HZH1TableAdapter : global::System.ComponentModel.Component {
+        public void 市SpecialSummaryData(string hc101, string HZ001, string hC11Field, string tableName, string TableField1, string TableField2, string WhereClause, string specialMode) {
+            string strCommand = string.Empty;
+            string hz001Text = HZ001.Replace("'", "''");
+
+            this.Connection.Open();
+
+            if (HZ001.Trim() == "F") {
+                WhereClause = WhereClause + " and HZH1.HC101 =HC108.HC101 and IIf(len(TRIM(" + tableName + "." + TableField1 + "))>2," + tableName + "." + TableField1 + "=HC108." + hC11Field + ",left(" + tableName + "." + TableField1 + ",2)=left(HC108." + hC11Field + ",2))";
+            }
+            else {
+                WhereClause = WhereClause + "  and HZH1.HC101 =HC11.HC101 And HC11." + hC11Field + " = " + tableName + "." + TableField1 + "";
+            }
+            if (specialMode == "1") {
+                if (HZ001.Trim() == "F") {
+                    strCommand = "insert into HZH1 select * from (SELECT " + "HJ1001" + ", HC108.HC101 AS " + "HC101" +
+                       ", '" + hz001Text + "' AS HZ001, " + tableName + "." + TableField1 + " AS HZ002, "
+                       + tableName + "." + TableField2 + " AS HZ003," + field + "FROM HZH1, HC108, " + tableName + ""
+                       + WhereClause + " And HZ001='1' GROUP BY " + "HJ1001"
+                       + ",HC108." + "HC101" + "," + tableName + "." + TableField1 + ", " + tableName + "." + TableField2
+                       + " union SELECT " + "HJ1001" + ", left(HC108.HC101,4)+'00' AS " + "HC101" + ", '" + hz001Text + "' AS HZ001, " + tableName + "." + TableField1 + " AS HZ002, "
+                       + tableName + "." + TableField2 + " AS HZ003," + field + "FROM HZH1, HC108, " + tableName + ""
+                        + WhereClause + " And HZ001='1' GROUP BY " + "HJ1001" + ",left(HC108." + "HC101" + ",4)," + tableName + "." + TableField1 + ", " + tableName + "." + TableField2 + ")";
+                    this.CommandCollection[0].CommandText = strCommand;
+
+                    this.Adapter.SelectCommand = this.CommandCollection[0];
+                    this.Adapter.SelectCommand.ExecuteNonQuery();
+                    this.CommandCollection[0].CommandText = " insert into HZH1 SELECT " + "HJ1001" +
+                     ", left(HC108." + "HC101" + ",4)+'01' AS " + "HC101"
+                     + ", '" + hz001Text + "' AS HZ001, " + tableName + "." + TableField1 + " AS HZ002, "
+                     + tableName + "." + TableField2 + " AS HZ003," + field + "FROM HZH1, HC108, " + tableName + ""
+                     + WhereClause + " And mid(HC108.HC101,5,1) in ('0','1') and left(HC108.HC101,2) not in ('11','12','31','50') and mid(HZH1.HC101,3,2)<'21' And HZ001='1' GROUP BY " +
+                     "HJ1001" + ",left(HC108." + "HC101" + ",4)," + tableName + "." + TableField1 + ", " + tableName + "." + TableField2;
+
+
+                    this.Adapter.SelectCommand = this.CommandCollection[0];
+                    this.Adapter.SelectCommand.ExecuteNonQuery();
+                }
+
+                else {
+                    strCommand = "insert into HZH1 select * from (SELECT " + "HJ1001" + ", HC11.HC101 AS " + "HC101" +
+                            ", '" + hz001Text + "' AS HZ001, " + tableName + "." + TableField1 + " AS HZ002, "
+                            + tableName + "." + TableField2 + " AS HZ003," + field + "FROM HZH1, HC11, " + tableName + ""
+                            + WhereClause + " And HZ001='1' GROUP BY " + "HJ1001"
+                            + ",HC11." + "HC101" + "," + tableName + "." + TableField1 + ", " + tableName + "." + TableField2
+                            + " union SELECT " + "HJ1001" + ", left(HC11.HC101,4)+'00' AS " + "HC101" + ", '" + hz001Text + "' AS HZ001, " + tableName + "." + TableField1 + " AS HZ002, "
+                            + tableName + "." + TableField2 + " AS HZ003," + field + "FROM HZH1, HC11, " + tableName + ""
+                             + WhereClause + " And HZ001='1' GROUP BY " + "HJ1001" + ",left(HC11." + "HC101" + ",4)," + tableName + "." + TableField1 + ", " + tableName + "." + TableField2 + ")";
+                    this.CommandCollection[0].CommandText = strCommand;
+
+                    this.Adapter.SelectCommand = this.CommandCollection[0];
+                    this.Adapter.SelectCommand.ExecuteNonQuery();
+                    this.CommandCollection[0].CommandText = " insert into HZH1 SELECT " + "HJ1001" +
+                     ", left(HC11." + "HC101" + ",4)+'01' AS " + "HC101"
+                     + ", '" + hz001Text + "' AS HZ001, " + tableName + "." + TableField1 + " AS HZ002, "
+                     + tableName + "." + TableField2 + " AS HZ003," + field + "FROM HZH1, HC11, " + tableName + ""
+                     + WhereClause + " And mid(HC11.HC101,5,1) in ('0','1') and left(HC11.HC101,2) not in ('11','12','31','50') and mid(HZH1.HC101,3,2)<'21' And HZ001='1' GROUP BY " +
+                     "HJ1001" + ",left(HC11." + "HC101" + ",4)," + tableName + "." + TableField1 + ", " + tableName + "." + TableField2;
+
+
+                    this.Adapter.SelectCommand = this.CommandCollection[0];
+                    this.Adapter.SelectCommand.ExecuteNonQuery();
+                }
+            }
+            else {
+                if (HZ001.Trim() == "F") {
+                    strCommand = "insert into HSH1 select * from ("
+                       + "SELECT " + "HJ1001" + ", HC108.HC101 AS " + "HC101" + ", '"
+                       + hz001Text + "' AS HZ001, " + tableName + "." + TableField1 + " AS HS002, "
+                       + tableName + "." + TableField2 + " AS HS003,HZ002 AS HS004,HZ003 AS HS005,"
+                                    + field2 + "FROM HZH1, HC108, " + tableName + ""
+                       + WhereClause + " And HZ001='5' GROUP BY " + "HJ1001" + ",HC108." + "HC101" + "," + tableName
+                       + "." + TableField1 + ", " + tableName + "." + TableField2
+                                    + ", HZ002, HZ003 union SELECT " + "HJ1001" + ", left(HC108.HC101,4)+'00' AS " + "HC101" + ", '"
+                       + hz001Text + "' AS HZ001, " + tableName + "." + TableField1 +
+                                    " AS HS002, " + tableName + "." + TableField2
+                                    + " AS HS003,HZ002 AS HS004,HZ003 AS HS005," + field2 + "FROM HZH1, HC108, "
+                                    + tableName + "" + WhereClause + " And HZ001='5' GROUP BY " + "HJ1001" + ",left(HC108."
+                         + "HC101" + ",4)," + tableName + "." + TableField1 + ", " + tableName + "." + TableField2 + ", HZ002, HZ003)";
+                    this.CommandCollection[0].CommandText = strCommand;
+
+                    this.Adapter.SelectCommand = this.CommandCollection[0];
+                    this.Adapter.SelectCommand.ExecuteNonQuery();
+
+                    this.CommandCollection[0].CommandText = "insert into HSH1 SELECT " + "HJ1001" +
+                     ", left(HC108." + "HC101" + ",4)+'01' AS " + "HC101"
+                     + ", '" + hz001Text + "' AS HZ001, " + tableName + "." + TableField1 +
+                      " AS HS002, " + tableName + "." + TableField2
+                       + " AS HS003,HZ002 AS HS004,HZ003 AS HS005," + field2 +
+                      "FROM HZH1, HC108, " + tableName + "" + WhereClause + " And mid(HC108.HC101,5,1) in ('0','1') and left(HC108.HC101,2) not in ('11','12','31','50') and mid(HZH1.HC101,3,2)<'21' And HZ001='5' GROUP BY " + "HJ1001" + ",left(HC108." + "HC101" + ",4)," + tableName + "." + TableField1 + ", " + tableName + "." + TableField2 + ", HZ002, HZ003";
+
+                    this.Adapter.SelectCommand = this.CommandCollection[0];
+                    this.Adapter.SelectCommand.ExecuteNonQuery();
+                }
+                else {
+                    strCommand = "insert into HSH1 select * from ("
+                          + "SELECT " + "HJ1001" + ", HC11.HC101 AS " + "HC101" + ", '"
+                          + hz001Text + "' AS HZ001, " + tableName + "." + TableField1 + " AS HS002, "
+                          + tableName + "." + TableField2 + " AS HS003,HZ002 AS HS004,HZ003 AS HS005,"
+                                       + field2 + "FROM HZH1, HC11, " + tableName + ""
+                          + WhereClause + " And HZ001='5' GROUP BY " + "HJ1001" + ",HC11." + "HC101" + "," + tableName
+                          + "." + TableField1 + ", " + tableName + "." + TableField2
+                                       + ", HZ002, HZ003 union SELECT " + "HJ1001" + ", left(HC11.HC101,4)+'00' AS " + "HC101" + ", '"
+                          + hz001Text + "' AS HZ001, " + tableName + "." + TableField1 +
+                                       " AS HS002, " + tableName + "." + TableField2
+                                       + " AS HS003,HZ002 AS HS004,HZ003 AS HS005," + field2 + "FROM HZH1, HC11, "
+                                       + tableName + "" + WhereClause + " And HZ001='5' GROUP BY " + "HJ1001" + ",left(HC11."
+                            + "HC101" + ",4)," + tableName + "." + TableField1 + ", " + tableName + "." + TableField2 + ", HZ002, HZ003)";
+                    this.CommandCollection[0].CommandText = strCommand;
+
+                    this.Adapter.SelectCommand = this.CommandCollection[0];
+                    this.Adapter.SelectCommand.ExecuteNonQuery();
+
+                    this.CommandCollection[0].CommandText = "insert into HSH1 SELECT " + "HJ1001" +
+                     ", left(HC11." + "HC101" + ",4)+'01' AS " + "HC101"
+                     + ", '" + hz001Text + "' AS HZ001, " + tableName + "." + TableField1 +
+                      " AS HS002, " + tableName + "." + TableField2
+                       + " AS HS003,HZ002 AS HS004,HZ003 AS HS005," + field2 +
+                      "FROM HZH1, HC11, " + tableName + "" + WhereClause + " And mid(HC11.HC101,5,1) in ('0','1') and left(HC11.HC101,2) not in ('11','12','31','50') and mid(HC11.HC101,3,2)<'21' And HZ001='5' GROUP BY " + "HJ1001" + ",left(HC11." + "HC101" + ",4)," + tableName + "." + TableField1 + ", " + tableName + "." + TableField2 + ", HZ002, HZ003";
+
+                    this.Adapter.SelectCommand = this.CommandCollection[0];
+                    this.Adapter.SelectCommand.ExecuteNonQuery();
+                }
+            }
+
+            this.Connection.Close();
+        }
+    }
+}
+
+#pragma warning restore 1591

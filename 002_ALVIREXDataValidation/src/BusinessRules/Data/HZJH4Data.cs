@@ -1,0 +1,9 @@
+using System.Data.OleDb;
+
+
+namespace ALVIREX.DataValidation.BusinessRules.Data
+{
+    class HZJH4Data
+    {
+    }
+}

@@ -1,0 +1,9 @@
+using ALVIREX.DataValidation.BusinessRules.Data;
+using System.Windows.Forms;
+
+namespace ALVIREX.DataValidation.BusinessRules
+{
+    class ENameToCName
+    {
+    }
+}

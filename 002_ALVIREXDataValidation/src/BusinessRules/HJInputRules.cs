@@ -1,0 +1,14 @@
+using System.Windows.Forms;
+using Gallera.ALVIREX.ZHNB.DataBase;
+using Gallera.ALVIREX.ZHNB.DataBase.HCDataSetTableAdapters;
+using ALVIREX.DataValidation.BusinessRules.Data ;
+using ALVIREX.DataValidation.BusinessRules.ControlRules;
+namespace ALVIREX.DataValidation.BusinessRules
+{
+    class HJInputRules
+    {
+        public HJInputRules()
+        {
+        }
+    }
+}
