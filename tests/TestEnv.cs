@@ -1,0 +1,46 @@
+using System;
+using System.IO;
+using System.Runtime.InteropServices;
+using System.Windows.Forms;
+using ALVIREX.DataValidation;
+
+/// <summary>
+/// The program finds its files from Application.StartupPath (bin\ beside Data\). The test host starts from the SDK's
+/// folder, so each test run makes a copy of the program's bin\*.config and Data\*.mdb in a temp folder and makes this
+/// process look as if the program had started there.
+/// </summary>
+static class TestEnv
+{
+    [DllImport("__Internal")]
+    static extern int mono_runtime_set_main_args(int argc, string[] argv);
+
+    static readonly string program = Path.GetFullPath(Path.Combine(
+        Path.GetDirectoryName(new Uri(typeof(TestEnv).Assembly.CodeBase).LocalPath), "..", "..", "..", "..", "002_ALVIREXDataValidation"));
+    public static readonly string Root = Path.Combine(Path.GetTempPath(), "alvirex-" + Guid.NewGuid().ToString("N"));
+
+    static TestEnv()
+    {
+        Directory.CreateDirectory(Path.Combine(Root, "bin"));
+        Directory.CreateDirectory(Path.Combine(Root, "Data"));
+        string exe = Path.Combine(Root, "bin", "ALVIREXDataValidation.exe");
+        File.Copy(Path.Combine(program, "bin", "ALVIREXDataValidation.exe"), exe);
+        mono_runtime_set_main_args(1, new[] { exe });
+        Fresh();
+    }
+
+    /// <summary>Fresh copies of the data files and the config; the program reads AccessStr again.</summary>
+    public static void Fresh()
+    {
+        foreach (string f in Directory.GetFiles(Path.Combine(program, "Data"), "*.mdb"))
+            File.Copy(f, Path.Combine(Root, "Data", Path.GetFileName(f)), true);
+        File.WriteAllText(Path.Combine(Root, "bin", "ALVIREXDataValidation.exe.config"),
+            File.ReadAllText(Path.Combine(program, "bin", "ALVIREXDataValidation.exe.config"))
+                .Replace(Path.Combine(program, "Data"), Path.Combine(Root, "Data")));
+        AppConfig.DBPath = null;
+    }
+
+    public static string DataFile(string name)
+    {
+        return Path.Combine(Root, "Data", name);
+    }
+}
