@@ -42,7 +42,6 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.Properties {
                 return ((string)(this["环境统计ConnectionString2"]));
             }
         }
-        }
 
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
