@@ -1,0 +1,29 @@
+namespace Gallera.ALVIREX.ZHNB.DataBase.HZJH2DataSetTableAdapters {
+    
+    
+    public partial class HZJH2TableAdapter : global::System.ComponentModel.Component {
+        
+        /// <summary>
+        ///按HZJH2DataTable的列生成Insert/Update/Delete命令，参数顺序同Insert、Update、Delete方法
+        ///</summary>
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitAdapter() {
+            this._adapter = global::Gallera.ALVIREX.ZHNB.DataBase.TableAdapterCommands.CreateAdapter(new global::Gallera.ALVIREX.ZHNB.DataBase.HZJH2DataSet.HZJH2DataTable(), this.Connection);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitConnection() {
+            this._connection = new global::System.Data.OleDb.OleDbConnection();
+            this._connection.ConnectionString = global::Gallera.ALVIREX.ZHNB.DataBase.Properties.Settings.Default.环境统计ConnectionString;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitCommandCollection() {
+            this._commandCollection = new global::System.Data.OleDb.OleDbCommand[1];
+            this._commandCollection[0] = new global::System.Data.OleDb.OleDbCommand();
+            this._commandCollection[0].Connection = this.Connection;
+            this._commandCollection[0].CommandText = "SELECT * FROM HZJH2";
+            this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+        }
+    }
+}
