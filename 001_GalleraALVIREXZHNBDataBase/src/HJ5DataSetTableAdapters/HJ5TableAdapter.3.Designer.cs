@@ -78,13 +78,6 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ5DataSetTableAdapters {
             this.Adapter.Fill(dataTable);
             return dataTable;
         }
-
-        private static string EscapeSqlText(string value) {
-            if (value == null) {
-                return null;
-            }
-            return value.Replace("'", "''");
-        }
     }
 }
 #pragma warning restore 1591

@@ -6,11 +6,6 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ5DataSetTableAdapters
 {
     public partial class HJ5TableAdapter
     {
-        private static string EscapeSqlLiteral(string value)
-        {
-            return value == null ? null : value.Replace("'", "''");
-        }
-
         public void 省SummaryData(string WhereClause, int HJ1001, string HZ001, int codeLength)
         {
             HZ001 = EscapeSqlLiteral(HZ001);
