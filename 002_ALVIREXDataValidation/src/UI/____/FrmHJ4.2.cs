@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.Collections;
 using C1.Win.C1Input;
 
-using ALVIREX.DataValidation.Interface;
 using ALVIREX.DataValidation.BusinessRules.Data;
 
 using ALVIREX.DataValidation.BusinessRules;

@@ -12,7 +12,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using ALVIREX.DataValidation.BusinessRules;
-using ALVIREX.DataValidation.UI.报表呈现;
 
 namespace ALVIREX.DataValidation.UI.数据录入
 {

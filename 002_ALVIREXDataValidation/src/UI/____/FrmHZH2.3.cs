@@ -12,12 +12,9 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using ALVIREX.DataValidation;
-using ALVIREX.DataValidation.DataSetData;
 using ALVIREX.DataValidation.BusinessRules;
 using ALVIREX.DataValidation.BusinessRules.Data;
-using ALVIREX.DataValidation.DataSetData.HZHDataSetTableAdapters;
 using ALVIREX.DataValidation.FrameWork;
-using ALVIREX.DataValidation.BusinessRules.Domain;
 
 namespace ALVIREX.DataValidation.UI.数据录入
 {

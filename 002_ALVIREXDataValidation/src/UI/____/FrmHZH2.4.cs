@@ -11,14 +11,7 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using ALVIREX.DataValidation.BusinessFacade;
 using ALVIREX.DataValidation.BusinessRules;
-using ALVIREX.DataValidation.Data;
-using ALVIREX.DataValidation.Enum;
-using ALVIREX.DataValidation.EntityObject;
-using ALVIREX.DataValidation.Helper;
-using ALVIREX.DataValidation.UI.数据查询;
-using ALVIREX.DataValidation.UI.辅助功能;
 
 namespace ALVIREX.DataValidation.UI.数据录入
 {

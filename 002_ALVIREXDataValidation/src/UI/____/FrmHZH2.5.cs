@@ -8,14 +8,10 @@
  */
 using System;
 using System.Windows.Forms;
-using Gallera.DataTransfer;
-using Gallera.Common;
-using EnvStatItem.DataLayer.BLL;
 using Gallera.ALVIREX.ZHNB.DataBase;
 using Microsoft.Win32;
 using C1.Win.C1Input;
 using ALVIREX.DataValidation.BusinessRules;
-using ALVIREX.DataValidation.ValidationResult;
 namespace ALVIREX.DataValidation.UI.数据录入
 {
     public partial class FrmHZH2 : Form
