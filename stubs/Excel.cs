@@ -50,7 +50,7 @@ namespace Microsoft.Office.Interop.Excel
     public class Workbook
     {
         private readonly HSSFWorkbook book = new HSSFWorkbook();
-        public readonly Sheets Sheets;
+        internal readonly Sheets Sheets;
         internal Workbook() { Sheets = new Sheets(new Worksheet(book.CreateSheet("Sheet1"))); }
 
         //xlWorkbookNormal：Excel 97-2003 工作簿（.xls）
