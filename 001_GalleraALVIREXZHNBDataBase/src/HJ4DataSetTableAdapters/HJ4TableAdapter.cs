@@ -286,7 +286,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ4DataSetTableAdapters {
             global::System.Collections.Generic.List<object> tempValues = new global::System.Collections.Generic.List<object>();
             for (int i = 0; i < levels.Length; i += 2) {
                 string select = "SELECT HJ1001, " + levels[i] + " AS HC101, ? AS HZ001, ? AS HZ002, ? AS HZ003, ";
-                hz3.Add(select + "count(HJ1002) AS HZ301, " + field + "FROM HJ4 " + levels[i + 1] + " GROUP BY HJ1001, " + levels[i]);
+                hz3.Add(select + "count(HJ1002) AS HZ301, Null AS HZ302, " + field + "FROM HJ4 " + levels[i + 1] + " GROUP BY HJ1001, " + levels[i]);
                 temp.Add(select + "count(HJ1002) AS HZ302 FROM HJ4 " + levels[i + 1] + " And Year(HJ4009) = ? GROUP BY HJ1001, " + levels[i]);
                 hz3Values.AddRange(new object[] { HZ001, HZ002, HZ003 });
                 tempValues.AddRange(new object[] { HZ001, HZ002, HZ003, global::System.Convert.ToInt32(HJ1001) });
@@ -294,7 +294,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ4DataSetTableAdapters {
             this.Connection.Open();
             this.Adapter.SelectCommand = this.CreateCommand("INSERT INTO HZ3 SELECT * FROM (" + string.Join(" union ", hz3.ToArray()) + ")", hz3Values.ToArray());
             this.Adapter.SelectCommand.ExecuteNonQuery();
-            this.Adapter.SelectCommand = this.CreateCommand("INSERT INTO tempHZ3 SELECT * FROM (" + string.Join(" union ", temp.ToArray()) + ")", tempValues.ToArray());
+            this.Adapter.SelectCommand = this.CreateCommand("INSERT INTO tempHZ3 (HJ1001, HC101, HZ001, HZ002, HZ003, HZ302) SELECT * FROM (" + string.Join(" union ", temp.ToArray()) + ")", tempValues.ToArray());
             this.Adapter.SelectCommand.ExecuteNonQuery();
             this.Connection.Close();
         }
