@@ -1,0 +1,107 @@
+using System;
+using System.Data;
+using ALVIREX.DataValidation;
+using Gallera.ALVIREX.ZHNB.DataBase;
+using Xunit;
+
+/// <summary>The program's own data code on the data files: the Jet SQL it writes gives what Jet gives.</summary>
+public class JetDataTests
+{
+    readonly SqlImplimentation db = new SqlImplimentation();
+
+    public JetDataTests()
+    {
+        TestEnv.Fresh();
+        CodeTableImport.Connection = AppConfig.GxConnection;
+        CodeTableImport.Connection.Open();
+    }
+
+    DataTable Sql(string sql)
+    {
+        return db.SqlExcuteAccess(sql, AppConfig.GxConString);
+    }
+
+    [Fact]
+    public void FillRunsActionQueriesAndJetFunctions()
+    {
+        Assert.Equal(0, Sql("insert into HC71 (HC701, HC702) values ('12345678', 'a')").Columns.Count);
+        Sql("insert into HZ2 (HJ1001, HC101, HZ001, HZ002, HZ201, HZ202) values (2008, '110000', 'c', '1', 7, 2)");
+        CodeTableImport.UpdateHC701();
+
+        DataRow r = Sql("select left(HC701,2)+'00', right(HC701,4), mid(HC701,3,2), len(HC701), CSTR(HZ201)+','+HC101, HZ201/HZ202, cdbl(HZ202) from HC71, HZ2 where HZ001 = 'C'").Rows[0];
+        Assert.Equal(new object[] { "1200", "7800", "34", 10L, "7,110000", 3.5, 2.0 }, r.ItemArray);
+        Assert.Empty(Sql("delete * from HZ2").Rows);
+        Assert.Empty(Sql("select * from HZ2").Rows);
+    }
+
+    [Fact]
+    public void UpdateJoinsAndTheSavedQueryRefreshHZH2()
+    {
+        Sql("insert into HZH1 (HJ1001, HC101, HZ001, HZ002, HZH1072, HZH1074, HZH1076) values (2008, '110000', '1', '2', 200, 30, 20)");
+        Sql("insert into HZH2 (HJ1001, HC101, HZ001, HZ002, HZH2046) values (2008, '110000', '1', '2', 0)");
+        CodeTableImport.CreateHJJRefreshHZH2();
+        CodeTableImport.refreshHZH2();
+        // Jet assigns in order: HZH2051 sees the new HZH2046/HZH2048/HZH2050
+        Assert.Equal(new object[] { 200.0, 25.0 }, Sql("select HZH2046, HZH2051 from HZH2").Rows[0].ItemArray);
+
+        Sql("insert into HC7 (hc701, hc702) values ('4411', '火电')");
+        Sql("insert into HZ1 (HJ1001, HC101, HZ001, HZ002) values (2008, '110000', '4', '4411')");
+        CodeTableImport.updatehC702("HZ1");
+        Assert.Equal("火电", Sql("select HZ003 from HZ1").Rows[0][0]);
+    }
+
+    [Fact]
+    public void SelectIntoAndOtherDatabaseFiles()
+    {
+        Sql("select * into temptable from HZ1 where 1=0");
+        DataTable copy = Sql("select * from temptable");
+        Assert.Equal(typeof(decimal), copy.Columns["HJ1001"].DataType);
+        Assert.Equal(typeof(double), copy.Columns["HZ1003"].DataType);
+
+        db.SqlExcuteAccess("insert into HHERR_REASON (表名, 校验信息, 不被选中) values ('HJ', 'x', false)", AppConfig.FreshCodeGxConString);
+        CodeTableImport.ReadHHERR_REASON();
+        Assert.Equal(1L, Sql("select count(*) from HHERR_REASON where 表名 = 'hj' and 不被选中 = false").Rows[0][0]);
+
+        Sql("insert into HZ1 (HJ1001, HC101, HZ001, HZ002) values (2008, '110000', '1', '2')");
+        string validate = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + TestEnv.DataFile("环境统计数据审核.mdb");
+        Sql("insert into tempHZ1 in '" + validate + "' select * from HZ1");
+        Assert.Single(db.SqlExcuteAccess("select * from tempHZ1", validate).Rows);
+    }
+
+    [Fact]
+    public void SavedSelectQueriesAndTheTableList()
+    {
+        CodeTableImport.CreateViewHJ1_1();
+        CodeTableImport.CreateViewHJJ();
+        CodeTableImport.CreateViewHJ3();
+        Assert.Equal(1, CodeTableImport.QueryTable("HJ"));
+        Assert.Equal(0, CodeTableImport.QueryTable("ViewHJ1_1"));
+        Sql("insert into HJ (HJ1001, HJ1002, HC101) values (2008, 'A1', '110000')");
+        Assert.Equal("A1", Sql("select HJ1_1.HJ1002 from ViewHJ1_1").Rows[0][0]);
+        CodeTableImport.DropCodeTable("ViewHJ1_1");
+        Assert.Empty(Sql("select * from sqlite_master where name = 'ViewHJ1_1'").Rows);
+    }
+
+    [Fact]
+    public void ColumnTypeAndPrimaryKeyChanges()
+    {
+        CodeTableImport.AlterColumnsType("HZ2", "HZ201", "float");
+        CodeTableImport.DeletePrimaryKey("HJ");
+        Sql("insert into HJ (HJ1001, HJ1002, HC101) values (2008, 'A1', '110000')");
+        Sql("insert into HJ (HJ1001, HJ1002, HC101) values (2008, 'A1', '110000')");
+        Assert.ThrowsAny<Exception>(() => CodeTableImport.AddPrimaryKey("HJ", "HJ1001,HJ1002,HC101"));
+        Sql("delete from HJ");
+        CodeTableImport.AddPrimaryKey("HJ", "HJ1001,HJ1002,HC101");
+        Assert.Equal(typeof(double), Sql("select HZ201 from HZ2").Columns[0].DataType);
+    }
+
+    [Fact]
+    public void HHStateBindsItsNamedMarkersByPosition()
+    {
+        HHState state = new HHState { constring = AppConfig.GxConString, hj1001 = 2008, hc101 = "110000", tableName = "HJ1_1", reason = "已审核" };
+        state.InsertHHState();
+        state.reason = "未审核";
+        state.UpdateHHState();
+        Assert.Equal("未审核", state.Query("HHState", "where HJ1001 = 2008").Rows[0]["HJ1_1"]);
+    }
+}
