@@ -86,6 +86,7 @@ namespace System.Data.OleDb
                     if (t[i] == "/")
                         t.InsertRange(i, new[] { "*", "1.0" });
                 Qualifiers(t, attached);
+                Aliases(t);
                 OrderByInUnion(t);
 
                 if (Is(t, 0, "delete") && Is(t, 1, "*"))
@@ -295,6 +296,57 @@ namespace System.Data.OleDb
             for (int i = 0; i + 2 < t.Count; i++)
                 if (IsName(t[i]) && t[i + 1] == "." && (i == 0 || t[i - 1] != ".") && !names.Contains(Name(t[i])))
                     t.RemoveRange(i, 2);
+        }
+
+        /// <summary>Jet 的选择列表可以用同一列表中其他列的别名：换成那一列的表达式</summary>
+        private static void Aliases(List<string> t)
+        {
+            foreach (int i in Depth0(t, 0, t.Count).Where(i => t[i] == "(").Reverse().ToList())
+            {
+                int close = Close(t, i);
+                List<string> inner = t.GetRange(i + 1, close - i - 1);
+                Aliases(inner);
+                t.RemoveRange(i + 1, close - i - 1);
+                t.InsertRange(i + 1, inner);
+            }
+            List<int> top = Depth0(t, 0, t.Count).ToList();
+            foreach (int select in top.Where(i => Is(t, i, "select")).Reverse())
+            {
+                int start = Is(t, select + 1, "distinct") || Is(t, select + 1, "all") ? select + 2 : select + 1;
+                int end = top.FirstOrDefault(i => i > select && (Is(t, i, "from") || Is(t, i, "union") || Is(t, i, "into")));
+                List<List<string>> items = Split(t, start, end > 0 ? end : t.Count, ",");
+                Dictionary<string, List<string>> aliases = new Dictionary<string, List<string>>(StringComparer.OrdinalIgnoreCase);
+                foreach (List<string> item in items.Where(x => x.Count > 2 && Is(x, x.Count - 2, "as")))
+                    aliases[Name(item[item.Count - 1])] = item.GetRange(0, item.Count - 2);
+                if (aliases.Count == 0)
+                    continue;
+                List<string> list = new List<string>();
+                foreach (List<string> item in items)
+                {
+                    string own = item.Count > 2 && Is(item, item.Count - 2, "as") ? Name(item[item.Count - 1]) : null;
+                    List<string> value = item;
+                    for (int pass = 0; pass < 3; pass++)
+                    {
+                        List<string> next = new List<string>();
+                        int last = own == null ? value.Count : value.Count - 2;
+                        for (int k = 0; k < value.Count; k++)
+                        {
+                            List<string> expression;
+                            if (k < last && IsName(value[k]) && (k == 0 || value[k - 1] != ".") && (k + 1 == value.Count || value[k + 1] != "(" && value[k + 1] != ".")
+                                && !string.Equals(Name(value[k]), own, StringComparison.OrdinalIgnoreCase) && aliases.TryGetValue(Name(value[k]), out expression) && !(expression.Count == 1 && Name(expression[0]).Equals(Name(value[k]), StringComparison.OrdinalIgnoreCase)))
+                                next.AddRange(new[] { "(" }.Concat(expression).Concat(new[] { ")" }));
+                            else
+                                next.Add(value[k]);
+                        }
+                        value = next;
+                    }
+                    if (list.Count > 0) list.Add(",");
+                    list.AddRange(value);
+                }
+                int stop = end > 0 ? end : t.Count;
+                t.RemoveRange(start, stop - start);
+                t.InsertRange(start, list);
+            }
         }
 
         /// <summary>UNION 前一分支里的 ORDER BY 去掉（SQLite 只许写在最后）</summary>
