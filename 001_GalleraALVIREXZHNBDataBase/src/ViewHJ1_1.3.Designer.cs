@@ -6,11 +6,6 @@ namespace Gallera.ALVIREX.ZHNB.DataBase {
     ///</summary>
     public partial class ViewHJ1_1 : global::System.Data.DataSet {
 
-        private static string EscapeSqlLiteral(string value)
-        {
-            return value == null ? null : value.Replace("'", "''");
-        }
-
         public static void 市hJ1_2SummaryData(string WhereClause, string HZ001, string HZ002, string HZ003, string tempPath)
         {
             HZ001 = EscapeSqlLiteral(HZ001);

@@ -4,13 +4,6 @@ namespace Gallera.ALVIREX.ZHNB.DataBase {
     /// <summary>
     ///表示类型化数据集。
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("ViewHJ1_1")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class ViewHJ1_1 : System.Data.DataSet {
         private static string fieldhJ1_2 = "count(HJ1002) as HZH1004 " +
             ", sum(HJ1_2001) as HZH1005, sum(HJ1_2002) as HZH1006, sum(HJ1_2003) as HZH1007" +

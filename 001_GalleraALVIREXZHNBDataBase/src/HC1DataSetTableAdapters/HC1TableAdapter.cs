@@ -1,0 +1,162 @@
+using System;
+using System.Data;
+using System.Data.Common;
+using System.Data.OleDb;
+
+namespace Gallera.ALVIREX.ZHNB.DataBase.HC1DataSetTableAdapters {
+    
+    
+    [System.ComponentModel.DataObject(true)]
+    [System.ComponentModel.ToolboxItem(true)]
+    [System.ComponentModel.Designer("Microsoft.VSDesigner.DataSource.Design.TableAdapterDesigner, Microsoft.VSDesigner, Version=8.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+    [System.ComponentModel.Design.HelpKeyword("vs.data.TableAdapter")]
+    [System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+    [System.ComponentModel.DesignerCategory("code")]
+    public class HC1TableAdapter : System.ComponentModel.Component {
+        
+        private OleDbDataAdapter _adapter;
+        private OleDbConnection _connection;
+        private OleDbCommand[] _commandCollection;
+        private bool _clearBeforeFill;
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        public HC1TableAdapter() {
+            this.ClearBeforeFill = true;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        private OleDbDataAdapter Adapter {
+            get {
+                if (this._adapter == null) {
+                    this.InitAdapter();
+                }
+                return this._adapter;
+            }
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        public OleDbConnection Connection {
+            get {
+                if (this._connection == null) {
+                    this.InitConnection();
+                }
+                return this._connection;
+            }
+            set {
+                this._connection = value;
+                if (this.Adapter.InsertCommand != null) {
+                    this.Adapter.InsertCommand.Connection = value;
+                }
+                foreach (OleDbCommand command in this.CommandCollection) {
+                    if (command != null) {
+                        command.Connection = value;
+                    }
+                }
+            }
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        protected OleDbCommand[] CommandCollection {
+            get {
+                if (this._commandCollection == null) {
+                    this.InitCommandCollection();
+                }
+                return this._commandCollection;
+            }
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        public bool ClearBeforeFill {
+            get {
+                return this._clearBeforeFill;
+            }
+            set {
+                this._clearBeforeFill = value;
+            }
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        private void InitAdapter() {
+            this._adapter = new OleDbDataAdapter();
+            DataTableMapping tableMapping = new DataTableMapping();
+            tableMapping.SourceTable = "Table";
+            tableMapping.DataSetTable = "HC1";
+            tableMapping.ColumnMappings.Add("ID", "ID");
+            tableMapping.ColumnMappings.Add("HC101", "HC101");
+            tableMapping.ColumnMappings.Add("HC102", "HC102");
+            tableMapping.ColumnMappings.Add("HC103", "HC103");
+            tableMapping.ColumnMappings.Add("HC108", "HC108");
+            this._adapter.TableMappings.Add(tableMapping);
+            this._adapter.InsertCommand = new OleDbCommand();
+            this._adapter.InsertCommand.Connection = this.Connection;
+            this._adapter.InsertCommand.CommandText = "INSERT INTO `HC1` (`HC101`, `HC102`, `HC103`, `HC108`) VALUES (?, ?, ?, ?)";
+            this._adapter.InsertCommand.CommandType = CommandType.Text;
+            this._adapter.InsertCommand.Parameters.Add(new OleDbParameter("HC101", OleDbType.VarWChar, 0, ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "HC101", DataRowVersion.Current, false, null));
+            this._adapter.InsertCommand.Parameters.Add(new OleDbParameter("HC102", OleDbType.VarWChar, 0, ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "HC102", DataRowVersion.Current, false, null));
+            this._adapter.InsertCommand.Parameters.Add(new OleDbParameter("HC103", OleDbType.Boolean, 0, ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "HC103", DataRowVersion.Current, false, null));
+            this._adapter.InsertCommand.Parameters.Add(new OleDbParameter("HC108", OleDbType.VarWChar, 0, ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "HC108", DataRowVersion.Current, false, null));
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        private void InitConnection() {
+            this._connection = new OleDbConnection();
+            this._connection.ConnectionString = Gallera.ALVIREX.ZHNB.DataBase.Properties.Settings.Default.环境统计ConnectionString;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        private void InitCommandCollection() {
+            this._commandCollection = new OleDbCommand[3];
+            this._commandCollection[0] = new OleDbCommand();
+            this._commandCollection[0].Connection = this.Connection;
+            this._commandCollection[0].CommandText = "SELECT ID, HC101, HC102, HC103, HC108 FROM HC1";
+            this._commandCollection[0].CommandType = CommandType.Text;
+            this._commandCollection[1] = new OleDbCommand();
+            this._commandCollection[1].Connection = this.Connection;
+            this._commandCollection[1].CommandType = CommandType.Text;
+            this._commandCollection[2] = new OleDbCommand();
+            this._commandCollection[2].Connection = this.Connection;
+            this._commandCollection[2].CommandType = CommandType.Text;
+        }
+
+        [System.ComponentModel.DataObjectMethod(System.ComponentModel.DataObjectMethodType.Fill, true)]
+        [System.ComponentModel.Design.HelpKeyword("vs.data.TableAdapter")]
+        [System.Diagnostics.DebuggerNonUserCode]
+        public virtual int Fill(HC1DataSet.HC1DataTable dataTable) {
+            this.Adapter.SelectCommand = this.CommandCollection[0];
+            if (this.ClearBeforeFill) {
+                dataTable.Clear();
+            }
+            return this.Adapter.Fill(dataTable);
+        }
+
+        /// <summary>
+        /// 按条件取行政区划
+        /// </summary>
+        public int Fill(HC1DataSet.HC1DataTable dataTable, string WhereClause) {
+            this.CommandCollection[1].CommandText = "SELECT * FROM HC1" + WhereClause;
+            this.Adapter.SelectCommand = this.CommandCollection[1];
+            if (this.ClearBeforeFill) {
+                dataTable.Clear();
+            }
+            return this.Adapter.Fill(dataTable);
+        }
+
+        /// <summary>
+        /// 按条件取行政区代码和“代码|名称”，供列表绑定
+        /// </summary>
+        public int FillUnite(HC1DataSet.HC1DataTable dataTable, string WhereClause) {
+            this.CommandCollection[2].CommandText = "SELECT ID, HC101, HC101 + '|' + HC102 AS HC102 FROM HC1" + WhereClause;
+            this.Adapter.SelectCommand = this.CommandCollection[2];
+            if (this.ClearBeforeFill) {
+                dataTable.Clear();
+            }
+            return this.Adapter.Fill(dataTable);
+        }
+
+        [System.ComponentModel.Design.HelpKeyword("vs.data.TableAdapter")]
+        [System.Diagnostics.DebuggerNonUserCode]
+        public virtual int Update(HC1DataSet.HC1DataTable dataTable) {
+            return this.Adapter.Update(dataTable);
+        }
+    }
+}

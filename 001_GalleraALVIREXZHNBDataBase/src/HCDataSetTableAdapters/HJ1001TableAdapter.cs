@@ -1,0 +1,180 @@
+using System;
+using System.Data;
+using System.Data.Common;
+using System.Data.OleDb;
+
+namespace Gallera.ALVIREX.ZHNB.DataBase.HCDataSetTableAdapters {
+    
+    
+    [System.ComponentModel.DataObject(true)]
+    [System.ComponentModel.ToolboxItem(true)]
+    [System.ComponentModel.Designer("Microsoft.VSDesigner.DataSource.Design.TableAdapterDesigner, Microsoft.VSDesigner, Version=8.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+    [System.ComponentModel.Design.HelpKeyword("vs.data.TableAdapter")]
+    [System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+    [System.ComponentModel.DesignerCategory("code")]
+    public class HJ1001TableAdapter : System.ComponentModel.Component {
+        
+        private OleDbDataAdapter _adapter;
+        private OleDbConnection _connection;
+        private OleDbCommand[] _commandCollection;
+        private bool _clearBeforeFill;
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        public HJ1001TableAdapter() {
+            this.ClearBeforeFill = true;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        private OleDbDataAdapter Adapter {
+            get {
+                if (this._adapter == null) {
+                    this.InitAdapter();
+                }
+                return this._adapter;
+            }
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        public OleDbConnection Connection {
+            get {
+                if (this._connection == null) {
+                    this.InitConnection();
+                }
+                return this._connection;
+            }
+            set {
+                this._connection = value;
+                if (this.Adapter.InsertCommand != null) {
+                    this.Adapter.InsertCommand.Connection = value;
+                }
+                foreach (OleDbCommand command in this.CommandCollection) {
+                    if (command != null) {
+                        command.Connection = value;
+                    }
+                }
+            }
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        protected OleDbCommand[] CommandCollection {
+            get {
+                if (this._commandCollection == null) {
+                    this.InitCommandCollection();
+                }
+                return this._commandCollection;
+            }
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        public bool ClearBeforeFill {
+            get {
+                return this._clearBeforeFill;
+            }
+            set {
+                this._clearBeforeFill = value;
+            }
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        private void InitAdapter() {
+            this._adapter = new OleDbDataAdapter();
+            DataTableMapping tableMapping = new DataTableMapping();
+            tableMapping.SourceTable = "Table";
+            tableMapping.DataSetTable = "HJ1001";
+            tableMapping.ColumnMappings.Add("HJ1001", "HJ1001");
+            this._adapter.TableMappings.Add(tableMapping);
+            this._adapter.InsertCommand = new OleDbCommand();
+            this._adapter.InsertCommand.Connection = this.Connection;
+            this._adapter.InsertCommand.CommandText = "INSERT INTO `HJ1001` (`HJ1001`) VALUES (?)";
+            this._adapter.InsertCommand.CommandType = CommandType.Text;
+            this._adapter.InsertCommand.Parameters.Add(new OleDbParameter("HJ1001", OleDbType.SmallInt, 0, ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "HJ1001", DataRowVersion.Current, false, null));
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        private void InitConnection() {
+            this._connection = new OleDbConnection();
+            this._connection.ConnectionString = Gallera.ALVIREX.ZHNB.DataBase.Properties.Settings.Default.环境统计ConnectionString;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        private void InitCommandCollection() {
+            this._commandCollection = new OleDbCommand[3];
+            this._commandCollection[0] = new OleDbCommand();
+            this._commandCollection[0].Connection = this.Connection;
+            this._commandCollection[0].CommandText = "SELECT HJ1001 FROM HJ1001";
+            this._commandCollection[0].CommandType = CommandType.Text;
+            this._commandCollection[1] = new OleDbCommand();
+            this._commandCollection[1].Connection = this.Connection;
+            this._commandCollection[1].CommandText = "SELECT HJ1001 FROM HJ1001";
+            this._commandCollection[1].CommandType = CommandType.Text;
+            this._commandCollection[2] = new OleDbCommand();
+            this._commandCollection[2].Connection = this.Connection;
+            this._commandCollection[2].CommandText = "DELETE FROM HJ1001";
+            this._commandCollection[2].CommandType = CommandType.Text;
+        }
+
+        /// <summary>
+        /// 统计年份
+        /// </summary>
+        [System.Diagnostics.DebuggerNonUserCode]
+        public virtual int GetHJ1001() {
+            OleDbCommand command = this.CommandCollection[1];
+            ConnectionState previousConnectionState = command.Connection.State;
+            if ((command.Connection.State & ConnectionState.Open) != ConnectionState.Open) {
+                command.Connection.Open();
+            }
+            object returnValue;
+            try {
+                returnValue = command.ExecuteScalar();
+            }
+            finally {
+                if (previousConnectionState == ConnectionState.Closed) {
+                    command.Connection.Close();
+                }
+            }
+            if (returnValue == null || returnValue.GetType() == typeof(DBNull)) {
+                return 0;
+            }
+            return Convert.ToInt32(returnValue);
+        }
+
+        /// <summary>
+        /// 清除统计年份
+        /// </summary>
+        [System.Diagnostics.DebuggerNonUserCode]
+        public virtual int Delete() {
+            OleDbCommand command = this.CommandCollection[2];
+            ConnectionState previousConnectionState = command.Connection.State;
+            if ((command.Connection.State & ConnectionState.Open) != ConnectionState.Open) {
+                command.Connection.Open();
+            }
+            try {
+                return command.ExecuteNonQuery();
+            }
+            finally {
+                if (previousConnectionState == ConnectionState.Closed) {
+                    command.Connection.Close();
+                }
+            }
+        }
+
+        [System.ComponentModel.DataObjectMethod(System.ComponentModel.DataObjectMethodType.Insert, true)]
+        [System.ComponentModel.Design.HelpKeyword("vs.data.TableAdapter")]
+        [System.Diagnostics.DebuggerNonUserCode]
+        public virtual int Insert(short HJ1001) {
+            this.Adapter.InsertCommand.Parameters[0].Value = HJ1001;
+            ConnectionState previousConnectionState = this.Adapter.InsertCommand.Connection.State;
+            if ((this.Adapter.InsertCommand.Connection.State & ConnectionState.Open) != ConnectionState.Open) {
+                this.Adapter.InsertCommand.Connection.Open();
+            }
+            try {
+                return this.Adapter.InsertCommand.ExecuteNonQuery();
+            }
+            finally {
+                if (previousConnectionState == ConnectionState.Closed) {
+                    this.Adapter.InsertCommand.Connection.Close();
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,138 @@
+using System;
+using System.Data;
+using System.Data.Common;
+using System.Data.OleDb;
+
+namespace Gallera.ALVIREX.ZHNB.DataBase.UNITDataSetTableAdapters {
+    
+    
+    [System.ComponentModel.DataObject(true)]
+    [System.ComponentModel.ToolboxItem(true)]
+    [System.ComponentModel.Designer("Microsoft.VSDesigner.DataSource.Design.TableAdapterDesigner, Microsoft.VSDesigner, Version=8.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+    [System.ComponentModel.Design.HelpKeyword("vs.data.TableAdapter")]
+    [System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+    [System.ComponentModel.DesignerCategory("code")]
+    public class UNITTableAdapter : System.ComponentModel.Component {
+        
+        private OleDbDataAdapter _adapter;
+        private OleDbConnection _connection;
+        private OleDbCommand[] _commandCollection;
+        private bool _clearBeforeFill;
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        public UNITTableAdapter() {
+            this.ClearBeforeFill = true;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        private OleDbDataAdapter Adapter {
+            get {
+                if (this._adapter == null) {
+                    this.InitAdapter();
+                }
+                return this._adapter;
+            }
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        public OleDbConnection Connection {
+            get {
+                if (this._connection == null) {
+                    this.InitConnection();
+                }
+                return this._connection;
+            }
+            set {
+                this._connection = value;
+                if (this.Adapter.InsertCommand != null) {
+                    this.Adapter.InsertCommand.Connection = value;
+                }
+                foreach (OleDbCommand command in this.CommandCollection) {
+                    if (command != null) {
+                        command.Connection = value;
+                    }
+                }
+            }
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        protected OleDbCommand[] CommandCollection {
+            get {
+                if (this._commandCollection == null) {
+                    this.InitCommandCollection();
+                }
+                return this._commandCollection;
+            }
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        public bool ClearBeforeFill {
+            get {
+                return this._clearBeforeFill;
+            }
+            set {
+                this._clearBeforeFill = value;
+            }
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        private void InitAdapter() {
+            this._adapter = new OleDbDataAdapter();
+            DataTableMapping tableMapping = new DataTableMapping();
+            tableMapping.SourceTable = "Table";
+            tableMapping.DataSetTable = "UNIT";
+            tableMapping.ColumnMappings.Add("表名", "表名");
+            tableMapping.ColumnMappings.Add("字段名", "字段名");
+            tableMapping.ColumnMappings.Add("字段中文名", "字段中文名");
+            tableMapping.ColumnMappings.Add("字段类型", "字段类型");
+            tableMapping.ColumnMappings.Add("单位", "单位");
+            tableMapping.ColumnMappings.Add("序号", "序号");
+            this._adapter.TableMappings.Add(tableMapping);
+            this._adapter.InsertCommand = new OleDbCommand();
+            this._adapter.InsertCommand.Connection = this.Connection;
+            this._adapter.InsertCommand.CommandText = "INSERT INTO `UNIT` (`表名`, `字段名`, `字段中文名`, `字段类型`, `单位`, `序号`) VALUES (?, ?, ?, ?, ?, ?)";
+            this._adapter.InsertCommand.CommandType = CommandType.Text;
+            this._adapter.InsertCommand.Parameters.Add(new OleDbParameter("表名", OleDbType.VarWChar, 0, ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "表名", DataRowVersion.Current, false, null));
+            this._adapter.InsertCommand.Parameters.Add(new OleDbParameter("字段名", OleDbType.VarWChar, 0, ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "字段名", DataRowVersion.Current, false, null));
+            this._adapter.InsertCommand.Parameters.Add(new OleDbParameter("字段中文名", OleDbType.VarWChar, 0, ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "字段中文名", DataRowVersion.Current, false, null));
+            this._adapter.InsertCommand.Parameters.Add(new OleDbParameter("字段类型", OleDbType.VarWChar, 0, ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "字段类型", DataRowVersion.Current, false, null));
+            this._adapter.InsertCommand.Parameters.Add(new OleDbParameter("单位", OleDbType.VarWChar, 0, ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "单位", DataRowVersion.Current, false, null));
+            this._adapter.InsertCommand.Parameters.Add(new OleDbParameter("序号", OleDbType.Integer, 0, ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "序号", DataRowVersion.Current, false, null));
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        private void InitConnection() {
+            this._connection = new OleDbConnection();
+            this._connection.ConnectionString = Gallera.ALVIREX.ZHNB.DataBase.Properties.Settings.Default.环境统计ConnectionString;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        private void InitCommandCollection() {
+            this._commandCollection = new OleDbCommand[2];
+            this._commandCollection[0] = new OleDbCommand();
+            this._commandCollection[0].Connection = this.Connection;
+            this._commandCollection[0].CommandText = "SELECT 表名, 字段名, 字段中文名, 字段类型, 单位, 序号 FROM UNIT";
+            this._commandCollection[0].CommandType = CommandType.Text;
+            this._commandCollection[1] = new OleDbCommand();
+            this._commandCollection[1].Connection = this.Connection;
+            this._commandCollection[1].CommandType = CommandType.Text;
+        }
+
+        /// <summary>
+        /// 按条件取指标的中文名、类型和计量单位
+        /// </summary>
+        public DataTable Fill(string WhereClause) {
+            DataTable dataTable = new DataTable();
+            this.CommandCollection[1].CommandText = "SELECT * FROM UNIT" + WhereClause;
+            this.Adapter.SelectCommand = this.CommandCollection[1];
+            this.Adapter.Fill(dataTable);
+            return dataTable;
+        }
+
+        [System.ComponentModel.Design.HelpKeyword("vs.data.TableAdapter")]
+        [System.Diagnostics.DebuggerNonUserCode]
+        public virtual int Update(UNITDataSet.UNITDataTable dataTable) {
+            return this.Adapter.Update(dataTable);
+        }
+    }
+}
