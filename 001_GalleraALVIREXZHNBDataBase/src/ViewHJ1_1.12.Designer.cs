@@ -217,1250 +217,538 @@ namespace Gallera.ALVIREX.ZHNB.DataBase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1001Column {
-                get {
-                    return this.columnHJ1001;
-                }
-            }
+            public global::System.Data.DataColumn HJ1001Column { get { return this.columnHJ1001; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1002Column {
-                get {
-                    return this.columnHJ1002;
-                }
-            }
+            public global::System.Data.DataColumn HJ1002Column { get { return this.columnHJ1002; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HC401Column {
-                get {
-                    return this.columnHC401;
-                }
-            }
+            public global::System.Data.DataColumn HC401Column { get { return this.columnHC401; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1003Column {
-                get {
-                    return this.columnHJ1003;
-                }
-            }
+            public global::System.Data.DataColumn HJ1003Column { get { return this.columnHJ1003; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1004Column {
-                get {
-                    return this.columnHJ1004;
-                }
-            }
+            public global::System.Data.DataColumn HJ1004Column { get { return this.columnHJ1004; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1005Column {
-                get {
-                    return this.columnHJ1005;
-                }
-            }
+            public global::System.Data.DataColumn HJ1005Column { get { return this.columnHJ1005; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1006Column {
-                get {
-                    return this.columnHJ1006;
-                }
-            }
+            public global::System.Data.DataColumn HJ1006Column { get { return this.columnHJ1006; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1007Column {
-                get {
-                    return this.columnHJ1007;
-                }
-            }
+            public global::System.Data.DataColumn HJ1007Column { get { return this.columnHJ1007; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1008Column {
-                get {
-                    return this.columnHJ1008;
-                }
-            }
+            public global::System.Data.DataColumn HJ1008Column { get { return this.columnHJ1008; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1009Column {
-                get {
-                    return this.columnHJ1009;
-                }
-            }
+            public global::System.Data.DataColumn HJ1009Column { get { return this.columnHJ1009; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1010Column {
-                get {
-                    return this.columnHJ1010;
-                }
-            }
+            public global::System.Data.DataColumn HJ1010Column { get { return this.columnHJ1010; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1011Column {
-                get {
-                    return this.columnHJ1011;
-                }
-            }
+            public global::System.Data.DataColumn HJ1011Column { get { return this.columnHJ1011; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1012Column {
-                get {
-                    return this.columnHJ1012;
-                }
-            }
+            public global::System.Data.DataColumn HJ1012Column { get { return this.columnHJ1012; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1013Column {
-                get {
-                    return this.columnHJ1013;
-                }
-            }
+            public global::System.Data.DataColumn HJ1013Column { get { return this.columnHJ1013; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1014Column {
-                get {
-                    return this.columnHJ1014;
-                }
-            }
+            public global::System.Data.DataColumn HJ1014Column { get { return this.columnHJ1014; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1015Column {
-                get {
-                    return this.columnHJ1015;
-                }
-            }
+            public global::System.Data.DataColumn HJ1015Column { get { return this.columnHJ1015; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1016Column {
-                get {
-                    return this.columnHJ1016;
-                }
-            }
+            public global::System.Data.DataColumn HJ1016Column { get { return this.columnHJ1016; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1017Column {
-                get {
-                    return this.columnHJ1017;
-                }
-            }
+            public global::System.Data.DataColumn HJ1017Column { get { return this.columnHJ1017; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1018Column {
-                get {
-                    return this.columnHJ1018;
-                }
-            }
+            public global::System.Data.DataColumn HJ1018Column { get { return this.columnHJ1018; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HC101Column {
-                get {
-                    return this.columnHC101;
-                }
-            }
+            public global::System.Data.DataColumn HC101Column { get { return this.columnHC101; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HC201Column {
-                get {
-                    return this.columnHC201;
-                }
-            }
+            public global::System.Data.DataColumn HC201Column { get { return this.columnHC201; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HC301Column {
-                get {
-                    return this.columnHC301;
-                }
-            }
+            public global::System.Data.DataColumn HC301Column { get { return this.columnHC301; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HC501Column {
-                get {
-                    return this.columnHC501;
-                }
-            }
+            public global::System.Data.DataColumn HC501Column { get { return this.columnHC501; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1019Column {
-                get {
-                    return this.columnHJ1019;
-                }
-            }
+            public global::System.Data.DataColumn HJ1019Column { get { return this.columnHJ1019; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HC801Column {
-                get {
-                    return this.columnHC801;
-                }
-            }
+            public global::System.Data.DataColumn HC801Column { get { return this.columnHC801; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HC701Column {
-                get {
-                    return this.columnHC701;
-                }
-            }
+            public global::System.Data.DataColumn HC701Column { get { return this.columnHC701; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HC702Column {
-                get {
-                    return this.columnHC702;
-                }
-            }
+            public global::System.Data.DataColumn HC702Column { get { return this.columnHC702; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HCH01Column {
-                get {
-                    return this.columnHCH01;
-                }
-            }
+            public global::System.Data.DataColumn HCH01Column { get { return this.columnHCH01; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HCH02Column {
-                get {
-                    return this.columnHCH02;
-                }
-            }
+            public global::System.Data.DataColumn HCH02Column { get { return this.columnHCH02; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1021Column {
-                get {
-                    return this.columnHJ1021;
-                }
-            }
+            public global::System.Data.DataColumn HJ1021Column { get { return this.columnHJ1021; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1022Column {
-                get {
-                    return this.columnHJ1022;
-                }
-            }
+            public global::System.Data.DataColumn HJ1022Column { get { return this.columnHJ1022; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1023Column {
-                get {
-                    return this.columnHJ1023;
-                }
-            }
+            public global::System.Data.DataColumn HJ1023Column { get { return this.columnHJ1023; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1024Column {
-                get {
-                    return this.columnHJ1024;
-                }
-            }
+            public global::System.Data.DataColumn HJ1024Column { get { return this.columnHJ1024; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1025Column {
-                get {
-                    return this.columnHJ1025;
-                }
-            }
+            public global::System.Data.DataColumn HJ1025Column { get { return this.columnHJ1025; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1026Column {
-                get {
-                    return this.columnHJ1026;
-                }
-            }
+            public global::System.Data.DataColumn HJ1026Column { get { return this.columnHJ1026; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1027Column {
-                get {
-                    return this.columnHJ1027;
-                }
-            }
+            public global::System.Data.DataColumn HJ1027Column { get { return this.columnHJ1027; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1028Column {
-                get {
-                    return this.columnHJ1028;
-                }
-            }
+            public global::System.Data.DataColumn HJ1028Column { get { return this.columnHJ1028; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1029Column {
-                get {
-                    return this.columnHJ1029;
-                }
-            }
+            public global::System.Data.DataColumn HJ1029Column { get { return this.columnHJ1029; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1030Column {
-                get {
-                    return this.columnHJ1030;
-                }
-            }
+            public global::System.Data.DataColumn HJ1030Column { get { return this.columnHJ1030; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1031Column {
-                get {
-                    return this.columnHJ1031;
-                }
-            }
+            public global::System.Data.DataColumn HJ1031Column { get { return this.columnHJ1031; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1032Column {
-                get {
-                    return this.columnHJ1032;
-                }
-            }
+            public global::System.Data.DataColumn HJ1032Column { get { return this.columnHJ1032; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1033Column {
-                get {
-                    return this.columnHJ1033;
-                }
-            }
+            public global::System.Data.DataColumn HJ1033Column { get { return this.columnHJ1033; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1034Column {
-                get {
-                    return this.columnHJ1034;
-                }
-            }
+            public global::System.Data.DataColumn HJ1034Column { get { return this.columnHJ1034; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1035Column {
-                get {
-                    return this.columnHJ1035;
-                }
-            }
+            public global::System.Data.DataColumn HJ1035Column { get { return this.columnHJ1035; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1036Column {
-                get {
-                    return this.columnHJ1036;
-                }
-            }
+            public global::System.Data.DataColumn HJ1036Column { get { return this.columnHJ1036; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1037Column {
-                get {
-                    return this.columnHJ1037;
-                }
-            }
+            public global::System.Data.DataColumn HJ1037Column { get { return this.columnHJ1037; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1038Column {
-                get {
-                    return this.columnHJ1038;
-                }
-            }
+            public global::System.Data.DataColumn HJ1038Column { get { return this.columnHJ1038; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1039Column {
-                get {
-                    return this.columnHJ1039;
-                }
-            }
+            public global::System.Data.DataColumn HJ1039Column { get { return this.columnHJ1039; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1040Column {
-                get {
-                    return this.columnHJ1040;
-                }
-            }
+            public global::System.Data.DataColumn HJ1040Column { get { return this.columnHJ1040; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1041Column {
-                get {
-                    return this.columnHJ1041;
-                }
-            }
+            public global::System.Data.DataColumn HJ1041Column { get { return this.columnHJ1041; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1042Column {
-                get {
-                    return this.columnHJ1042;
-                }
-            }
+            public global::System.Data.DataColumn HJ1042Column { get { return this.columnHJ1042; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1043Column {
-                get {
-                    return this.columnHJ1043;
-                }
-            }
+            public global::System.Data.DataColumn HJ1043Column { get { return this.columnHJ1043; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1044Column {
-                get {
-                    return this.columnHJ1044;
-                }
-            }
+            public global::System.Data.DataColumn HJ1044Column { get { return this.columnHJ1044; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1045Column {
-                get {
-                    return this.columnHJ1045;
-                }
-            }
+            public global::System.Data.DataColumn HJ1045Column { get { return this.columnHJ1045; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1046Column {
-                get {
-                    return this.columnHJ1046;
-                }
-            }
+            public global::System.Data.DataColumn HJ1046Column { get { return this.columnHJ1046; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1047Column {
-                get {
-                    return this.columnHJ1047;
-                }
-            }
+            public global::System.Data.DataColumn HJ1047Column { get { return this.columnHJ1047; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1048Column {
-                get {
-                    return this.columnHJ1048;
-                }
-            }
+            public global::System.Data.DataColumn HJ1048Column { get { return this.columnHJ1048; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1049Column {
-                get {
-                    return this.columnHJ1049;
-                }
-            }
+            public global::System.Data.DataColumn HJ1049Column { get { return this.columnHJ1049; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1050Column {
-                get {
-                    return this.columnHJ1050;
-                }
-            }
+            public global::System.Data.DataColumn HJ1050Column { get { return this.columnHJ1050; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1051Column {
-                get {
-                    return this.columnHJ1051;
-                }
-            }
+            public global::System.Data.DataColumn HJ1051Column { get { return this.columnHJ1051; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1052Column {
-                get {
-                    return this.columnHJ1052;
-                }
-            }
+            public global::System.Data.DataColumn HJ1052Column { get { return this.columnHJ1052; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1053Column {
-                get {
-                    return this.columnHJ1053;
-                }
-            }
+            public global::System.Data.DataColumn HJ1053Column { get { return this.columnHJ1053; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1054Column {
-                get {
-                    return this.columnHJ1054;
-                }
-            }
+            public global::System.Data.DataColumn HJ1054Column { get { return this.columnHJ1054; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1055Column {
-                get {
-                    return this.columnHJ1055;
-                }
-            }
+            public global::System.Data.DataColumn HJ1055Column { get { return this.columnHJ1055; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1056Column {
-                get {
-                    return this.columnHJ1056;
-                }
-            }
+            public global::System.Data.DataColumn HJ1056Column { get { return this.columnHJ1056; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1057Column {
-                get {
-                    return this.columnHJ1057;
-                }
-            }
+            public global::System.Data.DataColumn HJ1057Column { get { return this.columnHJ1057; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1058Column {
-                get {
-                    return this.columnHJ1058;
-                }
-            }
+            public global::System.Data.DataColumn HJ1058Column { get { return this.columnHJ1058; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1059Column {
-                get {
-                    return this.columnHJ1059;
-                }
-            }
+            public global::System.Data.DataColumn HJ1059Column { get { return this.columnHJ1059; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1060Column {
-                get {
-                    return this.columnHJ1060;
-                }
-            }
+            public global::System.Data.DataColumn HJ1060Column { get { return this.columnHJ1060; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1061Column {
-                get {
-                    return this.columnHJ1061;
-                }
-            }
+            public global::System.Data.DataColumn HJ1061Column { get { return this.columnHJ1061; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1062Column {
-                get {
-                    return this.columnHJ1062;
-                }
-            }
+            public global::System.Data.DataColumn HJ1062Column { get { return this.columnHJ1062; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1063Column {
-                get {
-                    return this.columnHJ1063;
-                }
-            }
+            public global::System.Data.DataColumn HJ1063Column { get { return this.columnHJ1063; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1064Column {
-                get {
-                    return this.columnHJ1064;
-                }
-            }
+            public global::System.Data.DataColumn HJ1064Column { get { return this.columnHJ1064; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1065Column {
-                get {
-                    return this.columnHJ1065;
-                }
-            }
+            public global::System.Data.DataColumn HJ1065Column { get { return this.columnHJ1065; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1066Column {
-                get {
-                    return this.columnHJ1066;
-                }
-            }
+            public global::System.Data.DataColumn HJ1066Column { get { return this.columnHJ1066; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1067Column {
-                get {
-                    return this.columnHJ1067;
-                }
-            }
+            public global::System.Data.DataColumn HJ1067Column { get { return this.columnHJ1067; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1068Column {
-                get {
-                    return this.columnHJ1068;
-                }
-            }
+            public global::System.Data.DataColumn HJ1068Column { get { return this.columnHJ1068; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1069Column {
-                get {
-                    return this.columnHJ1069;
-                }
-            }
+            public global::System.Data.DataColumn HJ1069Column { get { return this.columnHJ1069; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1070Column {
-                get {
-                    return this.columnHJ1070;
-                }
-            }
+            public global::System.Data.DataColumn HJ1070Column { get { return this.columnHJ1070; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1071Column {
-                get {
-                    return this.columnHJ1071;
-                }
-            }
+            public global::System.Data.DataColumn HJ1071Column { get { return this.columnHJ1071; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1072Column {
-                get {
-                    return this.columnHJ1072;
-                }
-            }
+            public global::System.Data.DataColumn HJ1072Column { get { return this.columnHJ1072; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1073Column {
-                get {
-                    return this.columnHJ1073;
-                }
-            }
+            public global::System.Data.DataColumn HJ1073Column { get { return this.columnHJ1073; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1074Column {
-                get {
-                    return this.columnHJ1074;
-                }
-            }
+            public global::System.Data.DataColumn HJ1074Column { get { return this.columnHJ1074; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1075Column {
-                get {
-                    return this.columnHJ1075;
-                }
-            }
+            public global::System.Data.DataColumn HJ1075Column { get { return this.columnHJ1075; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1076Column {
-                get {
-                    return this.columnHJ1076;
-                }
-            }
+            public global::System.Data.DataColumn HJ1076Column { get { return this.columnHJ1076; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1077Column {
-                get {
-                    return this.columnHJ1077;
-                }
-            }
+            public global::System.Data.DataColumn HJ1077Column { get { return this.columnHJ1077; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1078Column {
-                get {
-                    return this.columnHJ1078;
-                }
-            }
+            public global::System.Data.DataColumn HJ1078Column { get { return this.columnHJ1078; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1079Column {
-                get {
-                    return this.columnHJ1079;
-                }
-            }
+            public global::System.Data.DataColumn HJ1079Column { get { return this.columnHJ1079; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1080Column {
-                get {
-                    return this.columnHJ1080;
-                }
-            }
+            public global::System.Data.DataColumn HJ1080Column { get { return this.columnHJ1080; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1081Column {
-                get {
-                    return this.columnHJ1081;
-                }
-            }
+            public global::System.Data.DataColumn HJ1081Column { get { return this.columnHJ1081; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1082Column {
-                get {
-                    return this.columnHJ1082;
-                }
-            }
+            public global::System.Data.DataColumn HJ1082Column { get { return this.columnHJ1082; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1083Column {
-                get {
-                    return this.columnHJ1083;
-                }
-            }
+            public global::System.Data.DataColumn HJ1083Column { get { return this.columnHJ1083; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1084Column {
-                get {
-                    return this.columnHJ1084;
-                }
-            }
+            public global::System.Data.DataColumn HJ1084Column { get { return this.columnHJ1084; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1085Column {
-                get {
-                    return this.columnHJ1085;
-                }
-            }
+            public global::System.Data.DataColumn HJ1085Column { get { return this.columnHJ1085; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1086Column {
-                get {
-                    return this.columnHJ1086;
-                }
-            }
+            public global::System.Data.DataColumn HJ1086Column { get { return this.columnHJ1086; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1087Column {
-                get {
-                    return this.columnHJ1087;
-                }
-            }
+            public global::System.Data.DataColumn HJ1087Column { get { return this.columnHJ1087; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1088Column {
-                get {
-                    return this.columnHJ1088;
-                }
-            }
+            public global::System.Data.DataColumn HJ1088Column { get { return this.columnHJ1088; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1089Column {
-                get {
-                    return this.columnHJ1089;
-                }
-            }
+            public global::System.Data.DataColumn HJ1089Column { get { return this.columnHJ1089; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1090Column {
-                get {
-                    return this.columnHJ1090;
-                }
-            }
+            public global::System.Data.DataColumn HJ1090Column { get { return this.columnHJ1090; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1091Column {
-                get {
-                    return this.columnHJ1091;
-                }
-            }
+            public global::System.Data.DataColumn HJ1091Column { get { return this.columnHJ1091; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1092Column {
-                get {
-                    return this.columnHJ1092;
-                }
-            }
+            public global::System.Data.DataColumn HJ1092Column { get { return this.columnHJ1092; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1093Column {
-                get {
-                    return this.columnHJ1093;
-                }
-            }
+            public global::System.Data.DataColumn HJ1093Column { get { return this.columnHJ1093; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1094Column {
-                get {
-                    return this.columnHJ1094;
-                }
-            }
+            public global::System.Data.DataColumn HJ1094Column { get { return this.columnHJ1094; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1095Column {
-                get {
-                    return this.columnHJ1095;
-                }
-            }
+            public global::System.Data.DataColumn HJ1095Column { get { return this.columnHJ1095; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1096Column {
-                get {
-                    return this.columnHJ1096;
-                }
-            }
+            public global::System.Data.DataColumn HJ1096Column { get { return this.columnHJ1096; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1097Column {
-                get {
-                    return this.columnHJ1097;
-                }
-            }
+            public global::System.Data.DataColumn HJ1097Column { get { return this.columnHJ1097; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1098Column {
-                get {
-                    return this.columnHJ1098;
-                }
-            }
+            public global::System.Data.DataColumn HJ1098Column { get { return this.columnHJ1098; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1099Column {
-                get {
-                    return this.columnHJ1099;
-                }
-            }
+            public global::System.Data.DataColumn HJ1099Column { get { return this.columnHJ1099; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1100Column {
-                get {
-                    return this.columnHJ1100;
-                }
-            }
+            public global::System.Data.DataColumn HJ1100Column { get { return this.columnHJ1100; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1101Column {
-                get {
-                    return this.columnHJ1101;
-                }
-            }
+            public global::System.Data.DataColumn HJ1101Column { get { return this.columnHJ1101; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1102Column {
-                get {
-                    return this.columnHJ1102;
-                }
-            }
+            public global::System.Data.DataColumn HJ1102Column { get { return this.columnHJ1102; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1103Column {
-                get {
-                    return this.columnHJ1103;
-                }
-            }
+            public global::System.Data.DataColumn HJ1103Column { get { return this.columnHJ1103; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1104Column {
-                get {
-                    return this.columnHJ1104;
-                }
-            }
+            public global::System.Data.DataColumn HJ1104Column { get { return this.columnHJ1104; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1105Column {
-                get {
-                    return this.columnHJ1105;
-                }
-            }
+            public global::System.Data.DataColumn HJ1105Column { get { return this.columnHJ1105; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1106Column {
-                get {
-                    return this.columnHJ1106;
-                }
-            }
+            public global::System.Data.DataColumn HJ1106Column { get { return this.columnHJ1106; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1107Column {
-                get {
-                    return this.columnHJ1107;
-                }
-            }
+            public global::System.Data.DataColumn HJ1107Column { get { return this.columnHJ1107; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1108Column {
-                get {
-                    return this.columnHJ1108;
-                }
-            }
+            public global::System.Data.DataColumn HJ1108Column { get { return this.columnHJ1108; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1109Column {
-                get {
-                    return this.columnHJ1109;
-                }
-            }
+            public global::System.Data.DataColumn HJ1109Column { get { return this.columnHJ1109; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1110Column {
-                get {
-                    return this.columnHJ1110;
-                }
-            }
+            public global::System.Data.DataColumn HJ1110Column { get { return this.columnHJ1110; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1111Column {
-                get {
-                    return this.columnHJ1111;
-                }
-            }
+            public global::System.Data.DataColumn HJ1111Column { get { return this.columnHJ1111; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1112Column {
-                get {
-                    return this.columnHJ1112;
-                }
-            }
+            public global::System.Data.DataColumn HJ1112Column { get { return this.columnHJ1112; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1113Column {
-                get {
-                    return this.columnHJ1113;
-                }
-            }
+            public global::System.Data.DataColumn HJ1113Column { get { return this.columnHJ1113; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1114Column {
-                get {
-                    return this.columnHJ1114;
-                }
-            }
+            public global::System.Data.DataColumn HJ1114Column { get { return this.columnHJ1114; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1115Column {
-                get {
-                    return this.columnHJ1115;
-                }
-            }
+            public global::System.Data.DataColumn HJ1115Column { get { return this.columnHJ1115; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1116Column {
-                get {
-                    return this.columnHJ1116;
-                }
-            }
+            public global::System.Data.DataColumn HJ1116Column { get { return this.columnHJ1116; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1117Column {
-                get {
-                    return this.columnHJ1117;
-                }
-            }
+            public global::System.Data.DataColumn HJ1117Column { get { return this.columnHJ1117; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1118Column {
-                get {
-                    return this.columnHJ1118;
-                }
-            }
+            public global::System.Data.DataColumn HJ1118Column { get { return this.columnHJ1118; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1119Column {
-                get {
-                    return this.columnHJ1119;
-                }
-            }
+            public global::System.Data.DataColumn HJ1119Column { get { return this.columnHJ1119; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1120Column {
-                get {
-                    return this.columnHJ1120;
-                }
-            }
+            public global::System.Data.DataColumn HJ1120Column { get { return this.columnHJ1120; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1149Column {
-                get {
-                    return this.columnHJ1149;
-                }
-            }
+            public global::System.Data.DataColumn HJ1149Column { get { return this.columnHJ1149; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1150Column {
-                get {
-                    return this.columnHJ1150;
-                }
-            }
+            public global::System.Data.DataColumn HJ1150Column { get { return this.columnHJ1150; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1151Column {
-                get {
-                    return this.columnHJ1151;
-                }
-            }
+            public global::System.Data.DataColumn HJ1151Column { get { return this.columnHJ1151; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1152Column {
-                get {
-                    return this.columnHJ1152;
-                }
-            }
+            public global::System.Data.DataColumn HJ1152Column { get { return this.columnHJ1152; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1153Column {
-                get {
-                    return this.columnHJ1153;
-                }
-            }
+            public global::System.Data.DataColumn HJ1153Column { get { return this.columnHJ1153; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1154Column {
-                get {
-                    return this.columnHJ1154;
-                }
-            }
+            public global::System.Data.DataColumn HJ1154Column { get { return this.columnHJ1154; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1155Column {
-                get {
-                    return this.columnHJ1155;
-                }
-            }
+            public global::System.Data.DataColumn HJ1155Column { get { return this.columnHJ1155; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1156Column {
-                get {
-                    return this.columnHJ1156;
-                }
-            }
+            public global::System.Data.DataColumn HJ1156Column { get { return this.columnHJ1156; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1157Column {
-                get {
-                    return this.columnHJ1157;
-                }
-            }
+            public global::System.Data.DataColumn HJ1157Column { get { return this.columnHJ1157; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1158Column {
-                get {
-                    return this.columnHJ1158;
-                }
-            }
+            public global::System.Data.DataColumn HJ1158Column { get { return this.columnHJ1158; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1159Column {
-                get {
-                    return this.columnHJ1159;
-                }
-            }
+            public global::System.Data.DataColumn HJ1159Column { get { return this.columnHJ1159; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1160Column {
-                get {
-                    return this.columnHJ1160;
-                }
-            }
+            public global::System.Data.DataColumn HJ1160Column { get { return this.columnHJ1160; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1161Column {
-                get {
-                    return this.columnHJ1161;
-                }
-            }
+            public global::System.Data.DataColumn HJ1161Column { get { return this.columnHJ1161; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1162Column {
-                get {
-                    return this.columnHJ1162;
-                }
-            }
+            public global::System.Data.DataColumn HJ1162Column { get { return this.columnHJ1162; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1163Column {
-                get {
-                    return this.columnHJ1163;
-                }
-            }
+            public global::System.Data.DataColumn HJ1163Column { get { return this.columnHJ1163; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1164Column {
-                get {
-                    return this.columnHJ1164;
-                }
-            }
+            public global::System.Data.DataColumn HJ1164Column { get { return this.columnHJ1164; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1165Column {
-                get {
-                    return this.columnHJ1165;
-                }
-            }
+            public global::System.Data.DataColumn HJ1165Column { get { return this.columnHJ1165; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1166Column {
-                get {
-                    return this.columnHJ1166;
-                }
-            }
+            public global::System.Data.DataColumn HJ1166Column { get { return this.columnHJ1166; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1167Column {
-                get {
-                    return this.columnHJ1167;
-                }
-            }
+            public global::System.Data.DataColumn HJ1167Column { get { return this.columnHJ1167; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1168Column {
-                get {
-                    return this.columnHJ1168;
-                }
-            }
+            public global::System.Data.DataColumn HJ1168Column { get { return this.columnHJ1168; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1169Column {
-                get {
-                    return this.columnHJ1169;
-                }
-            }
+            public global::System.Data.DataColumn HJ1169Column { get { return this.columnHJ1169; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1121Column {
-                get {
-                    return this.columnHJ1121;
-                }
-            }
+            public global::System.Data.DataColumn HJ1121Column { get { return this.columnHJ1121; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1122Column {
-                get {
-                    return this.columnHJ1122;
-                }
-            }
+            public global::System.Data.DataColumn HJ1122Column { get { return this.columnHJ1122; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1123Column {
-                get {
-                    return this.columnHJ1123;
-                }
-            }
+            public global::System.Data.DataColumn HJ1123Column { get { return this.columnHJ1123; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1124Column {
-                get {
-                    return this.columnHJ1124;
-                }
-            }
+            public global::System.Data.DataColumn HJ1124Column { get { return this.columnHJ1124; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1125Column {
-                get {
-                    return this.columnHJ1125;
-                }
-            }
+            public global::System.Data.DataColumn HJ1125Column { get { return this.columnHJ1125; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1126Column {
-                get {
-                    return this.columnHJ1126;
-                }
-            }
+            public global::System.Data.DataColumn HJ1126Column { get { return this.columnHJ1126; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1127Column {
-                get {
-                    return this.columnHJ1127;
-                }
-            }
+            public global::System.Data.DataColumn HJ1127Column { get { return this.columnHJ1127; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1128Column {
-                get {
-                    return this.columnHJ1128;
-                }
-            }
+            public global::System.Data.DataColumn HJ1128Column { get { return this.columnHJ1128; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1129Column {
-                get {
-                    return this.columnHJ1129;
-                }
-            }
+            public global::System.Data.DataColumn HJ1129Column { get { return this.columnHJ1129; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1130Column {
-                get {
-                    return this.columnHJ1130;
-                }
-            }
+            public global::System.Data.DataColumn HJ1130Column { get { return this.columnHJ1130; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1131Column {
-                get {
-                    return this.columnHJ1131;
-                }
-            }
+            public global::System.Data.DataColumn HJ1131Column { get { return this.columnHJ1131; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1132Column {
-                get {
-                    return this.columnHJ1132;
-                }
-            }
+            public global::System.Data.DataColumn HJ1132Column { get { return this.columnHJ1132; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1133Column {
-                get {
-                    return this.columnHJ1133;
-                }
-            }
+            public global::System.Data.DataColumn HJ1133Column { get { return this.columnHJ1133; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1134Column {
-                get {
-                    return this.columnHJ1134;
-                }
-            }
+            public global::System.Data.DataColumn HJ1134Column { get { return this.columnHJ1134; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1135Column {
-                get {
-                    return this.columnHJ1135;
-                }
-            }
+            public global::System.Data.DataColumn HJ1135Column { get { return this.columnHJ1135; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1136Column {
-                get {
-                    return this.columnHJ1136;
-                }
-            }
+            public global::System.Data.DataColumn HJ1136Column { get { return this.columnHJ1136; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1137Column {
-                get {
-                    return this.columnHJ1137;
-                }
-            }
+            public global::System.Data.DataColumn HJ1137Column { get { return this.columnHJ1137; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1138Column {
-                get {
-                    return this.columnHJ1138;
-                }
-            }
+            public global::System.Data.DataColumn HJ1138Column { get { return this.columnHJ1138; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1139Column {
-                get {
-                    return this.columnHJ1139;
-                }
-            }
+            public global::System.Data.DataColumn HJ1139Column { get { return this.columnHJ1139; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1140Column {
-                get {
-                    return this.columnHJ1140;
-                }
-            }
+            public global::System.Data.DataColumn HJ1140Column { get { return this.columnHJ1140; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1141Column {
-                get {
-                    return this.columnHJ1141;
-                }
-            }
+            public global::System.Data.DataColumn HJ1141Column { get { return this.columnHJ1141; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1142Column {
-                get {
-                    return this.columnHJ1142;
-                }
-            }
+            public global::System.Data.DataColumn HJ1142Column { get { return this.columnHJ1142; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1143Column {
-                get {
-                    return this.columnHJ1143;
-                }
-            }
+            public global::System.Data.DataColumn HJ1143Column { get { return this.columnHJ1143; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1144Column {
-                get {
-                    return this.columnHJ1144;
-                }
-            }
+            public global::System.Data.DataColumn HJ1144Column { get { return this.columnHJ1144; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1145Column {
-                get {
-                    return this.columnHJ1145;
-                }
-            }
+            public global::System.Data.DataColumn HJ1145Column { get { return this.columnHJ1145; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1146Column {
-                get {
-                    return this.columnHJ1146;
-                }
-            }
+            public global::System.Data.DataColumn HJ1146Column { get { return this.columnHJ1146; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1147Column {
-                get {
-                    return this.columnHJ1147;
-                }
-            }
+            public global::System.Data.DataColumn HJ1147Column { get { return this.columnHJ1147; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HJ1148Column {
-                get {
-                    return this.columnHJ1148;
-                }
-            }
+            public global::System.Data.DataColumn HJ1148Column { get { return this.columnHJ1148; } }
             
             public event ViewHJ1_1RowChangeEventHandler ViewHJ1_1RowChanging;
             

@@ -178,20 +178,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HCDataSetTableAdapters {
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCode]
         public virtual int Get浏览间隔时间() {
-            OleDbCommand command = this.CommandCollection[1];
-            ConnectionState previousConnectionState = command.Connection.State;
-            if ((command.Connection.State & ConnectionState.Open) != ConnectionState.Open) {
-                command.Connection.Open();
-            }
-            object returnValue;
-            try {
-                returnValue = command.ExecuteScalar();
-            }
-            finally {
-                if (previousConnectionState == ConnectionState.Closed) {
-                    command.Connection.Close();
-                }
-            }
+            object returnValue = ExecuteScalar(this.CommandCollection[1]);
             if (returnValue == null || returnValue.GetType() == typeof(DBNull)) {
                 return 0;
             }
@@ -203,20 +190,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HCDataSetTableAdapters {
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCode]
         public virtual string Get输入法自动切换() {
-            OleDbCommand command = this.CommandCollection[2];
-            ConnectionState previousConnectionState = command.Connection.State;
-            if ((command.Connection.State & ConnectionState.Open) != ConnectionState.Open) {
-                command.Connection.Open();
-            }
-            object returnValue;
-            try {
-                returnValue = command.ExecuteScalar();
-            }
-            finally {
-                if (previousConnectionState == ConnectionState.Closed) {
-                    command.Connection.Close();
-                }
-            }
+            object returnValue = ExecuteScalar(this.CommandCollection[2]);
             if (returnValue == null || returnValue.GetType() == typeof(DBNull)) {
                 return null;
             }
@@ -228,20 +202,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HCDataSetTableAdapters {
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCode]
         public virtual string Get填报直排海数据() {
-            OleDbCommand command = this.CommandCollection[3];
-            ConnectionState previousConnectionState = command.Connection.State;
-            if ((command.Connection.State & ConnectionState.Open) != ConnectionState.Open) {
-                command.Connection.Open();
-            }
-            object returnValue;
-            try {
-                returnValue = command.ExecuteScalar();
-            }
-            finally {
-                if (previousConnectionState == ConnectionState.Closed) {
-                    command.Connection.Close();
-                }
-            }
+            object returnValue = ExecuteScalar(this.CommandCollection[3]);
             if (returnValue == null || returnValue.GetType() == typeof(DBNull)) {
                 return null;
             }
@@ -253,20 +214,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HCDataSetTableAdapters {
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCode]
         public virtual string Get校验法人代码规范性() {
-            OleDbCommand command = this.CommandCollection[4];
-            ConnectionState previousConnectionState = command.Connection.State;
-            if ((command.Connection.State & ConnectionState.Open) != ConnectionState.Open) {
-                command.Connection.Open();
-            }
-            object returnValue;
-            try {
-                returnValue = command.ExecuteScalar();
-            }
-            finally {
-                if (previousConnectionState == ConnectionState.Closed) {
-                    command.Connection.Close();
-                }
-            }
+            object returnValue = ExecuteScalar(this.CommandCollection[4]);
             if (returnValue == null || returnValue.GetType() == typeof(DBNull)) {
                 return null;
             }
@@ -288,24 +236,26 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HCDataSetTableAdapters {
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCode]
         public virtual string Get市直属() {
-            OleDbCommand command = this.CommandCollection[6];
+            object returnValue = ExecuteScalar(this.CommandCollection[6]);
+            if (returnValue == null || returnValue.GetType() == typeof(DBNull)) {
+                return null;
+            }
+            return returnValue.ToString();
+        }
+
+        private static object ExecuteScalar(OleDbCommand command) {
             ConnectionState previousConnectionState = command.Connection.State;
             if ((command.Connection.State & ConnectionState.Open) != ConnectionState.Open) {
                 command.Connection.Open();
             }
-            object returnValue;
             try {
-                returnValue = command.ExecuteScalar();
+                return command.ExecuteScalar();
             }
             finally {
                 if (previousConnectionState == ConnectionState.Closed) {
                     command.Connection.Close();
                 }
             }
-            if (returnValue == null || returnValue.GetType() == typeof(DBNull)) {
-                return null;
-            }
-            return returnValue.ToString();
         }
     }
 }
