@@ -47,6 +47,12 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HC11DataSetTableAdapters {
                 if (this.Adapter.InsertCommand != null) {
                     this.Adapter.InsertCommand.Connection = value;
                 }
+                if (this.Adapter.DeleteCommand != null) {
+                    this.Adapter.DeleteCommand.Connection = value;
+                }
+                if (this.Adapter.UpdateCommand != null) {
+                    this.Adapter.UpdateCommand.Connection = value;
+                }
                 foreach (OleDbCommand command in this.CommandCollection) {
                     if (command != null) {
                         command.Connection = value;
@@ -77,24 +83,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HC11DataSetTableAdapters {
 
         [System.Diagnostics.DebuggerNonUserCode]
         private void InitAdapter() {
-            this._adapter = new OleDbDataAdapter();
-            DataTableMapping tableMapping = new DataTableMapping();
-            tableMapping.SourceTable = "Table";
-            tableMapping.DataSetTable = "HC11";
-            tableMapping.ColumnMappings.Add("ID", "ID");
-            tableMapping.ColumnMappings.Add("HC101", "HC101");
-            tableMapping.ColumnMappings.Add("HC102", "HC102");
-            tableMapping.ColumnMappings.Add("HC103", "HC103");
-            tableMapping.ColumnMappings.Add("HC108", "HC108");
-            this._adapter.TableMappings.Add(tableMapping);
-            this._adapter.InsertCommand = new OleDbCommand();
-            this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO `HC11` (`HC101`, `HC102`, `HC103`, `HC108`) VALUES (?, ?, ?, ?)";
-            this._adapter.InsertCommand.CommandType = CommandType.Text;
-            this._adapter.InsertCommand.Parameters.Add(new OleDbParameter("HC101", OleDbType.VarWChar, 0, ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "HC101", DataRowVersion.Current, false, null));
-            this._adapter.InsertCommand.Parameters.Add(new OleDbParameter("HC102", OleDbType.VarWChar, 0, ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "HC102", DataRowVersion.Current, false, null));
-            this._adapter.InsertCommand.Parameters.Add(new OleDbParameter("HC103", OleDbType.Boolean, 0, ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "HC103", DataRowVersion.Current, false, null));
-            this._adapter.InsertCommand.Parameters.Add(new OleDbParameter("HC108", OleDbType.VarWChar, 0, ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "HC108", DataRowVersion.Current, false, null));
+            this._adapter = TableAdapterCommands.CreateAdapter(new HC11DataSet.HC11DataTable(), this.Connection);
         }
 
         [System.Diagnostics.DebuggerNonUserCode]
@@ -160,19 +149,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HC11DataSetTableAdapters {
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCode]
         public virtual int Delete() {
-            OleDbCommand command = this.CommandCollection[3];
-            ConnectionState previousConnectionState = command.Connection.State;
-            if ((command.Connection.State & ConnectionState.Open) != ConnectionState.Open) {
-                command.Connection.Open();
-            }
-            try {
-                return command.ExecuteNonQuery();
-            }
-            finally {
-                if (previousConnectionState == ConnectionState.Closed) {
-                    command.Connection.Close();
-                }
-            }
+            return TableAdapterCommands.ExecuteCommand(this.CommandCollection[3]);
         }
 
         [System.ComponentModel.Design.HelpKeyword("vs.data.TableAdapter")]

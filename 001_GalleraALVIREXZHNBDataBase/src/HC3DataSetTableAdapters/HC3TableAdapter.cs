@@ -47,6 +47,12 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HC3DataSetTableAdapters {
                 if (this.Adapter.InsertCommand != null) {
                     this.Adapter.InsertCommand.Connection = value;
                 }
+                if (this.Adapter.DeleteCommand != null) {
+                    this.Adapter.DeleteCommand.Connection = value;
+                }
+                if (this.Adapter.UpdateCommand != null) {
+                    this.Adapter.UpdateCommand.Connection = value;
+                }
                 foreach (OleDbCommand command in this.CommandCollection) {
                     if (command != null) {
                         command.Connection = value;
@@ -77,19 +83,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HC3DataSetTableAdapters {
 
         [System.Diagnostics.DebuggerNonUserCode]
         private void InitAdapter() {
-            this._adapter = new OleDbDataAdapter();
-            DataTableMapping tableMapping = new DataTableMapping();
-            tableMapping.SourceTable = "Table";
-            tableMapping.DataSetTable = "HC3";
-            tableMapping.ColumnMappings.Add("hc301", "hc301");
-            tableMapping.ColumnMappings.Add("hc302", "hc302");
-            this._adapter.TableMappings.Add(tableMapping);
-            this._adapter.InsertCommand = new OleDbCommand();
-            this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO `HC3` (`hc301`, `hc302`) VALUES (?, ?)";
-            this._adapter.InsertCommand.CommandType = CommandType.Text;
-            this._adapter.InsertCommand.Parameters.Add(new OleDbParameter("hc301", OleDbType.VarWChar, 0, ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "hc301", DataRowVersion.Current, false, null));
-            this._adapter.InsertCommand.Parameters.Add(new OleDbParameter("hc302", OleDbType.VarWChar, 0, ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "hc302", DataRowVersion.Current, false, null));
+            this._adapter = TableAdapterCommands.CreateAdapter(new HC3DataSet.HC3DataTable(), this.Connection);
         }
 
         [System.Diagnostics.DebuggerNonUserCode]

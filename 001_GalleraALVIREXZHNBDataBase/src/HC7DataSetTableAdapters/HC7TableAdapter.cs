@@ -47,6 +47,12 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HC7DataSetTableAdapters {
                 if (this.Adapter.InsertCommand != null) {
                     this.Adapter.InsertCommand.Connection = value;
                 }
+                if (this.Adapter.DeleteCommand != null) {
+                    this.Adapter.DeleteCommand.Connection = value;
+                }
+                if (this.Adapter.UpdateCommand != null) {
+                    this.Adapter.UpdateCommand.Connection = value;
+                }
                 foreach (OleDbCommand command in this.CommandCollection) {
                     if (command != null) {
                         command.Connection = value;
@@ -77,19 +83,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HC7DataSetTableAdapters {
 
         [System.Diagnostics.DebuggerNonUserCode]
         private void InitAdapter() {
-            this._adapter = new OleDbDataAdapter();
-            DataTableMapping tableMapping = new DataTableMapping();
-            tableMapping.SourceTable = "Table";
-            tableMapping.DataSetTable = "HC7";
-            tableMapping.ColumnMappings.Add("HC701", "HC701");
-            tableMapping.ColumnMappings.Add("HC702", "HC702");
-            this._adapter.TableMappings.Add(tableMapping);
-            this._adapter.InsertCommand = new OleDbCommand();
-            this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO `HC7` (`HC701`, `HC702`) VALUES (?, ?)";
-            this._adapter.InsertCommand.CommandType = CommandType.Text;
-            this._adapter.InsertCommand.Parameters.Add(new OleDbParameter("HC701", OleDbType.VarWChar, 0, ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "HC701", DataRowVersion.Current, false, null));
-            this._adapter.InsertCommand.Parameters.Add(new OleDbParameter("HC702", OleDbType.VarWChar, 0, ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "HC702", DataRowVersion.Current, false, null));
+            this._adapter = TableAdapterCommands.CreateAdapter(new HC7DataSet.HC7DataTable(), this.Connection);
         }
 
         [System.Diagnostics.DebuggerNonUserCode]

@@ -47,6 +47,12 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HC8DataSetTableAdapters {
                 if (this.Adapter.InsertCommand != null) {
                     this.Adapter.InsertCommand.Connection = value;
                 }
+                if (this.Adapter.DeleteCommand != null) {
+                    this.Adapter.DeleteCommand.Connection = value;
+                }
+                if (this.Adapter.UpdateCommand != null) {
+                    this.Adapter.UpdateCommand.Connection = value;
+                }
                 foreach (OleDbCommand command in this.CommandCollection) {
                     if (command != null) {
                         command.Connection = value;
@@ -77,19 +83,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HC8DataSetTableAdapters {
 
         [System.Diagnostics.DebuggerNonUserCode]
         private void InitAdapter() {
-            this._adapter = new OleDbDataAdapter();
-            DataTableMapping tableMapping = new DataTableMapping();
-            tableMapping.SourceTable = "Table";
-            tableMapping.DataSetTable = "HC8";
-            tableMapping.ColumnMappings.Add("HC801", "HC801");
-            tableMapping.ColumnMappings.Add("HC802", "HC802");
-            this._adapter.TableMappings.Add(tableMapping);
-            this._adapter.InsertCommand = new OleDbCommand();
-            this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO `HC8` (`HC801`, `HC802`) VALUES (?, ?)";
-            this._adapter.InsertCommand.CommandType = CommandType.Text;
-            this._adapter.InsertCommand.Parameters.Add(new OleDbParameter("HC801", OleDbType.VarWChar, 0, ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "HC801", DataRowVersion.Current, false, null));
-            this._adapter.InsertCommand.Parameters.Add(new OleDbParameter("HC802", OleDbType.VarWChar, 0, ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "HC802", DataRowVersion.Current, false, null));
+            this._adapter = TableAdapterCommands.CreateAdapter(new HC8DataSet.HC8DataTable(), this.Connection);
         }
 
         [System.Diagnostics.DebuggerNonUserCode]

@@ -47,6 +47,12 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HCDataSetTableAdapters {
                 if (this.Adapter.InsertCommand != null) {
                     this.Adapter.InsertCommand.Connection = value;
                 }
+                if (this.Adapter.DeleteCommand != null) {
+                    this.Adapter.DeleteCommand.Connection = value;
+                }
+                if (this.Adapter.UpdateCommand != null) {
+                    this.Adapter.UpdateCommand.Connection = value;
+                }
                 foreach (OleDbCommand command in this.CommandCollection) {
                     if (command != null) {
                         command.Connection = value;
@@ -77,19 +83,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HCDataSetTableAdapters {
 
         [System.Diagnostics.DebuggerNonUserCode]
         private void InitAdapter() {
-            this._adapter = new OleDbDataAdapter();
-            DataTableMapping tableMapping = new DataTableMapping();
-            tableMapping.SourceTable = "Table";
-            tableMapping.DataSetTable = "HC5";
-            tableMapping.ColumnMappings.Add("hc501", "hc501");
-            tableMapping.ColumnMappings.Add("hc502", "hc502");
-            this._adapter.TableMappings.Add(tableMapping);
-            this._adapter.InsertCommand = new OleDbCommand();
-            this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO `HC5` (`hc501`, `hc502`) VALUES (?, ?)";
-            this._adapter.InsertCommand.CommandType = CommandType.Text;
-            this._adapter.InsertCommand.Parameters.Add(new OleDbParameter("hc501", OleDbType.VarWChar, 0, ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "hc501", DataRowVersion.Current, false, null));
-            this._adapter.InsertCommand.Parameters.Add(new OleDbParameter("hc502", OleDbType.VarWChar, 0, ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "hc502", DataRowVersion.Current, false, null));
+            this._adapter = TableAdapterCommands.CreateAdapter(new HCDataSet.HC5DataTable(), this.Connection);
         }
 
         [System.Diagnostics.DebuggerNonUserCode]

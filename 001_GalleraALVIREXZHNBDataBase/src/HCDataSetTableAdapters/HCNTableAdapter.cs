@@ -47,6 +47,12 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HCDataSetTableAdapters {
                 if (this.Adapter.InsertCommand != null) {
                     this.Adapter.InsertCommand.Connection = value;
                 }
+                if (this.Adapter.DeleteCommand != null) {
+                    this.Adapter.DeleteCommand.Connection = value;
+                }
+                if (this.Adapter.UpdateCommand != null) {
+                    this.Adapter.UpdateCommand.Connection = value;
+                }
                 foreach (OleDbCommand command in this.CommandCollection) {
                     if (command != null) {
                         command.Connection = value;
@@ -77,55 +83,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HCDataSetTableAdapters {
 
         [System.Diagnostics.DebuggerNonUserCode]
         private void InitAdapter() {
-            this._adapter = new OleDbDataAdapter();
-            DataTableMapping tableMapping = new DataTableMapping();
-            tableMapping.SourceTable = "Table";
-            tableMapping.DataSetTable = "HCN";
-            tableMapping.ColumnMappings.Add("统计年份", "统计年份");
-            tableMapping.ColumnMappings.Add("行政地区代码", "行政地区代码");
-            tableMapping.ColumnMappings.Add("填报直排海数据", "填报直排海数据");
-            tableMapping.ColumnMappings.Add("校验法人代码规范性", "校验法人代码规范性");
-            tableMapping.ColumnMappings.Add("经纬度校验", "经纬度校验");
-            tableMapping.ColumnMappings.Add("经度_度max", "经度_度max");
-            tableMapping.ColumnMappings.Add("经度_度min", "经度_度min");
-            tableMapping.ColumnMappings.Add("经度_分max", "经度_分max");
-            tableMapping.ColumnMappings.Add("经度_分min", "经度_分min");
-            tableMapping.ColumnMappings.Add("经度_秒max", "经度_秒max");
-            tableMapping.ColumnMappings.Add("经度_秒min", "经度_秒min");
-            tableMapping.ColumnMappings.Add("纬度_度max", "纬度_度max");
-            tableMapping.ColumnMappings.Add("纬度_度min", "纬度_度min");
-            tableMapping.ColumnMappings.Add("纬度_分max", "纬度_分max");
-            tableMapping.ColumnMappings.Add("纬度_分min", "纬度_分min");
-            tableMapping.ColumnMappings.Add("纬度_秒max", "纬度_秒max");
-            tableMapping.ColumnMappings.Add("纬度_秒min", "纬度_秒min");
-            tableMapping.ColumnMappings.Add("浏览间隔时间", "浏览间隔时间");
-            tableMapping.ColumnMappings.Add("输入法自动切换", "输入法自动切换");
-            tableMapping.ColumnMappings.Add("市直属", "市直属");
-            this._adapter.TableMappings.Add(tableMapping);
-            this._adapter.InsertCommand = new OleDbCommand();
-            this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO `HCN` (`统计年份`, `行政地区代码`, `填报直排海数据`, `校验法人代码规范性`, `经纬度校验`, `经度_度max`, `经度_度min`, `经度_分max`, `经度_分min`, `经度_秒max`, `经度_秒min`, `纬度_度max`, `纬度_度min`, `纬度_分max`, `纬度_分min`, `纬度_秒max`, `纬度_秒min`, `浏览间隔时间`, `输入法自动切换`, `市直属`) VALUES (?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?)";
-            this._adapter.InsertCommand.CommandType = CommandType.Text;
-            this._adapter.InsertCommand.Parameters.Add(new OleDbParameter("统计年份", OleDbType.SmallInt, 0, ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "统计年份", DataRowVersion.Current, false, null));
-            this._adapter.InsertCommand.Parameters.Add(new OleDbParameter("行政地区代码", OleDbType.VarWChar, 0, ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "行政地区代码", DataRowVersion.Current, false, null));
-            this._adapter.InsertCommand.Parameters.Add(new OleDbParameter("填报直排海数据", OleDbType.VarWChar, 0, ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "填报直排海数据", DataRowVersion.Current, false, null));
-            this._adapter.InsertCommand.Parameters.Add(new OleDbParameter("校验法人代码规范性", OleDbType.VarWChar, 0, ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "校验法人代码规范性", DataRowVersion.Current, false, null));
-            this._adapter.InsertCommand.Parameters.Add(new OleDbParameter("经纬度校验", OleDbType.VarWChar, 0, ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "经纬度校验", DataRowVersion.Current, false, null));
-            this._adapter.InsertCommand.Parameters.Add(new OleDbParameter("经度_度max", OleDbType.SmallInt, 0, ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "经度_度max", DataRowVersion.Current, false, null));
-            this._adapter.InsertCommand.Parameters.Add(new OleDbParameter("经度_度min", OleDbType.SmallInt, 0, ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "经度_度min", DataRowVersion.Current, false, null));
-            this._adapter.InsertCommand.Parameters.Add(new OleDbParameter("经度_分max", OleDbType.SmallInt, 0, ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "经度_分max", DataRowVersion.Current, false, null));
-            this._adapter.InsertCommand.Parameters.Add(new OleDbParameter("经度_分min", OleDbType.SmallInt, 0, ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "经度_分min", DataRowVersion.Current, false, null));
-            this._adapter.InsertCommand.Parameters.Add(new OleDbParameter("经度_秒max", OleDbType.Single, 0, ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "经度_秒max", DataRowVersion.Current, false, null));
-            this._adapter.InsertCommand.Parameters.Add(new OleDbParameter("经度_秒min", OleDbType.Single, 0, ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "经度_秒min", DataRowVersion.Current, false, null));
-            this._adapter.InsertCommand.Parameters.Add(new OleDbParameter("纬度_度max", OleDbType.SmallInt, 0, ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "纬度_度max", DataRowVersion.Current, false, null));
-            this._adapter.InsertCommand.Parameters.Add(new OleDbParameter("纬度_度min", OleDbType.SmallInt, 0, ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "纬度_度min", DataRowVersion.Current, false, null));
-            this._adapter.InsertCommand.Parameters.Add(new OleDbParameter("纬度_分max", OleDbType.SmallInt, 0, ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "纬度_分max", DataRowVersion.Current, false, null));
-            this._adapter.InsertCommand.Parameters.Add(new OleDbParameter("纬度_分min", OleDbType.SmallInt, 0, ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "纬度_分min", DataRowVersion.Current, false, null));
-            this._adapter.InsertCommand.Parameters.Add(new OleDbParameter("纬度_秒max", OleDbType.Single, 0, ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "纬度_秒max", DataRowVersion.Current, false, null));
-            this._adapter.InsertCommand.Parameters.Add(new OleDbParameter("纬度_秒min", OleDbType.Single, 0, ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "纬度_秒min", DataRowVersion.Current, false, null));
-            this._adapter.InsertCommand.Parameters.Add(new OleDbParameter("浏览间隔时间", OleDbType.SmallInt, 0, ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "浏览间隔时间", DataRowVersion.Current, false, null));
-            this._adapter.InsertCommand.Parameters.Add(new OleDbParameter("输入法自动切换", OleDbType.VarWChar, 0, ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "输入法自动切换", DataRowVersion.Current, false, null));
-            this._adapter.InsertCommand.Parameters.Add(new OleDbParameter("市直属", OleDbType.VarWChar, 0, ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "市直属", DataRowVersion.Current, false, null));
+            this._adapter = TableAdapterCommands.CreateAdapter(new HCDataSet.HCNDataTable(), this.Connection);
         }
 
         [System.Diagnostics.DebuggerNonUserCode]

@@ -47,6 +47,12 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HCDataSetTableAdapters {
                 if (this.Adapter.InsertCommand != null) {
                     this.Adapter.InsertCommand.Connection = value;
                 }
+                if (this.Adapter.DeleteCommand != null) {
+                    this.Adapter.DeleteCommand.Connection = value;
+                }
+                if (this.Adapter.UpdateCommand != null) {
+                    this.Adapter.UpdateCommand.Connection = value;
+                }
                 foreach (OleDbCommand command in this.CommandCollection) {
                     if (command != null) {
                         command.Connection = value;
@@ -77,17 +83,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HCDataSetTableAdapters {
 
         [System.Diagnostics.DebuggerNonUserCode]
         private void InitAdapter() {
-            this._adapter = new OleDbDataAdapter();
-            DataTableMapping tableMapping = new DataTableMapping();
-            tableMapping.SourceTable = "Table";
-            tableMapping.DataSetTable = "HJ1001";
-            tableMapping.ColumnMappings.Add("HJ1001", "HJ1001");
-            this._adapter.TableMappings.Add(tableMapping);
-            this._adapter.InsertCommand = new OleDbCommand();
-            this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO `HJ1001` (`HJ1001`) VALUES (?)";
-            this._adapter.InsertCommand.CommandType = CommandType.Text;
-            this._adapter.InsertCommand.Parameters.Add(new OleDbParameter("HJ1001", OleDbType.SmallInt, 0, ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "HJ1001", DataRowVersion.Current, false, null));
+            this._adapter = TableAdapterCommands.CreateAdapter(new HCDataSet.HJ1001DataTable(), this.Connection);
         }
 
         [System.Diagnostics.DebuggerNonUserCode]
@@ -143,19 +139,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HCDataSetTableAdapters {
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCode]
         public virtual int Delete() {
-            OleDbCommand command = this.CommandCollection[2];
-            ConnectionState previousConnectionState = command.Connection.State;
-            if ((command.Connection.State & ConnectionState.Open) != ConnectionState.Open) {
-                command.Connection.Open();
-            }
-            try {
-                return command.ExecuteNonQuery();
-            }
-            finally {
-                if (previousConnectionState == ConnectionState.Closed) {
-                    command.Connection.Close();
-                }
-            }
+            return TableAdapterCommands.ExecuteCommand(this.CommandCollection[2]);
         }
 
         [System.ComponentModel.DataObjectMethod(System.ComponentModel.DataObjectMethodType.Insert, true)]
@@ -163,18 +147,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HCDataSetTableAdapters {
         [System.Diagnostics.DebuggerNonUserCode]
         public virtual int Insert(short HJ1001) {
             this.Adapter.InsertCommand.Parameters[0].Value = HJ1001;
-            ConnectionState previousConnectionState = this.Adapter.InsertCommand.Connection.State;
-            if ((this.Adapter.InsertCommand.Connection.State & ConnectionState.Open) != ConnectionState.Open) {
-                this.Adapter.InsertCommand.Connection.Open();
-            }
-            try {
-                return this.Adapter.InsertCommand.ExecuteNonQuery();
-            }
-            finally {
-                if (previousConnectionState == ConnectionState.Closed) {
-                    this.Adapter.InsertCommand.Connection.Close();
-                }
-            }
+            return TableAdapterCommands.ExecuteCommand(this.Adapter.InsertCommand);
         }
     }
 }

@@ -47,6 +47,12 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.UNITDataSetTableAdapters {
                 if (this.Adapter.InsertCommand != null) {
                     this.Adapter.InsertCommand.Connection = value;
                 }
+                if (this.Adapter.DeleteCommand != null) {
+                    this.Adapter.DeleteCommand.Connection = value;
+                }
+                if (this.Adapter.UpdateCommand != null) {
+                    this.Adapter.UpdateCommand.Connection = value;
+                }
                 foreach (OleDbCommand command in this.CommandCollection) {
                     if (command != null) {
                         command.Connection = value;
@@ -77,27 +83,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.UNITDataSetTableAdapters {
 
         [System.Diagnostics.DebuggerNonUserCode]
         private void InitAdapter() {
-            this._adapter = new OleDbDataAdapter();
-            DataTableMapping tableMapping = new DataTableMapping();
-            tableMapping.SourceTable = "Table";
-            tableMapping.DataSetTable = "UNIT";
-            tableMapping.ColumnMappings.Add("表名", "表名");
-            tableMapping.ColumnMappings.Add("字段名", "字段名");
-            tableMapping.ColumnMappings.Add("字段中文名", "字段中文名");
-            tableMapping.ColumnMappings.Add("字段类型", "字段类型");
-            tableMapping.ColumnMappings.Add("单位", "单位");
-            tableMapping.ColumnMappings.Add("序号", "序号");
-            this._adapter.TableMappings.Add(tableMapping);
-            this._adapter.InsertCommand = new OleDbCommand();
-            this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO `UNIT` (`表名`, `字段名`, `字段中文名`, `字段类型`, `单位`, `序号`) VALUES (?, ?, ?, ?, ?, ?)";
-            this._adapter.InsertCommand.CommandType = CommandType.Text;
-            this._adapter.InsertCommand.Parameters.Add(new OleDbParameter("表名", OleDbType.VarWChar, 0, ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "表名", DataRowVersion.Current, false, null));
-            this._adapter.InsertCommand.Parameters.Add(new OleDbParameter("字段名", OleDbType.VarWChar, 0, ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "字段名", DataRowVersion.Current, false, null));
-            this._adapter.InsertCommand.Parameters.Add(new OleDbParameter("字段中文名", OleDbType.VarWChar, 0, ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "字段中文名", DataRowVersion.Current, false, null));
-            this._adapter.InsertCommand.Parameters.Add(new OleDbParameter("字段类型", OleDbType.VarWChar, 0, ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "字段类型", DataRowVersion.Current, false, null));
-            this._adapter.InsertCommand.Parameters.Add(new OleDbParameter("单位", OleDbType.VarWChar, 0, ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "单位", DataRowVersion.Current, false, null));
-            this._adapter.InsertCommand.Parameters.Add(new OleDbParameter("序号", OleDbType.Integer, 0, ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "序号", DataRowVersion.Current, false, null));
+            this._adapter = TableAdapterCommands.CreateAdapter(new UNITDataSet.UNITDataTable(), this.Connection);
         }
 
         [System.Diagnostics.DebuggerNonUserCode]
