@@ -63,6 +63,19 @@ namespace Gallera.ALVIREX.ZHNB.DataBase
             return command;
         }
 
+        /// <summary>
+        /// 生成带按位置绑定参数（?）的命令，空值写DBNull
+        /// </summary>
+        public static OleDbCommand CreateCommand(string commandText, OleDbConnection connection, params object[] values)
+        {
+            OleDbCommand command = CreateCommand(commandText, connection);
+            foreach (object value in values)
+            {
+                command.Parameters.AddWithValue("?", value ?? DBNull.Value);
+            }
+            return command;
+        }
+
         private static OleDbParameter CreateParameter(string name, DataColumn column, DataRowVersion version, bool sourceColumnNullMapping)
         {
             OleDbType type;

@@ -31,5 +31,16 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZH1DataSetTableAdapters {
         public virtual int Update(HZH1DataSet.HZH1DataTable dataTable) {
             return this.Adapter.Update(dataTable);
         }
+        
+        public int Fill(HZH1DataSet.HZH1DataTable dataTable, string WhereClause) {
+            string sstr = "SELECT * FROM HZH1 " + WhereClause;
+            this.CommandCollection[0].CommandText = sstr;
+            this.Adapter.SelectCommand = this.CommandCollection[0];
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
+            int returnValue = this.Adapter.Fill(dataTable);
+            return returnValue;
+        }
     }
 }
