@@ -95,6 +95,10 @@ namespace Gallera.ALVIREX.ZHNB.DataBase
             {
                 type = OleDbType.SmallInt;
             }
+            else if (column.DataType == typeof(DateTime))
+            {
+                type = OleDbType.Date;
+            }
             else
             {
                 type = OleDbType.Double;
