@@ -81,6 +81,9 @@ namespace Gallera.ALVIREX.ZHNB.DataBase {
                 base.Columns.Add("HZ1K14", typeof(double));
                 base.Columns.Add("HZ1K15", typeof(double));
                 base.Columns.Add("HZ1K16", typeof(double));
+                base.Columns.Add("HZ1K17", typeof(double));
+                base.Columns.Add("HZ1K18", typeof(double));
+                base.Columns.Add("HZ1K19", typeof(double));
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 base.Columns["HJ1001"],
                                 base.Columns["HC101"],

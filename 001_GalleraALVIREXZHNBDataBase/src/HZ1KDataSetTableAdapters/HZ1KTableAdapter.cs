@@ -116,7 +116,8 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ1KDataSetTableAdapters {
         /// 汇总字段：数量列求和，比率列按求和后的分子分母重算（同refreshHZH2）
         /// </summary>
         private static string field = "sum(HZ1K01) as HZ1K01, sum(HZ1K02) as HZ1K02, sum(HZ1K03) as HZ1K03, sum(HZ1K04) as HZ1K04, sum(HZ1K05) as HZ1K05, sum(HZ1K06) as HZ1K06, sum(HZ1K07) as HZ1K07, sum(HZ1K08) as HZ1K08, " +
-            "sum(HZ1K09) as HZ1K09, sum(HZ1K10) as HZ1K10, sum(HZ1K11) as HZ1K11, sum(HZ1K12) as HZ1K12, sum(HZ1K13) as HZ1K13, sum(HZ1K14) as HZ1K14, sum(HZ1K15) as HZ1K15, sum(HZ1K16) as HZ1K16 ";
+            "sum(HZ1K09) as HZ1K09, sum(HZ1K10) as HZ1K10, sum(HZ1K11) as HZ1K11, sum(HZ1K12) as HZ1K12, sum(HZ1K13) as HZ1K13, sum(HZ1K14) as HZ1K14, sum(HZ1K15) as HZ1K15, sum(HZ1K16) as HZ1K16, " +
+            "sum(HZ1K17) as HZ1K17, sum(HZ1K18) as HZ1K18, sum(HZ1K19) as HZ1K19 ";
 
         /// <summary>
         /// 县区（含直辖市、不设市辖区的市所辖区）数据的条件
