@@ -2,7 +2,6 @@ using System.Windows.Forms;
 using Gallera.ALVIREX.ZHNB.DataBase;
 using Gallera.ALVIREX.ZHNB.DataBase.HCDataSetTableAdapters;
 using ALVIREX.DataValidation.BusinessRules.Data ;
-using ALVIREX.DataValidation.BusinessRules.ControlRules;
 namespace ALVIREX.DataValidation.BusinessRules
 {
     class HJInputRules

@@ -1,4 +1,5 @@
 using System.Data;
+using System.Data.OleDb;
 using System.Windows.Forms;
 
 namespace ALVIREX.DataValidation.BusinessRules
@@ -21,7 +22,13 @@ namespace ALVIREX.DataValidation.BusinessRules
         /// <param name="HC101"></param>
         public DataTable QueryHHState(int HJ1001, string HC101)
         {
-            return null;
+            OleDbConnection DBconn = new OleDbConnection(hhState.constring);
+            OleDbDataAdapter da = new OleDbDataAdapter("select * from HHState where HJ1001 = :hj1001 and HC101 = :hc101", DBconn);
+            da.SelectCommand.Parameters.Add(new OleDbParameter(":hj1001", HJ1001));
+            da.SelectCommand.Parameters.Add(new OleDbParameter(":hc101", HC101));
+            DataTable dt = new DataTable();
+            da.Fill(dt);
+            return dt;
         }
 
         public DataTable QueryHHState()
@@ -37,7 +44,14 @@ namespace ALVIREX.DataValidation.BusinessRules
         /// <param name="HC101"></param>
         public DataTable QueryHHZState(int HJ1001, string HC101, string hZName)
         {
-            return null;
+            OleDbConnection DBconn = new OleDbConnection(hhState.constring);
+            OleDbDataAdapter da = new OleDbDataAdapter("select * from HHZState where HJ1001 = :hj1001 and HC101 = :hc101 and HZName = :tableName", DBconn);
+            da.SelectCommand.Parameters.Add(new OleDbParameter(":hj1001", HJ1001));
+            da.SelectCommand.Parameters.Add(new OleDbParameter(":hc101", HC101));
+            da.SelectCommand.Parameters.Add(new OleDbParameter(":tableName", hZName));
+            DataTable dt = new DataTable();
+            da.Fill(dt);
+            return dt;
         }
 
         /// <summary>
@@ -49,6 +63,12 @@ namespace ALVIREX.DataValidation.BusinessRules
 
         private void InsertIntoHHZState(int HJ1001, string TableName, string HC101)
         {
+            FillHZ001(TableName);
+            foreach (object hz001 in HZ001)
+            {
+                hhState.sumMode = hz001.ToString();
+                hhState.InsertHHZState();
+            }
         }
 
 
@@ -61,7 +81,7 @@ namespace ALVIREX.DataValidation.BusinessRules
         /// <returns></returns>
         private int JudgeHHZ(int HJ1001, string HC101, string TableName)
         {
-            return 0;
+            return QueryHHZState(HJ1001, HC101, TableName).Rows.Count;
         }
 
         /// <summary>
@@ -78,6 +98,14 @@ namespace ALVIREX.DataValidation.BusinessRules
         /// </summary> 
         private void SetModifyStateHHState(int HJ1001, string HC101, string TableName, string Reason)
         {
+            hhState.hj1001 = HJ1001;
+            hhState.hc101 = HC101;
+            hhState.tableName = TableName;
+            hhState.reason = Reason;
+            if (QueryHHState(HJ1001, HC101).Rows.Count == 0)
+                hhState.InsertHHState();
+            else
+                hhState.UpdateHHState();
         }
 
         private void FillHZ001(string tableName)
@@ -260,6 +288,15 @@ namespace ALVIREX.DataValidation.BusinessRules
         /// </summary> 
         private void SetModifyStateHHZState(int HJ1001, string HC101, string TableName, string Reason)
         {
+            string hZName = GetHZName(TableName);
+            hhState.hj1001 = HJ1001;
+            hhState.hc101 = HC101;
+            hhState.tableName = hZName;
+            hhState.reason = Reason;
+            if (JudgeHHZ(HJ1001, HC101, hZName) == 0)
+                InsertIntoHHZState(HJ1001, hZName, HC101);
+            else
+                hhState.UpdateHHZState();
         }
 
         /// <summary>
@@ -269,6 +306,8 @@ namespace ALVIREX.DataValidation.BusinessRules
         /// <param name="TableName"></param>
         public void SetModifyState(int HJ1001, string HC101, string TableName, string Reason)
         {
+            SetModifyStateHHState(HJ1001, HC101, TableName, Reason);
+            SetModifyStateHHZState(HJ1001, HC101, TableName, Reason);
         }
 
         /// <summary>

@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using ALVIREX.DataValidation.BusinessRules.Ctrl;
 
 namespace ALVIREX.DataValidation.BusinessRules.Data
 {

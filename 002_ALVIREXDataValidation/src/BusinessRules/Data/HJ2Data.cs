@@ -1,11 +1,4 @@
-using ALVIREX.DataValidation.CustomControls;
 using System.Windows.Forms;
-using ALVIREX.Utils;
-using ALVIREX.DataValidation.BusinessRules.Map;
-using ALVIREX.Config;
-using ALVIREX.DataAccess.Manager;
-using ALVIREX.DataAccess;
-using ALVIREX.Controls;
 using DevExpress.XtraCharts;
 
 namespace ALVIREX.DataValidation.BusinessRules.Data

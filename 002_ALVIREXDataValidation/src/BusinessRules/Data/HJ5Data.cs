@@ -1,14 +1,7 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using ALVIREX.Utils;
-using ALVIREX.Config;
-using ALVIREX.DataValidation.CustomControls;
 using ALVIREX.DataValidation.BusinessRules.Data;
-using ALVIREX.DataValidation.BusinessRules.Map;
-using ALVIREX.DataAccess.Manager;
-using ALVIREX.DataAccess;
-using ALVIREX.Controls;
 using DevExpress.XtraCharts;
 
 namespace ALVIREX.DataValidation.BusinessRules.Data
