@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Data.OleDb;
-using WorkFlow;
 
 namespace Gallera.ALVIREX.ZHNB.DataBase
 {
