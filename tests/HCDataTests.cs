@@ -15,20 +15,21 @@ public class HCDataTests
     public HCDataTests()
     {
         TestEnv.Fresh();
-        // 代码表行按 InitialTable.UpdateHC 的方式写入：新行经 TableAdapter.Update 插入
-        HC1DataSet.HC1DataTable hc1 = new HC1DataSet.HC1DataTable();
-        hc1.Rows.Add(null, "110000", "北京市", false, null);
-        hc1.Rows.Add(null, "110100", "市辖区", false, null);
-        hc1.Rows.Add(null, "110101", "东城区", false, null);
-        hc1.Rows.Add(null, "120000", "天津市", true, null);
-        new HC1TableAdapter { Connection = AppConfig.GxConnection }.Update(hc1);
     }
 
     [Fact]
     public void RegionListsShowCodeAndNameAndTheChosenRegionBecomesHC11()
     {
-        // Frm变量设置：省列表
+        // 代码表行按 InitialTable.UpdateHC 的方式写入：新行经 TableAdapter.Update 插入
+        HC1DataSet.HC1DataTable rows = new HC1DataSet.HC1DataTable();
+        rows.Rows.Add(null, "110000", "北京市", false, null);
+        rows.Rows.Add(null, "110100", "市辖区", false, null);
+        rows.Rows.Add(null, "110101", "东城区", false, null);
+        rows.Rows.Add(null, "120000", "天津市", true, null);
         HC1TableAdapter hc1 = new HC1TableAdapter { Connection = AppConfig.GxConnection };
+        hc1.Update(rows);
+
+        // Frm变量设置：省列表
         HC1DataSet list = new HC1DataSet();
         hc1.FillUnite(list.HC1, " where HC101 like '%0000' ");
         Assert.Equal(new object[] { "110000|北京市", "120000|天津市" }, list.HC1.Rows.Cast<DataRow>().Select(r => r["HC102"]));
@@ -76,6 +77,34 @@ public class HCDataTests
         Assert.Equal("1", range["经纬度校验"]);
         Assert.Equal("120", range["经度_度max"].ToString());
         Assert.Equal("59.5", range["经度_秒max"].ToString());
+    }
+
+    [Fact]
+    public void UpdateHCCopiesTheCodeTablesFromTheTemplate()
+    {
+        SqlImplimentation template = new SqlImplimentation();
+        template.SqlExcuteAccess("insert into HC1 (HC101, HC102, hc103) values ('130000', '河北省', -1)", AppConfig.FreshCodeGxConString);
+        template.SqlExcuteAccess("insert into HC2 (hc201, hc202) values ('110', '国有企业')", AppConfig.FreshCodeGxConString);
+        template.SqlExcuteAccess("insert into HCN (统计年份, 行政地区代码, 浏览间隔时间) values (2008, '130000', 7)", AppConfig.FreshCodeGxConString);
+        template.SqlExcuteAccess("insert into HHERR (表名, 校验代码, 不被选中) values ('HJ1_1', 'HJ1071>=HJ1072', 0)", AppConfig.FreshCodeGxConString);
+
+        InitialTable initialTable = new InitialTable();
+        CodeTableImport.Connection.Open();
+        try
+        {
+            initialTable.UpdateHC();
+        }
+        finally
+        {
+            CodeTableImport.Connection.Close();
+        }
+
+        HC1DataSet.HC1DataTable hc1 = new HC1DataSet.HC1DataTable();
+        new HC1TableAdapter { Connection = AppConfig.GxConnection }.Fill(hc1, " where HC101 = '130000'");
+        Assert.Equal(new object[] { "河北省", true }, new[] { hc1.Rows[0]["HC102"], hc1.Rows[0]["HC103"] });
+        Assert.Equal("110|国有企业", new HC2TableAdapter { Connection = AppConfig.GxConnection }.FillUnite("").Rows[0]["hc202"]);
+        Assert.Equal(7, Area.Get浏览间隔时间());
+        Assert.Equal("HJ1071>=HJ1072", new SqlImplimentation().SqlExcuteAccess("select 校验代码 from HHERR where 序号 = 1", AppConfig.GxConString).Rows[0][0]);
     }
 
     [Fact]
