@@ -30,6 +30,8 @@ public class JetDataTests
 
         DataRow r = Sql("select left(HC701,2)+'00', right(HC701,4), mid(HC701,3,2), len(HC701), CSTR(HZ201)+','+HC101, HZ201/HZ202, cdbl(HZ202) from HC71, HZ2 where HZ001 = 'C'").Rows[0];
         Assert.Equal(new object[] { "1200", "7800", "34", 10L, "7,110000", 3.5, 2.0 }, r.ItemArray);
+        Sql("insert into HC11 (HC101, hc103) values ('110000', true)");
+        Assert.Single(Sql("select * from HC11 where hc103 = -1").Rows);
         Assert.Empty(Sql("delete * from HZ2").Rows);
         Assert.Empty(Sql("select * from HZ2").Rows);
     }
@@ -80,6 +82,19 @@ public class JetDataTests
         Assert.Equal("A1", Sql("select HJ1_1.HJ1002 from ViewHJ1_1").Rows[0][0]);
         CodeTableImport.DropCodeTable("ViewHJ1_1");
         Assert.Empty(Sql("select * from sqlite_master where name = 'ViewHJ1_1'").Rows);
+    }
+
+    [Fact]
+    public void SelectItemsUseOtherItemsAliases()
+    {
+        CodeTableImport.CreateViewHJ1_2();
+        Sql("insert into HC71 (HC701, HC702) values ('4411', '火电')");
+        Sql("insert into HJ1_2 (HJ1001, HJ1002, HC101, HC701, HJ1_2025) values (2008, 'B1', '110101', '4411', 50)");
+        Sql("insert into HJ1_21 (HJ1001, HJ1002, HC101, hj1_21000, HJ1_21066, HJ1_21070) values (2008, 'B1', '110101', '合计', 10, 30)");
+        ViewHJ1_2.Connection = AppConfig.GxConnection;
+        DataRow r = ViewHJ1_2.SummaryData(" where HJ1_2.HJ1001 = 2008 ", "1", "110000", 4).Rows[0];
+        // HZH3032 is worked out from the items named HZH3056 and HZH3031
+        Assert.Equal(new object[] { "4411", "4411", 50.0, 30.0, 60.0 }, new[] { r["HZ002"], r["HZ003"], r["HZH3031"], r["HZH3056"], r["HZH3032"] });
     }
 
     [Fact]
