@@ -44,7 +44,7 @@ public class JetDataTests
         CodeTableImport.CreateHJJRefreshHZH2();
         CodeTableImport.refreshHZH2();
         // Jet assigns in order: HZH2051 sees the new HZH2046/HZH2048/HZH2050
-        Assert.Equal(new object[] { 200.0, 25.0 }, Sql("select HZH2046, HZH2051 from HZH2").Rows[0].ItemArray);
+        Assert.Equal(new object[] { 200m, 25.0 }, Sql("select HZH2046, HZH2051 from HZH2").Rows[0].ItemArray);
 
         Sql("insert into HC7 (hc701, hc702) values ('4411', '火电')");
         Sql("insert into HZ1 (HJ1001, HC101, HZ001, HZ002) values (2008, '110000', '4', '4411')");
