@@ -50,6 +50,11 @@ public class JetDataTests
         Sql("insert into HZ1 (HJ1001, HC101, HZ001, HZ002) values (2008, '110000', '4', '4411')");
         CodeTableImport.updatehC702("HZ1");
         Assert.Equal("火电", Sql("select HZ003 from HZ1").Rows[0][0]);
+
+        Sql("insert into HJ (HJ1001, HJ1002, HC101) values (2008, 'A1', '110000')");
+        Sql("insert into HJ1_1 (HJ1001, HJ1002, HC101) values (2008, 'A1', '')");
+        Sql("update HJ,HJ1_1 SET HJ1_1.HC101=HJ.HC101  where  HJ.HJ1001=HJ1_1.HJ1001 AND HJ.HJ1002=HJ1_1.HJ1002 AND HJ.HC101<>'' AND (HJ1_1.HC101=''  OR HJ1_1.HC101 is  null )");
+        Assert.Equal("110000", Sql("select HC101 from HJ1_1").Rows[0][0]);
     }
 
     [Fact]
