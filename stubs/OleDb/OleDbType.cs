@@ -5,10 +5,8 @@ namespace System.Data.OleDb
     {
         SmallInt = 2,
         Integer = 3,
-        Single = 4,
         Double = 5,
         Date = 7,
-        Boolean = 11,
         Numeric = 131,
         VarWChar = 202
     }
