@@ -21,13 +21,11 @@ namespace System.Data.OleDb
         public OleDbParameter(string name, OleDbType dataType)
         {
             ParameterName = name;
-            OleDbType = dataType;
         }
 
         public OleDbParameter(string parameterName, OleDbType dbType, int size, ParameterDirection direction, byte precision, byte scale, string sourceColumn, DataRowVersion sourceVersion, bool sourceColumnNullMapping, object value)
         {
             ParameterName = parameterName;
-            OleDbType = dbType;
             Size = size;
             Direction = direction;
             SourceColumn = sourceColumn;
@@ -36,7 +34,6 @@ namespace System.Data.OleDb
             Value = value;
         }
 
-        public OleDbType OleDbType { get; set; }
         public override DbType DbType { get; set; }
         public override ParameterDirection Direction { get; set; }
         public override bool IsNullable { get; set; }
