@@ -37,6 +37,7 @@ static class TestEnv
             File.ReadAllText(Path.Combine(program, "bin", "ALVIREXDataValidation.exe.config"))
                 .Replace(Path.Combine(program, "Data"), Path.Combine(Root, "Data")));
         AppConfig.DBPath = null;
+        AppConfig.VPath = Application.StartupPath.Replace("bin", "Data\\环境统计数据审核.mdb");
     }
 
     public static string DataFile(string name)
