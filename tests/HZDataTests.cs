@@ -1,0 +1,138 @@
+using System;
+using System.Data;
+using System.Linq;
+using ALVIREX.DataValidation;
+using Gallera.ALVIREX.ZHNB.DataBase;
+using Gallera.ALVIREX.ZHNB.DataBase.HZ1DataSetTableAdapters;
+using Gallera.ALVIREX.ZHNB.DataBase.HZ1KDataSetTableAdapters;
+using Gallera.ALVIREX.ZHNB.DataBase.HZ6DataSetTableAdapters;
+using Gallera.ALVIREX.ZHNB.DataBase.HZH1DataSetTableAdapters;
+using Gallera.ALVIREX.ZHNB.DataBase.HZH2DataSetTableAdapters;
+using Xunit;
+
+/// <summary>The summary tables (HZ*) through their TableAdapters, as Summary, Frm综表校验 and FrmHZH2 use them.</summary>
+public class HZDataTests
+{
+    public HZDataTests() { TestEnv.Fresh(); }
+
+    /// <summary>A 2008 row of a summary table: HC101, HZ001, HZ002, then column/value pairs.</summary>
+    static void Row(DataTable table, string hc101, string hz001, string hz002, params object[] values)
+    {
+        DataRow row = table.NewRow();
+        row["HJ1001"] = 2008;
+        row["HC101"] = hc101;
+        row["HZ001"] = hz001;
+        row["HZ002"] = hz002;
+        row["HZ003"] = "原表";
+        for (int i = 0; i < values.Length; i += 2)
+            row[(string)values[i]] = values[i + 1];
+        table.Rows.Add(row);
+    }
+
+    static double D(object value) { return Convert.ToDouble(value); }
+
+    /// <summary>The summary field lists weight by a column that another item also names as its alias
+    /// (sum(HZ606*HZ605) next to sum(HZ605) as HZ605); the Jet SQL stand-in puts the alias' aggregate in.</summary>
+    const string AliasShadowsColumn = "stubs/OleDb/JetSql.cs Aliases: a name that is also a column must stay the column";
+
+    [Fact(Skip = AliasShadowsColumn)]
+    public void HZH1CountiesAreSummedIntoTheCityRowStoredAndReadBack()
+    {
+        HZH1TableAdapter adapter = new HZH1TableAdapter { Connection = AppConfig.GxConnection };
+        HZH1DataSet.HZH1DataTable counties = new HZH1DataSet.HZH1DataTable();
+        Row(counties, "130102", "1", "1", "HZH1008", 10.0, "HZH1010", 4.0);
+        Row(counties, "130121", "1", "1", "HZH1008", 30.0, "HZH1010", 20.0);
+        Assert.Equal(2, adapter.Update(counties));
+
+        // Summary.ZSummaryRoot, then Summary.UpdateHZH1
+        DataTable summary = adapter.SummaryData(new DataTable(), " where HC101 like '1301%' and HJ1001 = 2008 and HZ001='1' ", "130100");
+        HZH1DataSet.HZH1DataTable table = new HZH1DataSet.HZH1DataTable();
+        table.Load(summary.CreateDataReader());
+        foreach (HZH1DataSet.HZH1Row row in table.Rows)
+            row.SetAdded();
+        adapter.Update(table);
+
+        HZH1DataSet.HZH1DataTable city = new HZH1DataSet.HZH1DataTable();
+        Assert.Equal(1, adapter.Fill(city, " where HC101 = '130100'"));
+        Assert.Equal(40.0, D(city.Rows[0]["HZH1008"]));
+        Assert.Equal(60.0, D(city.Rows[0]["HZH1036"]));   // 重复用水率 = 24 * 100 / 40
+    }
+
+    [Fact(Skip = AliasShadowsColumn)]
+    public void HZ1IsKeyPlusNonKeyTablesInTheValidateDatabase()
+    {
+        HZH1TableAdapter hzh1 = new HZH1TableAdapter { Connection = AppConfig.GxConnection };
+        HZH2TableAdapter hzh2 = new HZH2TableAdapter { Connection = AppConfig.GxConnection };
+        HZH1DataSet.HZH1DataTable key = new HZH1DataSet.HZH1DataTable();
+        Row(key, "130000", "1", "1", "HZH1008", 10.0, "HZH1010", 5.0);
+        hzh1.Update(key);
+        HZH2DataSet.HZH2DataTable nonKey = new HZH2DataSet.HZH2DataTable();
+        Row(nonKey, "130000", "1", "1", "HZH2001", 30.0m, "HZH2003", 3.0m, "HZH2033", 7.0m);
+        hzh2.Update(nonKey);
+        string where = " where HJ1001 = 2008 And HZ001 = '1' ";
+
+        // Frm综表校验: both into tempHZ1 of the validate database, then into its HZ1
+        hzh1.ToHZ1SummaryData(where, "1", "3", "重点", AppConfig.VPath);
+        hzh2.ToHZ1SummaryData(where, "1", "2", "非重点", AppConfig.VPath);
+        HZ1TableAdapter hz1 = new HZ1TableAdapter();
+        hz1.Connection.ConnectionString = AppConfig.GxConStringValidate;
+        hz1.TempToHZ1();
+        DataRow[] rows = hz1.Fill(" where HC101 = '130000'").Select("", "HZ002");
+        Assert.Equal(new[] { "1", "2", "3" }, rows.Select(r => (string)r["HZ002"]));
+        Assert.Equal(new[] { 40.0, 30.0, 10.0 }, rows.Select(r => D(r["HZ1007"])));
+        Assert.Equal(20.0, D(rows[0]["HZ1035"]));   // 8 * 100 / 40
+        Assert.Equal(7.0, D(rows[1]["HZ1112"]));
+
+        // Summary.SRootSummary adds the non-key row to HZ1 rows column by column
+        DataTable total = hzh2.ToHZ1SummaryData(where, "1", "2", "非重点", "130000", "");
+        DataTable hz1Columns = new HZ1DataSet.HZ1DataTable();
+        Assert.Equal(hz1Columns.Columns.Cast<DataColumn>().Select(c => c.ColumnName), total.Columns.Cast<DataColumn>().Select(c => c.ColumnName));
+        hz1Columns.ImportRow(total.Rows[0]);
+        Assert.Equal("130000", hz1Columns.Rows[0]["HC101"]);
+        Assert.Equal(10.0, D(hz1Columns.Rows[0]["HZ1035"]));
+    }
+
+    [Fact]
+    public void HZH2RowEditedInFrmHZH2IsWrittenBackThenDeleted()
+    {
+        HZH2TableAdapter adapter = new HZH2TableAdapter { Connection = AppConfig.GxConnection };
+        HZH2DataSet data = new HZH2DataSet();
+        Row(data.HZH2, "130000", "1", "1", "HZH2001", 1m);
+        adapter.Update(data.HZH2);
+        string where = " where HJ1001 = 2008 and HC101 = '130000'";
+
+        Assert.Equal(1, adapter.Fill(data.HZH2, where));
+        data.HZH2.Rows[0]["HZH2001"] = 2m;   // had a value
+        data.HZH2.Rows[0]["HZH2002"] = 5m;   // was empty
+        Assert.Equal(1, adapter.Update(data.HZH2));
+        DataRow back = adapter.Fill(where).Rows[0];
+        Assert.Equal(new[] { 2.0, 5.0 }, new[] { D(back["HZH2001"]), D(back["HZH2002"]) });
+
+        adapter.Del(data.HZH2, where);
+        Assert.Empty(adapter.Fill(where).Rows);
+    }
+
+    [Fact(Skip = AliasShadowsColumn)]
+    public void ProvinceSummariesHaveCountyDistrictCityAndProvinceRows()
+    {
+        HZ1KTableAdapter hz1k = new HZ1KTableAdapter { Connection = AppConfig.GxConnection };
+        HZ1KDataSet.HZ1KDataTable quick = new HZ1KDataSet.HZ1KDataTable();
+        Row(quick, "130102", "1", "1", "HZ1K01", 1.0);
+        Row(quick, "130121", "1", "1", "HZ1K01", 2.0);
+        hz1k.Update(quick);
+        HZ6TableAdapter hz6 = new HZ6TableAdapter { Connection = AppConfig.GxConnection };
+        HZ6DataSet.HZ6DataTable life = new HZ6DataSet.HZ6DataTable();
+        Row(life, "130102", "1", "1", "HZ601", 1.0);
+        Row(life, "130121", "1", "1", "HZ601", 2.0);
+        Row(life, "130200", "1", "1", "HZ601", 4.0);   // a city with no county rows
+        hz6.Update(life);
+        string where = " where HJ1001 = 2008";
+
+        DataTable k = hz1k.省SummaryData(where);
+        Assert.Equal(new[] { "130000:3", "130100:3", "130101:1", "130102:1", "130121:2" },
+            k.Select("", "HC101").Select(r => r["HC101"] + ":" + r["HZ1K01"]));
+        DataTable h = hz6.省SummaryData(where, 2008, "130000");
+        Assert.Equal(new[] { "130000:7", "130100:3", "130101:1", "130102:1", "130121:2", "130200:4" },
+            h.Select("", "HC101").Select(r => r["HC101"] + ":" + r["HZ601"]));
+    }
+}
