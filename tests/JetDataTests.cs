@@ -34,6 +34,10 @@ public class JetDataTests
         Assert.Single(Sql("select * from HC11 where hc103 = -1").Rows);
         Assert.Empty(Sql("delete * from HZ2").Rows);
         Assert.Empty(Sql("select * from HZ2").Rows);
+
+        // INSERT INTO t SELECT without a column list matches the columns by name, as Jet does
+        Sql("insert into HZ2 select * from (select 5 as HZ202, '2' as HZ002, 'c' as HZ001, '110000' as HC101, 2008 as HJ1001)");
+        Assert.Equal(5.0, Convert.ToDouble(Sql("select HZ202 from HZ2 where HZ002 = '2'").Rows[0][0]));
     }
 
     [Fact]

@@ -102,6 +102,8 @@ namespace System.Data.OleDb
                 int into = Is(t, 0, "select") ? Depth0(t, 0, t.Count).FirstOrDefault(i => Is(t, i, "into")) : 0;
                 if (into > 0)
                     return SelectInto(cn, t, into, values, result);
+                if (Is(t, 0, "insert") && Is(t, 1, "into"))
+                    InsertColumns(cn, t, values);
                 return Exec(cn, string.Join(" ", t), values, result);
             }
             finally
@@ -532,6 +534,22 @@ namespace System.Data.OleDb
             if (kind == "query")
                 return Exec(cn, "DELETE FROM JetQueries WHERE Name = ?", new object[] { name }, null) > 0 ? 0 : Exec(cn, "DROP TABLE \"" + name + "\"", null, null);
             return Exec(cn, "DROP " + kind.ToUpperInvariant() + " \"" + name + "\"", null, null);
+        }
+
+        /// <summary>INSERT INTO t SELECT ... 不写列时，Jet 按列名对应（SQLite 按位置）：补上选择结果的列名</summary>
+        private static void InsertColumns(SqliteConnection cn, List<string> t, IList<object> values)
+        {
+            int select = 2;
+            while (select < t.Count && !Is(t, select, "select") && (IsName(t[select]) || t[select] == "."))
+                select++;
+            if (!Is(t, select, "select"))
+                return;
+            List<string> columns = new List<string>();
+            using (SqliteCommand cmd = Command(cn, "SELECT * FROM (" + string.Join(" ", t.GetRange(select, t.Count - select)) + ") LIMIT 0", values))
+            using (SqliteDataReader r = cmd.ExecuteReader())
+                for (int i = 0; i < r.FieldCount; i++)
+                    columns.Add((i == 0 ? "(" : ",") + "\"" + r.GetName(i).Replace("\"", "\"\"") + "\"");
+            t.InsertRange(select, columns.Concat(new[] { ")" }));
         }
 
         /// <summary>SELECT ... INTO t：t 的列取来源的列名和声明类型，再插入记录</summary>
