@@ -31,11 +31,7 @@ public class HZDataTests
 
     static double D(object value) { return Convert.ToDouble(value); }
 
-    /// <summary>The summary field lists weight by a column that another item also names as its alias
-    /// (sum(HZ606*HZ605) next to sum(HZ605) as HZ605); the Jet SQL stand-in puts the alias' aggregate in.</summary>
-    const string AliasShadowsColumn = "stubs/OleDb/JetSql.cs Aliases: a name that is also a column must stay the column";
-
-    [Fact(Skip = AliasShadowsColumn)]
+    [Fact]
     public void HZH1CountiesAreSummedIntoTheCityRowStoredAndReadBack()
     {
         HZH1TableAdapter adapter = new HZH1TableAdapter { Connection = AppConfig.GxConnection };
@@ -58,7 +54,7 @@ public class HZDataTests
         Assert.Equal(60.0, D(city.Rows[0]["HZH1036"]));   // 重复用水率 = 24 * 100 / 40
     }
 
-    [Fact(Skip = AliasShadowsColumn)]
+    [Fact]
     public void HZ1IsKeyPlusNonKeyTablesInTheValidateDatabase()
     {
         HZH1TableAdapter hzh1 = new HZH1TableAdapter { Connection = AppConfig.GxConnection };
@@ -112,7 +108,7 @@ public class HZDataTests
         Assert.Empty(adapter.Fill(where).Rows);
     }
 
-    [Fact(Skip = AliasShadowsColumn)]
+    [Fact]
     public void ProvinceSummariesHaveCountyDistrictCityAndProvinceRows()
     {
         HZ1KTableAdapter hz1k = new HZ1KTableAdapter { Connection = AppConfig.GxConnection };

@@ -335,7 +335,7 @@ namespace System.Data.OleDb
                         {
                             List<string> expression;
                             if (k < last && IsName(value[k]) && (k == 0 || value[k - 1] != ".") && (k + 1 == value.Count || value[k + 1] != "(" && value[k + 1] != ".")
-                                && !string.Equals(Name(value[k]), own, StringComparison.OrdinalIgnoreCase) && aliases.TryGetValue(Name(value[k]), out expression) && !(expression.Count == 1 && Name(expression[0]).Equals(Name(value[k]), StringComparison.OrdinalIgnoreCase)))
+                                && !string.Equals(Name(value[k]), own, StringComparison.OrdinalIgnoreCase) && aliases.TryGetValue(Name(value[k]), out expression) && !expression.Any(x => IsName(x) && Name(x).Equals(Name(value[k]), StringComparison.OrdinalIgnoreCase)))
                                 next.AddRange(new[] { "(" }.Concat(expression).Concat(new[] { ")" }));
                             else
                                 next.Add(value[k]);
