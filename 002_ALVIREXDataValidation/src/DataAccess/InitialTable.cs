@@ -6,6 +6,8 @@ using System.Data.OleDb;
 
 
 using Gallera.ALVIREX.ZHNB.DataBase;
+using HC1DataSetTableAdapters = Gallera.ALVIREX.ZHNB.DataBase.HC1DataSetTableAdapters;
+using HCDataSetTableAdapters = Gallera.ALVIREX.ZHNB.DataBase.HCDataSetTableAdapters;
 
 namespace ALVIREX.DataValidation.DataAccess
 {

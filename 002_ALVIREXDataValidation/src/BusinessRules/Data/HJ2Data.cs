@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using DevExpress.XtraCharts;
 
 namespace ALVIREX.DataValidation.BusinessRules.Data
 {

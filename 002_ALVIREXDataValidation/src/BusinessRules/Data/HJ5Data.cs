@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using ALVIREX.DataValidation.BusinessRules.Data;
-using DevExpress.XtraCharts;
 
 namespace ALVIREX.DataValidation.BusinessRules.Data
 {
