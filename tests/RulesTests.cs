@@ -1,0 +1,99 @@
+using System;
+using System.Data;
+using System.Linq;
+using ALVIREX.DataValidation;
+using ALVIREX.DataValidation.BusinessRules;
+using ALVIREX.DataValidation.BusinessRules.Data;
+using Gallera.ALVIREX.ZHNB.DataBase;
+using Gallera.ALVIREX.ZHNB.DataBase.HC1DataSetTableAdapters;
+using Gallera.ALVIREX.ZHNB.DataBase.HCDataSetTableAdapters;
+using Xunit;
+
+/// <summary>AreaRules, the check classes and SetTableState: the rules the entry, check and summary jobs rest on.</summary>
+public class RulesTests
+{
+    readonly SqlImplimentation db = new SqlImplimentation();
+
+    public RulesTests()
+    {
+        TestEnv.Fresh();
+        foreach (string r in new[] { "100000全国", "110000北京市", "110101东城区", "130000河北省", "130100石家庄市",
+                                     "130101市辖区", "130102长安区", "130121井陉县", "130200唐山市", "130203路北区" })
+            Sql("insert into HC1 (HC101, HC102) values ('" + r.Substring(0, 6) + "', '" + r.Substring(6) + "')");
+    }
+
+    DataTable Sql(string sql)
+    {
+        return db.SqlExcuteAccess(sql, AppConfig.GxConString);
+    }
+
+    static string Regions(string where)
+    {
+        HC1TableAdapter hc1 = new HC1TableAdapter();
+        hc1.Connection = AppConfig.GxConnection;
+        HC1DataSet.HC1DataTable dt = new HC1DataSet.HC1DataTable();
+        hc1.Fill(dt, where);
+        return string.Join(",", dt.Rows.Cast<DataRow>().Select(r => r["HC101"].ToString()).OrderBy(c => c));
+    }
+
+    [Theory]
+    [InlineData("100000", "100000,110000,110101,130000,130100,130101,130102,130121,130200,130203", "100000,110000,130000")]
+    [InlineData("110000", "110000,110101", "110000,110101")]
+    [InlineData("130000", "130000,130100,130101,130102,130121,130200,130203", "130000,130100,130200")]
+    [InlineData("130100", "130100,130101,130102,130121", "130100,130101,130102,130121")]
+    [InlineData("130101", "130101,130102", "130101,130102")]
+    [InlineData("130102", "130102", "130102")]
+    public void RegionConditionsSelectTheRegionsForEntryAndQuery(string hc101, string entry, string query)
+    {
+        Assert.Equal(entry, Regions(AreaRules.GetConditon_HC101录入(hc101)));
+        Assert.Equal(query, Regions(AreaRules.GetConditon_HC101查询(hc101)));
+    }
+
+    [Fact]
+    public void WorkingRegionAndYearComeFromHC11AndHJ1001AsFrm变量设置StoresThem()
+    {
+        // Frm变量设置 stores the chosen region with those below it in HC11 and the year in HJ1001
+        Sql("insert into HC11 (HC101, HC102) select HC101, HC102 from HC1 where HC101 like '1301%' order by HC101");
+        new HJ1001TableAdapter { Connection = AppConfig.GxConnection }.Insert(2015);
+
+        Assert.Equal(2015, AreaRules.年份);
+        Assert.Equal("130100", AreaRules.行政区代码);
+        Assert.Equal("石家庄市", AreaRules.行政区名称);
+        Assert.Equal(" where HC101 like '1301%'  and HJ1001=2015", AreaRules.GetConditon_HJ1001HC101录入());
+    }
+
+    [Fact]
+    public void 法人代码IsRefusedWhenMalformedAndItsCheckDigitCheckedWhenHCNAsksForIt()
+    {
+        HJ1_1Data data = new HJ1_1Data();
+        data.HJ1002 = " ";
+        Assert.Equal("【企业法人代码】不能为空", data.CheckHJ1002());
+        data.HJ1002 = "1234567-9";
+        Assert.StartsWith("【企业法人代码】格式不正确", data.CheckHJ1002());
+        data.HJ1002 = "12345678-1";
+        Assert.Equal("", data.CheckHJ1002());
+
+
+        Sql("insert into HCN (统计年份, 行政地区代码, 校验法人代码规范性) values (2015, '130100', '1')");
+        Assert.Equal("【企业法人代码】中，如果前八位的本体码正确，则最后一位校验码应该是：8，请修改企业法人代码", data.CheckHJ1002());
+        data.HJ1002 = "12345678-8(1)";
+        Assert.Equal("", data.CheckHJ1002());
+        data.HJ1002 = "1234567a-8";
+        Assert.Equal("【企业法人代码】八位本体码，一位校验码中存在错误！", data.CheckHJ1002());
+    }
+
+    [Fact]
+    public void SetModifyStateRecordsTheChangeForTheTableAndItsSummaryModes()
+    {
+        SetTableState state = new SetTableState();
+        state.SetModifyState(2015, "130102", "HJ4", "添加变更");
+        state.SetModifyState(2015, "130102", "HJ4", "修改变更");
+        state.SetModifyState(2015, "130102", "HJ1_1", "删除变更");
+
+        DataTable hh = Sql("select HJ1_1, HJ4, HJ3 from HHState where HJ1001 = 2015 and HC101 = '130102'");
+        Assert.Equal(new object[] { "删除变更", "修改变更", DBNull.Value }, hh.Rows.Cast<DataRow>().Single().ItemArray);
+        Assert.Equal(new object[] { "1|修改变更", "C|修改变更" }, Sql("select HZ001 + '|' + HZstate from HHZState where HZName = 'HZ3' order by HZ001")
+            .Rows.Cast<DataRow>().Select(r => r[0]));
+        Assert.Equal(13, Sql("select * from HHZState where HZName = 'HZH1' and HZstate = '删除变更'").Rows.Count);
+    }
+}
