@@ -83,6 +83,16 @@ public class RulesTests
     }
 
     [Fact]
+    public void AFacilityWithoutItsCapacityOrCostIsReportedAsSuch()
+    {
+        HJ1_1Data data = new HJ1_1Data { HJ1068 = "2", HJ1069 = "", HJ1070 = "5" };
+        Assert.Equal("有【废水处理设施】但是【废水设施处理能力】为零或为空", data.CheckHJ1069());
+        Assert.Equal("", data.CheckHJ1070());
+        data.HJ1068 = "0";
+        Assert.Equal("【废水处理设施】为零或为空但是有【设施运行费用】", data.CheckHJ1070());
+    }
+
+    [Fact]
     public void SetModifyStateRecordsTheChangeForTheTableAndItsSummaryModes()
     {
         SetTableState state = new SetTableState();

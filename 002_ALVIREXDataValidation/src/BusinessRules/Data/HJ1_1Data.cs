@@ -2420,7 +2420,7 @@ namespace ALVIREX.DataValidation.BusinessRules.Data
 
         internal string CheckHJ1069()
         {
-            return CheckRules.CheckA大于零并且B大于零(HJ1068, HJ1069, "【废水处理设施】为零或为空但是有【废水设施处理能力】", "有【废水处理设施】但是【废水设施处理能力】为零或为空");
+            return CheckRules.CheckA大于零并且B大于零(HJ1068, HJ1069, "有【废水处理设施】但是【废水设施处理能力】为零或为空", "【废水处理设施】为零或为空但是有【废水设施处理能力】");
         }
 
         internal string CheckHJ1072()
@@ -2430,7 +2430,7 @@ namespace ALVIREX.DataValidation.BusinessRules.Data
 
         internal string CheckHJ1070()
         {
-            return CheckRules.CheckA大于零并且B大于零(HJ1068, HJ1070, "【废水处理设施】为零或为空但是有【设施运行费用】", "有【废水处理设施】但是【设施运行费用】为零或为空");
+            return CheckRules.CheckA大于零并且B大于零(HJ1068, HJ1070, "有【废水处理设施】但是【设施运行费用】为零或为空", "【废水处理设施】为零或为空但是有【设施运行费用】");
         }
 
         internal string CheckHJ1073()
@@ -2440,7 +2440,7 @@ namespace ALVIREX.DataValidation.BusinessRules.Data
 
         internal string CheckHJ1074()
         {
-            return CheckRules.Check大于等于(HJ1072, HJ1074, "【其中:排入污水处理厂的】工业废水排放量<【工业废水排放量】");
+            return CheckRules.Check大于等于(HJ1072, HJ1074, "【其中:排入污水处理厂的】工业废水排放量>【工业废水排放量】");
         }
 
         internal string CheckHJ1075()
