@@ -12,12 +12,16 @@ public class StartTests
     public StartTests() { TestEnv.Fresh(); }
 
     [Fact]
-    public void MainWindowShowsGxMessageInItsStatusStrip()
+    public void MainWindowShowsRegionYearAndGxMessageInItsStatusStrip()
     {
+        new Gallera.ALVIREX.ZHNB.DataBase.SqlImplimentation().SqlExcuteAccess("insert into HC11 (HC101, HC102) values ('110000', '北京市')", AppConfig.GxConString);
+        new Gallera.ALVIREX.ZHNB.DataBase.HCDataSetTableAdapters.HJ1001TableAdapter { Connection = AppConfig.GxConnection }.Insert(2008);
         using (MdiForm mdi = new MdiForm())
         {
             mdi.Show();
             Assert.True(mdi.IsMdiContainer);
+            Assert.Equal("行政区：北京市", mdi.toolStripStatusLabel行政区.Text);
+            Assert.Equal("统计年份：2008", mdi.toolStripStatusLabel年份.Text);
             Form child = new Form { MdiParent = mdi };
             child.Show();
             new GxMessage(child.ParentForm).Message = "汇总完毕";

@@ -17,6 +17,8 @@ namespace ALVIREX.DataValidation
         {
             this.menuStrip1 = new System.Windows.Forms.MenuStrip();
             this.statusStrip1 = new System.Windows.Forms.StatusStrip();
+            this.toolStripStatusLabel行政区 = new System.Windows.Forms.ToolStripStatusLabel();
+            this.toolStripStatusLabel年份 = new System.Windows.Forms.ToolStripStatusLabel();
             this.toolStripStatusLabel7 = new System.Windows.Forms.ToolStripStatusLabel();
             this.toolStripProgressBar1 = new System.Windows.Forms.ToolStripProgressBar();
             this.menuStrip1.SuspendLayout();
@@ -34,6 +36,8 @@ namespace ALVIREX.DataValidation
             // statusStrip1
             // 
             this.statusStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.toolStripStatusLabel行政区,
+            this.toolStripStatusLabel年份,
             this.toolStripStatusLabel7,
             this.toolStripProgressBar1});
             this.statusStrip1.Location = new System.Drawing.Point(0, 716);
@@ -41,6 +45,17 @@ namespace ALVIREX.DataValidation
             this.statusStrip1.Size = new System.Drawing.Size(1024, 22);
             this.statusStrip1.TabIndex = 1;
             this.statusStrip1.Text = "statusStrip1";
+            // 
+            // toolStripStatusLabel行政区
+            // 
+            this.toolStripStatusLabel行政区.Name = "toolStripStatusLabel行政区";
+            this.toolStripStatusLabel行政区.Size = new System.Drawing.Size(200, 17);
+            this.toolStripStatusLabel行政区.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // toolStripStatusLabel年份
+            // 
+            this.toolStripStatusLabel年份.Name = "toolStripStatusLabel年份";
+            this.toolStripStatusLabel年份.Size = new System.Drawing.Size(100, 17);
             // 
             // toolStripStatusLabel7
             // 
@@ -67,6 +82,7 @@ namespace ALVIREX.DataValidation
             this.Name = "MdiForm";
             this.Text = "全国环境统计数据审核系统";
             this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
+            this.Load += new System.EventHandler(this.MdiForm_Load);
             this.menuStrip1.ResumeLayout(false);
             this.menuStrip1.PerformLayout();
             this.statusStrip1.ResumeLayout(false);
@@ -78,6 +94,8 @@ namespace ALVIREX.DataValidation
 
         private System.Windows.Forms.MenuStrip menuStrip1;
         private System.Windows.Forms.StatusStrip statusStrip1;
+        internal System.Windows.Forms.ToolStripStatusLabel toolStripStatusLabel行政区;
+        internal System.Windows.Forms.ToolStripStatusLabel toolStripStatusLabel年份;
         internal System.Windows.Forms.ToolStripStatusLabel toolStripStatusLabel7;
         internal System.Windows.Forms.ToolStripProgressBar toolStripProgressBar1;
     }

@@ -1,5 +1,6 @@
 using System;
 using System.Windows.Forms;
+using ALVIREX.DataValidation.BusinessRules;
 
 namespace ALVIREX.DataValidation
 {
@@ -11,6 +12,22 @@ namespace ALVIREX.DataValidation
         public MdiForm()
         {
             InitializeComponent();
+        }
+
+        private void MdiForm_Load(object sender, EventArgs e)
+        {
+            if (AppConfig.GxConString == null)    // 没有设置环境数据源，程序已退出
+                return;
+            getInit();
+        }
+
+        /// <summary>
+        /// 在状态栏显示当前的行政区和统计年份
+        /// </summary>
+        public void getInit()
+        {
+            this.toolStripStatusLabel行政区.Text = "行政区：" + AreaRules.行政区名称;
+            this.toolStripStatusLabel年份.Text = "统计年份：" + AreaRules.年份;
         }
 
         /// <summary>
