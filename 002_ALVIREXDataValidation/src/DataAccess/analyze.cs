@@ -80,7 +80,7 @@ namespace ALVIREX.DataValidation.DataAccess
                 + "HZ1.HZ1048 AS [工业废水中化学需氧量排放量(吨)], HZ6.HZ615 AS [城镇生活污水中化学需氧量排放量(吨)], [HZ1048]+[HZ615] AS [化学需氧量排放总量(吨)], "
                 + "HZ1.HZ1049 AS [工业废水中氨氮排放量(吨)], HZ6.HZ619 AS [城镇生活污水中氨氮排放量(吨)], [HZ1049]+[HZ619] AS [氨氮排放总量(吨)], "
                 + "HZ1.HZ1071 AS [工业废气中SO2排放量(吨)], HZ6.HZ620 AS [生活及其它SO2排放量(吨)], [HZ1071]+[HZ620] AS [SO2排放总量(吨)], "
-                + "HZ1.HZ1077 AS [工业废气中氮氧化物排放量(吨)], HZ6.HZ622 AS [生活及其它氮氧化物排放量(吨], [HZ1077]+[HZ622] AS [氮氧化物排放总量(吨)], "
+                + "HZ1.HZ1077 AS [工业废气中氮氧化物排放量(吨)], HZ6.HZ622 AS [生活及其它氮氧化物排放量(吨)], [HZ1077]+[HZ622] AS [氮氧化物排放总量(吨)], "
                 + "HZ1.HZ1080 AS [工业废气中烟尘排放量(吨)], HZ6.HZ621 AS [生活及其它烟尘排放量(吨)], [HZ1080]+[HZ621] AS [烟尘排放总量(吨)] "
                 + "FROM (HZ1 RIGHT JOIN HC11 ON HZ1.HC101 = HC11.hc101) "
                 + "LEFT JOIN HZ6 ON (HZ1.HC101 = HZ6.HC101) AND (HZ1.HZ002 = HZ6.HZ002) AND (HZ1.HZ001 = HZ6.HZ001) AND (HZ1.HJ1001 = HZ6.HJ1001) "

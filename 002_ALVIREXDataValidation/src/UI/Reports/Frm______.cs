@@ -211,7 +211,7 @@ namespace ALVIREX.DataValidation.UI.Reports
                 cmb加和方式.Enabled = false;
                 labJH.Enabled = false;
             }
-            else if (cmb.SelectedIndex == 1)//选择重点城市
+            else if (cmb.SelectedIndex == 3)//选择重点城市
             {
                 cmb加和方式.DataSource = null;
                 DataTable dt = hCCTableAdapter.FillUnite("");
@@ -233,7 +233,7 @@ namespace ALVIREX.DataValidation.UI.Reports
                 labJH.Enabled = true;
                 cmb加和方式.Enabled = true;
             }
-            else if (cmb.SelectedIndex == 3)//选择海域
+            else if (cmb.SelectedIndex == 1)//选择海域
             {
                 cmb加和方式.DataSource = null;
                 labJH.Enabled = false;

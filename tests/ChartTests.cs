@@ -1,0 +1,93 @@
+using System.Data;
+using System.Windows.Forms;
+using ALVIREX.DataValidation;
+using ALVIREX.DataValidation.DataAccess;
+using ALVIREX.DataValidation.UI.Reports;
+using Gallera.ALVIREX.ZHNB.DataBase;
+using Gallera.ALVIREX.ZHNB.DataBase.HC11DataSetTableAdapters;
+using Gallera.ALVIREX.ZHNB.DataBase.HCDataSetTableAdapters;
+using Gallera.ALVIREX.ZHNB.DataBase.HZ1DataSetTableAdapters;
+using Gallera.ALVIREX.ZHNB.DataBase.HZ6DataSetTableAdapters;
+using Xunit;
+
+/// <summary>总量分析：DataAccess.analyze.总量分析 与总量分析图表窗体</summary>
+public class ChartTests
+{
+    public ChartTests()
+    {
+        TestEnv.Fresh();
+        // 本单位行政区（数据库与审核库的 HC11）、年份，110101 有 2008 年 HZ1、HZ6 数据，110102 有 HZ1 无 HZ6，110105 无数据
+        foreach (string con in new[] { AppConfig.GxConString, AppConfig.GxConStringValidate })
+        {
+            HC11DataSet.HC11DataTable hc11 = new HC11DataSet.HC11DataTable();
+            hc11.Rows.Add(null, "110100", "市辖区", false, null);
+            hc11.Rows.Add(null, "110101", "东城区", false, null);
+            hc11.Rows.Add(null, "110102", "西城区", false, null);
+            hc11.Rows.Add(null, "110105", "朝阳区", false, null);
+            HC11TableAdapter t = new HC11TableAdapter();
+            t.Connection.ConnectionString = con;
+            t.Update(hc11);
+        }
+        new HJ1001TableAdapter { Connection = AppConfig.GxConnection }.Insert((short)2008);
+        HZ1DataSet.HZ1DataTable hz1 = new HZ1DataSet.HZ1DataTable();
+        foreach (string hc101 in new[] { "110101", "110102" })
+        {
+            DataRow r = hz1.Rows.Add(2008m, hc101, "1", "1", "总计");
+            r["HZ1037"] = 10.0; r["HZ1048"] = 100.0; r["HZ1049"] = 20.0; r["HZ1071"] = 300.0; r["HZ1077"] = 40.0; r["HZ1080"] = 50.0;
+        }
+        new HZ1TableAdapter { Connection = AppConfig.GxConnection }.Update(hz1);
+        HZ6DataSet.HZ6DataTable hz6 = new HZ6DataSet.HZ6DataTable();
+        DataRow r6 = hz6.Rows.Add(2008m, "110101", "1", "1", "总计");
+        r6["HZ609"] = 5.0; r6["HZ615"] = 1.5; r6["HZ619"] = 2.0; r6["HZ620"] = 3.0; r6["HZ621"] = 4.0; r6["HZ622"] = 6.0;
+        new HZ6TableAdapter { Connection = AppConfig.GxConnection }.Update(hz6);
+    }
+
+    [Fact]
+    public void TotalsAddIndustrialAndDomesticPerRegionOfTheYear()
+    {
+        analyze.ConString = AppConfig.GxConString;
+        DataTable dt = analyze.总量分析(" where HC101 like '1101%' and HJ1001=2008 order by HC101");
+        Assert.Equal(new[] { "110101", "110102" }, new[] { dt.Rows[0]["行政区代码"], dt.Rows[1]["行政区代码"] });
+        DataRow 东城 = dt.Rows[0];
+        Assert.Equal(new object[] { 15.0, 101.5, 22.0, 303.0, 46.0, 54.0 }, new[] { 东城["废水排放总量(万吨)"], 东城["化学需氧量排放总量(吨)"],
+            东城["氨氮排放总量(吨)"], 东城["SO2排放总量(吨)"], 东城["氮氧化物排放总量(吨)"], 东城["烟尘排放总量(吨)"] });
+        Assert.Equal(6.0, 东城["生活及其它氮氧化物排放量(吨)"]);
+        // 无 HZ6 数据：工业部分照列，总量为空
+        Assert.Equal(100.0, dt.Rows[1]["工业废水中化学需氧量排放量(吨)"]);
+        Assert.Equal(System.DBNull.Value, dt.Rows[1]["化学需氧量排放总量(吨)"]);
+    }
+
+    [Fact]
+    public void FormDrawsTheChosenRegionsTotalsAndMovesTheLegend()
+    {
+        new SqlImplimentation().SqlExcuteAccess("insert into HCC (hcc01, hcc02) values ('1101', '北京')", AppConfig.GxConStringValidate);
+        using (MdiForm mdi = new MdiForm())
+        {
+            mdi.Show();
+            Frm总量分析图表 frm = new Frm总量分析图表 { MdiParent = mdi };
+            frm.Show();
+            ComboBox region = (ComboBox)frm.Controls.Find("cmbHC101", true)[0], mode = (ComboBox)frm.Controls.Find("cmbHz", true)[0];
+            ComboBox 加和方式 = (ComboBox)frm.Controls.Find("cmb加和方式", true)[0];
+            DevExpress.XtraCharts.ChartControl chart = (DevExpress.XtraCharts.ChartControl)frm.Controls.Find("chartControl1", true)[0];
+            Assert.Equal(2008m, ((NumericUpDown)frm.Controls.Find("HJ1001NumericUpDown", true)[0]).Value);
+
+            region.SelectedValue = "110101";
+            ((Button)frm.Controls.Find("btn绘制", true)[0]).PerformClick();
+            Assert.Equal("东城区", chart.DataSource.Rows[0]["行政区"]);
+            Assert.Equal(101.5, chart.DataSource.Rows[0]["化学需氧量排放总量(吨)"]);
+
+            ((ComboBox)frm.Controls.Find("cmbLegend", true)[0]).SelectedIndex = 2;
+            Assert.Equal(DevExpress.XtraCharts.LegendAlignmentHorizontal.LeftOutside, chart.Legend.AlignmentHorizontal);
+
+            // 汇总方式“重点城市”：加和方式列出 HCC 的重点城市
+            Assert.False(加和方式.Enabled);
+            mode.SelectedIndex = 3;
+            Assert.True(加和方式.Enabled);
+            Assert.Equal("1101", 加和方式.SelectedValue);
+
+            region.SelectedValue = "110105";
+            ((Button)frm.Controls.Find("btn绘制", true)[0]).PerformClick();
+            Assert.Equal(0, chart.DataSource.Rows.Count);
+        }
+    }
+}
