@@ -30,6 +30,21 @@ public class StartTests
     }
 
     [Fact]
+    public void EachMenuItemOpensItsFormAsAnMdiChild()
+    {
+        using (MdiForm mdi = new MdiForm())
+        {
+            mdi.Show();
+            foreach (ToolStripMenuItem item in mdi.MainMenuStrip.Items.Cast<ToolStripMenuItem>().SelectMany(m => m.DropDownItems.Cast<ToolStripMenuItem>()).ToList())
+            {
+                int before = mdi.MdiChildren.Length;
+                item.PerformClick();
+                Assert.True(mdi.MdiChildren.Length == before + 1, item.Text);
+            }
+        }
+    }
+
+    [Fact]
     public void MissingDataSourceIsChosenWithFrmAccessAndKept()
     {
         string config = Path.Combine(TestEnv.Root, "bin", "ALVIREXDataValidation.exe.config");

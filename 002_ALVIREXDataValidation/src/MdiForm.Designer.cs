@@ -16,6 +16,8 @@ namespace ALVIREX.DataValidation
         private void InitializeComponent()
         {
             this.menuStrip1 = new System.Windows.Forms.MenuStrip();
+            this.统计分析ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.总量分析图表ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.statusStrip1 = new System.Windows.Forms.StatusStrip();
             this.toolStripStatusLabel行政区 = new System.Windows.Forms.ToolStripStatusLabel();
             this.toolStripStatusLabel年份 = new System.Windows.Forms.ToolStripStatusLabel();
@@ -27,11 +29,26 @@ namespace ALVIREX.DataValidation
             // 
             // menuStrip1
             // 
+            this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.统计分析ToolStripMenuItem});
             this.menuStrip1.Location = new System.Drawing.Point(0, 0);
             this.menuStrip1.Name = "menuStrip1";
             this.menuStrip1.Size = new System.Drawing.Size(1024, 24);
             this.menuStrip1.TabIndex = 0;
             this.menuStrip1.Text = "menuStrip1";
+            // 
+            // 统计分析ToolStripMenuItem
+            // 
+            this.统计分析ToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.总量分析图表ToolStripMenuItem});
+            this.统计分析ToolStripMenuItem.Name = "统计分析ToolStripMenuItem";
+            this.统计分析ToolStripMenuItem.Text = "统计分析";
+            // 
+            // 总量分析图表ToolStripMenuItem
+            // 
+            this.总量分析图表ToolStripMenuItem.Name = "总量分析图表ToolStripMenuItem";
+            this.总量分析图表ToolStripMenuItem.Text = "总量分析图表";
+            this.总量分析图表ToolStripMenuItem.Click += new System.EventHandler(this.总量分析图表ToolStripMenuItem_Click);
             // 
             // statusStrip1
             // 
@@ -93,6 +110,8 @@ namespace ALVIREX.DataValidation
         }
 
         private System.Windows.Forms.MenuStrip menuStrip1;
+        private System.Windows.Forms.ToolStripMenuItem 统计分析ToolStripMenuItem;
+        internal System.Windows.Forms.ToolStripMenuItem 总量分析图表ToolStripMenuItem;
         private System.Windows.Forms.StatusStrip statusStrip1;
         internal System.Windows.Forms.ToolStripStatusLabel toolStripStatusLabel行政区;
         internal System.Windows.Forms.ToolStripStatusLabel toolStripStatusLabel年份;

@@ -30,6 +30,11 @@ namespace ALVIREX.DataValidation
             this.toolStripStatusLabel年份.Text = "统计年份：" + AreaRules.年份;
         }
 
+        private void 总量分析图表ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            ShowChild(new UI.Reports.Frm总量分析图表());
+        }
+
         /// <summary>
         /// 以多文档子窗体打开
         /// </summary>
