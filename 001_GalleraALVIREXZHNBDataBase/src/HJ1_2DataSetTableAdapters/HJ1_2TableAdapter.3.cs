@@ -113,6 +113,22 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ1_2DataSetTableAdapters {
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
+        public virtual int Update(HJ1_2DataSet.HJ1_2DataTable dataTable) {
+            return this.Adapter.Update(dataTable);
+        }
+        
+        public int Fill(HJ1_2DataSet.HJ1_2DataTable dataTable, string WhereClause) {
+            this.CommandCollection[0].CommandText = "SELECT * FROM HJ1_2" + WhereClause;
+            this.Adapter.SelectCommand = this.CommandCollection[0];
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
+            int returnValue = this.Adapter.Fill(dataTable);
+            return returnValue;
+        }
+        
         public global::System.Data.DataTable Fill(string WhereClause) {
             global::System.Data.DataTable dataTable = new global::System.Data.DataTable();
             string sql = "SELECT * FROM HJ1_2" + WhereClause;

@@ -75,6 +75,12 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ6DataSetTableAdapters {
             }
         }
 
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
+        public virtual int Update(HJ6DataSet.HJ6DataTable dataTable) {
+            return this.Adapter.Update(dataTable);
+        }
+        
         public void 省SummaryData(string WhereClause, string HZ001, string CodeTableName, string CodeTableField1, string CodeTableField2,object m) {
             this.Connection.Open();
 
