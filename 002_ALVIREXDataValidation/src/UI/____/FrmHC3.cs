@@ -8,7 +8,6 @@
 using System;
 using System.Windows.Forms;
 using ALVIREX.DataValidation.BusinessRules;
-using ALVIREX.Utility;
 using Gallera.ALVIREX.ZHNB.DataBase.HC32DataSetTableAdapters;
 namespace ALVIREX.DataValidation.UI.数据录入
 {

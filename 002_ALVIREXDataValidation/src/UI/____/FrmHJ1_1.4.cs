@@ -2,19 +2,10 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Data.SqlClient;
-using InStatDatabaseAccess.DbExt;
 using System.Data;
 using ALVIREX.DataValidation.BusinessRules;
-using ALVIREX.DataValidation.UI.报表汇编;
-using ALVIREX.DataValidation.UI.数据审核;
-using ALVIREX.DataValidation.UI.数据导出;
 using ALVIREX.DataValidation.BusinessRules.Data;
-using ALVIREX.DataValidation.UI.表间校验;
-using ALVIREX.DataValidation.UI.超标排放数据分析;
-using ALVIREX.DataValidation.UI.图形输出;
-using ALVIREX.DataValidation.BusinessRules.Report;
 using DevExpress.XtraCharts;
-using ALVIREX.DataValidation.BusinessRules.SystemXML;
 using System.Drawing.Drawing2D;
 
 namespace ALVIREX.DataValidation.UI.数据录入

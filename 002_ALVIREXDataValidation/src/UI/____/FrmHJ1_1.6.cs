@@ -5,16 +5,11 @@ using System.Windows.Forms;
 using ALVIREX.DataValidation.BusinessRules;
 using ALVIREX.DataValidation.BusinessRules.Data;
 using Excel = Microsoft.Office.Interop.Excel;
-using HJrkpz.Business;
 using Gallera.ALVIREX.ZHNB.DataBase;
 
 using ALVIREX.DataValidation.BusinessRules;
-using lorvitec;
 using DevExpress.XtraCharts;
-using Gallera.ALVIREX.ZHNB.DataMools;
-using C1.Win.C1FlexGrid;
 using System.Data.OleDb;
-using Excel2007;
 
 namespace ALVIREX.DataValidation.UI.数据录入
 {
