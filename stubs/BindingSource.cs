@@ -3,7 +3,9 @@
 // - AddNew moves the position to the added row (Mono's stays on the row it was on, so the bound controls would edit it);
 // - EndEdit first writes into the current row the values that its bound controls show and the row does not hold, as
 //   .NET's CurrencyManager does before it ends the edit (Mono's does not, its ContainerControl.Validate does nothing,
-//   and its Binding leaves controls whose window is not yet created, e.g. on a tab page not yet shown, unbound).
+//   and its Binding leaves controls whose window is not yet created, e.g. on a tab page not yet shown, unbound);
+// - a list control bound to a field shows the field's value again once its list is given (its ValueMember set), as
+//   Mono's leaves it on the list's first item.
 // Compiled into the program, it is the BindingSource the forms' designers create (the framework's one is reached
 // through the alias "swf" of the System.Windows.Forms reference).
 extern alias swf;
@@ -13,8 +15,22 @@ namespace System.Windows.Forms
 {
     public class BindingSource : swf::System.Windows.Forms.BindingSource
     {
-        public BindingSource() { }
-        public BindingSource(IContainer container) : base(container) { }
+        public BindingSource()
+        {
+            CurrencyManager.Bindings.CollectionChanged += Bindings_CollectionChanged;
+        }
+
+        public BindingSource(IContainer container) : base(container)
+        {
+            CurrencyManager.Bindings.CollectionChanged += Bindings_CollectionChanged;
+        }
+
+        private void Bindings_CollectionChanged(object sender, CollectionChangeEventArgs e)
+        {
+            Binding binding = e.Element as Binding;
+            if (e.Action == CollectionChangeAction.Add && binding.Control is ListControl)
+                ((ListControl)binding.Control).ValueMemberChanged += delegate { binding.ReadValue(); };
+        }
 
         public new object AddNew()
         {
