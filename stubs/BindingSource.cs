@@ -4,6 +4,8 @@
 // - EndEdit first writes into the current row the values that its bound controls show and the row does not hold, as
 //   .NET's CurrencyManager does before it ends the edit (Mono's does not, its ContainerControl.Validate does nothing,
 //   and its Binding leaves controls whose window is not yet created, e.g. on a tab page not yet shown, unbound);
+// - PositionChanged is raised only when the position changes (Mono's raises it too when the list is reset, e.g. when
+//   an empty table is filled again), and after the bound controls show the new current row (Mono's raises it before);
 // - a list control bound to a field shows the field's value again once its list is given (its ValueMember set), as
 //   Mono's leaves it on the list's first item.
 // Compiled into the program, it is the BindingSource the forms' designers create (the framework's one is reached
@@ -30,6 +32,18 @@ namespace System.Windows.Forms
             Binding binding = e.Element as Binding;
             if (e.Action == CollectionChangeAction.Add && binding.Control is ListControl)
                 ((ListControl)binding.Control).ValueMemberChanged += delegate { binding.ReadValue(); };
+        }
+
+        private int raisedPosition = -1;
+
+        protected override void OnPositionChanged(EventArgs e)
+        {
+            if (Position == raisedPosition)
+                return;
+            raisedPosition = Position;
+            foreach (Binding binding in CurrencyManager.Bindings)
+                binding.ReadValue();
+            base.OnPositionChanged(e);
         }
 
         public new object AddNew()

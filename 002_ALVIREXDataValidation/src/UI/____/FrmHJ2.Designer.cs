@@ -42,6 +42,8 @@ namespace ALVIREX.DataValidation.UI.数据录入
             this.hJ2_2DataGridView = new System.Windows.Forms.DataGridView();
             this.panel1 = new System.Windows.Forms.Panel();
             this.lbl企业 = new System.Windows.Forms.Label();
+            this.btn添加 = new System.Windows.Forms.Button();
+            this.btn删除 = new System.Windows.Forms.Button();
             this.btn保存 = new System.Windows.Forms.Button();
             this.btn退出 = new System.Windows.Forms.Button();
             this.tabControl1.SuspendLayout();
@@ -93,6 +95,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             // 
             // hJ2_1DataGridView
             // 
+            this.hJ2_1DataGridView.AllowUserToAddRows = false;
             this.hJ2_1DataGridView.DataSource = this.hJ2_1BindingSource;
             this.hJ2_1DataGridView.Dock = System.Windows.Forms.DockStyle.Fill;
             this.hJ2_1DataGridView.Name = "hJ2_1DataGridView";
@@ -100,6 +103,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             // 
             // hJ2_2DataGridView
             // 
+            this.hJ2_2DataGridView.AllowUserToAddRows = false;
             this.hJ2_2DataGridView.DataSource = this.hJ2_2BindingSource;
             this.hJ2_2DataGridView.Dock = System.Windows.Forms.DockStyle.Fill;
             this.hJ2_2DataGridView.Name = "hJ2_2DataGridView";
@@ -108,6 +112,8 @@ namespace ALVIREX.DataValidation.UI.数据录入
             // panel1
             // 
             this.panel1.Controls.Add(this.lbl企业);
+            this.panel1.Controls.Add(this.btn添加);
+            this.panel1.Controls.Add(this.btn删除);
             this.panel1.Controls.Add(this.btn保存);
             this.panel1.Controls.Add(this.btn退出);
             this.panel1.Dock = System.Windows.Forms.DockStyle.Bottom;
@@ -121,12 +127,32 @@ namespace ALVIREX.DataValidation.UI.数据录入
             this.lbl企业.Location = new System.Drawing.Point(10, 14);
             this.lbl企业.Name = "lbl企业";
             // 
+            // btn添加
+            // 
+            this.btn添加.Location = new System.Drawing.Point(440, 9);
+            this.btn添加.Name = "btn添加";
+            this.btn添加.Size = new System.Drawing.Size(75, 23);
+            this.btn添加.TabIndex = 0;
+            this.btn添加.Text = "添加";
+            this.btn添加.UseVisualStyleBackColor = true;
+            this.btn添加.Click += new System.EventHandler(this.btn添加_Click);
+            // 
+            // btn删除
+            // 
+            this.btn删除.Location = new System.Drawing.Point(525, 9);
+            this.btn删除.Name = "btn删除";
+            this.btn删除.Size = new System.Drawing.Size(75, 23);
+            this.btn删除.TabIndex = 1;
+            this.btn删除.Text = "删除";
+            this.btn删除.UseVisualStyleBackColor = true;
+            this.btn删除.Click += new System.EventHandler(this.btn删除_Click);
+            // 
             // btn保存
             // 
             this.btn保存.Location = new System.Drawing.Point(610, 9);
             this.btn保存.Name = "btn保存";
             this.btn保存.Size = new System.Drawing.Size(75, 23);
-            this.btn保存.TabIndex = 0;
+            this.btn保存.TabIndex = 2;
             this.btn保存.Text = "保存";
             this.btn保存.UseVisualStyleBackColor = true;
             this.btn保存.Click += new System.EventHandler(this.btn保存_Click);
@@ -136,7 +162,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             this.btn退出.Location = new System.Drawing.Point(695, 9);
             this.btn退出.Name = "btn退出";
             this.btn退出.Size = new System.Drawing.Size(75, 23);
-            this.btn退出.TabIndex = 1;
+            this.btn退出.TabIndex = 3;
             this.btn退出.Text = "退出";
             this.btn退出.UseVisualStyleBackColor = true;
             this.btn退出.Click += new System.EventHandler(this.btn退出_Click);
@@ -173,6 +199,8 @@ namespace ALVIREX.DataValidation.UI.数据录入
         private System.Windows.Forms.DataGridView hJ2_2DataGridView;
         private System.Windows.Forms.Panel panel1;
         private System.Windows.Forms.Label lbl企业;
+        private System.Windows.Forms.Button btn添加;
+        private System.Windows.Forms.Button btn删除;
         private System.Windows.Forms.Button btn保存;
         private System.Windows.Forms.Button btn退出;
     }

@@ -81,6 +81,26 @@ namespace ALVIREX.DataValidation.UI.数据录入
         }
 
         /// <summary>
+        /// 添加：在当前页的表中加一条记录
+        /// </summary>
+        private void btn添加_Click(object sender, EventArgs e)
+        {
+            (tabControl1.SelectedIndex == 0 ? hJ2_1BindingSource : hJ2_2BindingSource).AddNew();
+        }
+
+        /// <summary>
+        /// 删除：删去当前页表中选中的记录，保存后生效
+        /// </summary>
+        private void btn删除_Click(object sender, EventArgs e)
+        {
+            BindingSource bindingSource = tabControl1.SelectedIndex == 0 ? hJ2_1BindingSource : hJ2_2BindingSource;
+            if (bindingSource.Current != null)
+            {
+                bindingSource.RemoveCurrent();
+            }
+        }
+
+        /// <summary>
         /// 保存：主键检查后写回HJ2_1、HJ2_2
         /// </summary>
         private void btn保存_Click(object sender, EventArgs e)

@@ -795,6 +795,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             // 
             // hJ3DataGridView
             // 
+            this.hJ3DataGridView.AllowUserToAddRows = false;
             this.hJ3DataGridView.AutoGenerateColumns = false;
             this.hJ3DataGridView.ColumnHeadersHeight = 25;
             this.hJ3DataGridView.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
@@ -813,7 +814,6 @@ namespace ALVIREX.DataValidation.UI.数据录入
             this.dataGridViewTextBoxColumn13,
             this.dataGridViewTextBoxColumn14,
             this.dataGridViewTextBoxColumn15});
-            this.hJ3DataGridView.DataSource = this.hJ3BindingSource;
             this.hJ3DataGridView.Location = new System.Drawing.Point(12, 207);
             this.hJ3DataGridView.Name = "hJ3DataGridView";
             this.hJ3DataGridView.RowTemplate.Height = 23;
@@ -1366,6 +1366,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             this.Controls.Add(this.panel2);
             this.Controls.Add(this.panel1);
             this.Controls.Add(this.hJ3BindingNavigator);
+            this.hJ3DataGridView.DataSource = this.hJ3BindingSource;
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
             this.MaximizeBox = false;
             this.MinimizeBox = false;
