@@ -843,19 +843,19 @@ namespace ALVIREX.DataValidation.UI.数据录入
             // lbl_补充资料
             // 
             this.lbl_补充资料.AutoSize = true;
-            this.lbl_补充资料.Location = new System.Drawing.Point(10, 364);
+            this.lbl_补充资料.Location = new System.Drawing.Point(10, 403);
             this.lbl_补充资料.Name = "lbl_补充资料";
             this.lbl_补充资料.Text = "补充资料";
             // 
             // tableLayoutPanel2
             // 
             this.tableLayoutPanel2.ColumnCount = 6;
-            this.tableLayoutPanel2.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 230F));
-            this.tableLayoutPanel2.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 100F));
-            this.tableLayoutPanel2.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 230F));
-            this.tableLayoutPanel2.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 100F));
-            this.tableLayoutPanel2.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 230F));
-            this.tableLayoutPanel2.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 100F));
+            this.tableLayoutPanel2.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 260F));
+            this.tableLayoutPanel2.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 70F));
+            this.tableLayoutPanel2.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 260F));
+            this.tableLayoutPanel2.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 70F));
+            this.tableLayoutPanel2.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 260F));
+            this.tableLayoutPanel2.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 70F));
             this.tableLayoutPanel2.Controls.Add(this.label74, 0, 0);
             this.tableLayoutPanel2.Controls.Add(this.hJ1021TextBox, 1, 0);
             this.tableLayoutPanel2.Controls.Add(this.label73, 2, 0);
@@ -925,18 +925,29 @@ namespace ALVIREX.DataValidation.UI.数据录入
             this.tableLayoutPanel2.Location = new System.Drawing.Point(3, 367);
             this.tableLayoutPanel2.Name = "tableLayoutPanel2";
             this.tableLayoutPanel2.RowCount = 11;
-            this.tableLayoutPanel2.Size = new System.Drawing.Size(1000, 301);
+            this.tableLayoutPanel2.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 30F));
+            this.tableLayoutPanel2.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 30F));
+            this.tableLayoutPanel2.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 30F));
+            this.tableLayoutPanel2.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 30F));
+            this.tableLayoutPanel2.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 30F));
+            this.tableLayoutPanel2.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 30F));
+            this.tableLayoutPanel2.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 30F));
+            this.tableLayoutPanel2.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 30F));
+            this.tableLayoutPanel2.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 30F));
+            this.tableLayoutPanel2.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 30F));
+            this.tableLayoutPanel2.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 30F));
+            this.tableLayoutPanel2.Size = new System.Drawing.Size(1000, 334);
             this.tableLayoutPanel2.TabIndex = 2;
             // 
             // tableLayoutPanel1
             // 
             this.tableLayoutPanel1.ColumnCount = 6;
-            this.tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 230F));
-            this.tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 100F));
-            this.tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 230F));
-            this.tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 100F));
-            this.tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 230F));
-            this.tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 100F));
+            this.tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 260F));
+            this.tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 70F));
+            this.tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 260F));
+            this.tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 70F));
+            this.tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 260F));
+            this.tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 70F));
             this.tableLayoutPanel1.Controls.Add(this.label281, 0, 0);
             this.tableLayoutPanel1.Controls.Add(this.hJ1055TextBox, 1, 0);
             this.tableLayoutPanel1.Controls.Add(this.label280, 2, 0);
@@ -1050,18 +1061,37 @@ namespace ALVIREX.DataValidation.UI.数据录入
             this.tableLayoutPanel1.Location = new System.Drawing.Point(3, 3);
             this.tableLayoutPanel1.Name = "tableLayoutPanel1";
             this.tableLayoutPanel1.RowCount = 19;
-            this.tableLayoutPanel1.Size = new System.Drawing.Size(1000, 517);
+            this.tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 30F));
+            this.tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 30F));
+            this.tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 30F));
+            this.tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 30F));
+            this.tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 30F));
+            this.tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 30F));
+            this.tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 30F));
+            this.tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 30F));
+            this.tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 30F));
+            this.tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 30F));
+            this.tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 30F));
+            this.tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 30F));
+            this.tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 30F));
+            this.tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 30F));
+            this.tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 30F));
+            this.tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 30F));
+            this.tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 30F));
+            this.tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 30F));
+            this.tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 30F));
+            this.tableLayoutPanel1.Size = new System.Drawing.Size(1000, 574);
             this.tableLayoutPanel1.TabIndex = 0;
             // 
             // tableLayoutPanel3
             // 
             this.tableLayoutPanel3.ColumnCount = 6;
-            this.tableLayoutPanel3.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 230F));
-            this.tableLayoutPanel3.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 100F));
-            this.tableLayoutPanel3.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 230F));
-            this.tableLayoutPanel3.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 100F));
-            this.tableLayoutPanel3.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 230F));
-            this.tableLayoutPanel3.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 100F));
+            this.tableLayoutPanel3.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 260F));
+            this.tableLayoutPanel3.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 70F));
+            this.tableLayoutPanel3.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 260F));
+            this.tableLayoutPanel3.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 70F));
+            this.tableLayoutPanel3.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 260F));
+            this.tableLayoutPanel3.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 70F));
             this.tableLayoutPanel3.Controls.Add(this.label93, 0, 0);
             this.tableLayoutPanel3.Controls.Add(this.hJ1110TextBox, 1, 0);
             this.tableLayoutPanel3.Controls.Add(this.label94, 2, 0);
@@ -1143,18 +1173,31 @@ namespace ALVIREX.DataValidation.UI.数据录入
             this.tableLayoutPanel3.Location = new System.Drawing.Point(3, 3);
             this.tableLayoutPanel3.Name = "tableLayoutPanel3";
             this.tableLayoutPanel3.RowCount = 13;
-            this.tableLayoutPanel3.Size = new System.Drawing.Size(1000, 355);
+            this.tableLayoutPanel3.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 30F));
+            this.tableLayoutPanel3.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 30F));
+            this.tableLayoutPanel3.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 30F));
+            this.tableLayoutPanel3.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 30F));
+            this.tableLayoutPanel3.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 30F));
+            this.tableLayoutPanel3.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 30F));
+            this.tableLayoutPanel3.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 30F));
+            this.tableLayoutPanel3.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 30F));
+            this.tableLayoutPanel3.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 30F));
+            this.tableLayoutPanel3.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 30F));
+            this.tableLayoutPanel3.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 30F));
+            this.tableLayoutPanel3.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 30F));
+            this.tableLayoutPanel3.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 30F));
+            this.tableLayoutPanel3.Size = new System.Drawing.Size(1000, 394);
             this.tableLayoutPanel3.TabIndex = 0;
             // 
             // tableLayoutPanel4
             // 
             this.tableLayoutPanel4.ColumnCount = 6;
-            this.tableLayoutPanel4.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 230F));
-            this.tableLayoutPanel4.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 100F));
-            this.tableLayoutPanel4.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 230F));
-            this.tableLayoutPanel4.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 100F));
-            this.tableLayoutPanel4.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 230F));
-            this.tableLayoutPanel4.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 100F));
+            this.tableLayoutPanel4.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 260F));
+            this.tableLayoutPanel4.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 70F));
+            this.tableLayoutPanel4.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 260F));
+            this.tableLayoutPanel4.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 70F));
+            this.tableLayoutPanel4.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 260F));
+            this.tableLayoutPanel4.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 70F));
             this.tableLayoutPanel4.Controls.Add(hJ1149Label, 0, 0);
             this.tableLayoutPanel4.Controls.Add(this.hJ1149TextBox, 1, 0);
             this.tableLayoutPanel4.Controls.Add(hJ1150Label, 2, 0);
@@ -1197,10 +1240,17 @@ namespace ALVIREX.DataValidation.UI.数据录入
             this.tableLayoutPanel4.Controls.Add(this.hJ1168TextBox, 3, 6);
             this.tableLayoutPanel4.Controls.Add(hJ1169Label, 4, 6);
             this.tableLayoutPanel4.Controls.Add(this.hJ1169TextBox, 5, 6);
-            this.tableLayoutPanel4.Location = new System.Drawing.Point(3, 384);
+            this.tableLayoutPanel4.Location = new System.Drawing.Point(3, 423);
             this.tableLayoutPanel4.Name = "tableLayoutPanel4";
             this.tableLayoutPanel4.RowCount = 7;
-            this.tableLayoutPanel4.Size = new System.Drawing.Size(1000, 193);
+            this.tableLayoutPanel4.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 30F));
+            this.tableLayoutPanel4.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 30F));
+            this.tableLayoutPanel4.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 30F));
+            this.tableLayoutPanel4.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 30F));
+            this.tableLayoutPanel4.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 30F));
+            this.tableLayoutPanel4.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 30F));
+            this.tableLayoutPanel4.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 30F));
+            this.tableLayoutPanel4.Size = new System.Drawing.Size(1000, 214);
             this.tableLayoutPanel4.TabIndex = 1;
             // 
             // label379
@@ -1829,7 +1879,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             // 
             // label74
             // 
-            this.label74.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            this.label74.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.label74.AutoSize = true;
             this.label74.Name = "label74";
             this.label74.Text = "工业总产值(现价)(万元)";
@@ -1846,7 +1896,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             // 
             // label73
             // 
-            this.label73.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            this.label73.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.label73.AutoSize = true;
             this.label73.Name = "label73";
             this.label73.Text = "三废综合利用产品产值(万元)";
@@ -1863,7 +1913,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             // 
             // label72
             // 
-            this.label72.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            this.label72.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.label72.AutoSize = true;
             this.label72.Name = "label72";
             this.label72.Text = "企业专职环保人员数(人)";
@@ -1879,7 +1929,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             // 
             // label71
             // 
-            this.label71.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            this.label71.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.label71.AutoSize = true;
             this.label71.Name = "label71";
             this.label71.Text = "年正常生产时间(小时)";
@@ -1896,7 +1946,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             // 
             // label70
             // 
-            this.label70.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            this.label70.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.label70.AutoSize = true;
             this.label70.Name = "label70";
             this.label70.Text = "工业用水量(吨)";
@@ -1912,7 +1962,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             // 
             // label69
             // 
-            this.label69.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            this.label69.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.label69.AutoSize = true;
             this.label69.Name = "label69";
             this.label69.Text = "其中：新鲜用水量(吨)";
@@ -1929,7 +1979,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             // 
             // label68
             // 
-            this.label68.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            this.label68.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.label68.AutoSize = true;
             this.label68.Name = "label68";
             this.label68.Text = "重复用水量(吨)";
@@ -1946,7 +1996,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             // 
             // label64
             // 
-            this.label64.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            this.label64.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.label64.AutoSize = true;
             this.label64.Name = "label64";
             this.label64.Text = "工业煤炭消费量(吨)";
@@ -1962,7 +2012,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             // 
             // label21
             // 
-            this.label21.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            this.label21.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.label21.AutoSize = true;
             this.label21.Name = "label21";
             this.label21.Text = "其中：燃料煤消费量(吨)";
@@ -1979,7 +2029,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             // 
             // label19
             // 
-            this.label19.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            this.label19.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.label19.AutoSize = true;
             this.label19.Name = "label19";
             this.label19.Text = "原料煤消费量(吨)";
@@ -1996,7 +2046,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             // 
             // label18
             // 
-            this.label18.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            this.label18.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.label18.AutoSize = true;
             this.label18.Name = "label18";
             this.label18.Text = "燃料煤平均硫份(%)";
@@ -2013,7 +2063,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             // 
             // label84
             // 
-            this.label84.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            this.label84.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.label84.AutoSize = true;
             this.label84.Name = "label84";
             this.label84.Text = "燃料油消费量(不含车船用) (吨)";
@@ -2029,7 +2079,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             // 
             // label79
             // 
-            this.label79.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            this.label79.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.label79.AutoSize = true;
             this.label79.Name = "label79";
             this.label79.Text = "其中：重油(吨)";
@@ -2046,7 +2096,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             // 
             // label407
             // 
-            this.label407.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            this.label407.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.label407.AutoSize = true;
             this.label407.Name = "label407";
             this.label407.Text = "柴油(吨)";
@@ -2063,7 +2113,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             // 
             // label396
             // 
-            this.label396.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            this.label396.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.label396.AutoSize = true;
             this.label396.Name = "label396";
             this.label396.Text = "重油平均硫份(%)";
@@ -2079,7 +2129,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             // 
             // label395
             // 
-            this.label395.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            this.label395.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.label395.AutoSize = true;
             this.label395.Name = "label395";
             this.label395.Text = "洁净燃气消费量(万立方米)";
@@ -2095,7 +2145,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             // 
             // label394
             // 
-            this.label394.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            this.label394.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.label394.AutoSize = true;
             this.label394.Name = "label394";
             this.label394.Text = "工业锅炉数(台)/蒸吨数";
@@ -2109,7 +2159,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             // 
             // label393
             // 
-            this.label393.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            this.label393.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.label393.AutoSize = true;
             this.label393.Name = "label393";
             this.label393.Text = "其中：烟尘排放达标的(台)/蒸吨数";
@@ -2124,7 +2174,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             // 
             // label392
             // 
-            this.label392.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            this.label392.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.label392.AutoSize = true;
             this.label392.Name = "label392";
             this.label392.Text = "二氧化硫排放达标的(台)/蒸吨数";
@@ -2139,7 +2189,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             // 
             // label391
             // 
-            this.label391.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            this.label391.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.label391.AutoSize = true;
             this.label391.Name = "label391";
             this.label391.Text = "工业炉窑数(座)";
@@ -2155,7 +2205,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             // 
             // label390
             // 
-            this.label390.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            this.label390.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.label390.AutoSize = true;
             this.label390.Name = "label390";
             this.label390.Text = "其中：烟尘排放达标的工业炉窑数(座)";
@@ -2172,7 +2222,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             // 
             // label389
             // 
-            this.label389.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            this.label389.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.label389.AutoSize = true;
             this.label389.Name = "label389";
             this.label389.Text = "二氧化硫排放达标的工业炉窑数(座)";
@@ -2189,7 +2239,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             // 
             // label387
             // 
-            this.label387.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            this.label387.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.label387.AutoSize = true;
             this.label387.Name = "label387";
             this.label387.Text = "产品1名称";
@@ -2206,7 +2256,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             // 
             // label385
             // 
-            this.label385.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            this.label385.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.label385.AutoSize = true;
             this.label385.Name = "label385";
             this.label385.Text = "产品1单位";
@@ -2223,7 +2273,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             // 
             // label384
             // 
-            this.label384.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            this.label384.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.label384.AutoSize = true;
             this.label384.Name = "label384";
             this.label384.Text = "产品1产量";
@@ -2239,7 +2289,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             // 
             // label383
             // 
-            this.label383.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            this.label383.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.label383.AutoSize = true;
             this.label383.Name = "label383";
             this.label383.Text = "产品2名称";
@@ -2256,7 +2306,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             // 
             // label382
             // 
-            this.label382.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            this.label382.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.label382.AutoSize = true;
             this.label382.Name = "label382";
             this.label382.Text = "产品2单位";
@@ -2273,7 +2323,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             // 
             // label373
             // 
-            this.label373.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            this.label373.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.label373.AutoSize = true;
             this.label373.Name = "label373";
             this.label373.Text = "产品2产量";
@@ -2289,7 +2339,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             // 
             // label288
             // 
-            this.label288.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            this.label288.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.label288.AutoSize = true;
             this.label288.Name = "label288";
             this.label288.Text = "产品3名称";
@@ -2306,7 +2356,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             // 
             // label287
             // 
-            this.label287.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            this.label287.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.label287.AutoSize = true;
             this.label287.Name = "label287";
             this.label287.Text = "产品3单位";
@@ -2323,7 +2373,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             // 
             // label286
             // 
-            this.label286.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            this.label286.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.label286.AutoSize = true;
             this.label286.Name = "label286";
             this.label286.Text = "产品3产量";
@@ -2340,7 +2390,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             // 
             // label285
             // 
-            this.label285.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            this.label285.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.label285.AutoSize = true;
             this.label285.Name = "label285";
             this.label285.Text = "焦炭消费量(吨)";
@@ -2356,7 +2406,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             // 
             // label282
             // 
-            this.label282.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            this.label282.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.label282.AutoSize = true;
             this.label282.Name = "label282";
             this.label282.Text = "其他燃料消费量(吨)";
@@ -2372,7 +2422,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             // 
             // label281
             // 
-            this.label281.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            this.label281.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.label281.AutoSize = true;
             this.label281.Name = "label281";
             this.label281.Text = "主要有毒有害原辅材料1名称";
@@ -2389,7 +2439,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             // 
             // label280
             // 
-            this.label280.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            this.label280.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.label280.AutoSize = true;
             this.label280.Name = "label280";
             this.label280.Text = "主要有毒有害原辅材料1单位";
@@ -2406,7 +2456,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             // 
             // label279
             // 
-            this.label279.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            this.label279.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.label279.AutoSize = true;
             this.label279.Name = "label279";
             this.label279.Text = "主要有毒有害原辅材料1用量";
@@ -2422,7 +2472,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             // 
             // label278
             // 
-            this.label278.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            this.label278.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.label278.AutoSize = true;
             this.label278.Name = "label278";
             this.label278.Text = "主要有毒有害原辅材料2名称";
@@ -2439,7 +2489,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             // 
             // label120
             // 
-            this.label120.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            this.label120.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.label120.AutoSize = true;
             this.label120.Name = "label120";
             this.label120.Text = "主要有毒有害原辅材料2单位";
@@ -2456,7 +2506,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             // 
             // label119
             // 
-            this.label119.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            this.label119.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.label119.AutoSize = true;
             this.label119.Name = "label119";
             this.label119.Text = "主要有毒有害原辅材料2用量";
@@ -2472,7 +2522,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             // 
             // label118
             // 
-            this.label118.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            this.label118.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.label118.AutoSize = true;
             this.label118.Name = "label118";
             this.label118.Text = "主要有毒有害原辅材料3名称";
@@ -2489,7 +2539,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             // 
             // label117
             // 
-            this.label117.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            this.label117.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.label117.AutoSize = true;
             this.label117.Name = "label117";
             this.label117.Text = "主要有毒有害原辅材料3单位";
@@ -2506,7 +2556,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             // 
             // label60
             // 
-            this.label60.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            this.label60.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.label60.AutoSize = true;
             this.label60.Name = "label60";
             this.label60.Text = "主要有毒有害原辅材料3用量";
@@ -2522,7 +2572,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             // 
             // label62
             // 
-            this.label62.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            this.label62.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.label62.AutoSize = true;
             this.label62.Name = "label62";
             this.label62.Text = "污水排放口数(个)";
@@ -2538,7 +2588,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             // 
             // label63
             // 
-            this.label63.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            this.label63.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.label63.AutoSize = true;
             this.label63.Name = "label63";
             this.label63.Text = "直排海的污水排放口数(个)";
@@ -2555,7 +2605,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             // 
             // label67
             // 
-            this.label67.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            this.label67.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.label67.AutoSize = true;
             this.label67.Name = "label67";
             this.label67.Text = "废水污染物在线监测仪器套数(套)";
@@ -2571,7 +2621,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             // 
             // label65
             // 
-            this.label65.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            this.label65.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.label65.AutoSize = true;
             this.label65.Name = "label65";
             this.label65.Text = "废气污染物在线监测仪器套数(套)";
@@ -2587,7 +2637,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             // 
             // label290
             // 
-            this.label290.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            this.label290.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.label290.AutoSize = true;
             this.label290.Name = "label290";
             this.label290.Text = "废水治理设施数(套)";
@@ -2603,7 +2653,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             // 
             // label291
             // 
-            this.label291.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            this.label291.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.label291.AutoSize = true;
             this.label291.Name = "label291";
             this.label291.Text = "废水治理设施处理能力(吨/日)";
@@ -2620,7 +2670,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             // 
             // label296
             // 
-            this.label296.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            this.label296.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.label296.AutoSize = true;
             this.label296.Name = "label296";
             this.label296.Text = "废水治理设施运行费用(万元)";
@@ -2637,7 +2687,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             // 
             // label295
             // 
-            this.label295.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            this.label295.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.label295.AutoSize = true;
             this.label295.Name = "label295";
             this.label295.Text = "工业废水处理量(吨)";
@@ -2653,7 +2703,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             // 
             // label294
             // 
-            this.label294.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            this.label294.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.label294.AutoSize = true;
             this.label294.Name = "label294";
             this.label294.Text = "工业废水排放量(吨)";
@@ -2670,7 +2720,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             // 
             // label293
             // 
-            this.label293.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            this.label293.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.label293.AutoSize = true;
             this.label293.Name = "label293";
             this.label293.Text = "其中：直接排入海的(吨)";
@@ -2687,7 +2737,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             // 
             // label297
             // 
-            this.label297.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            this.label297.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.label297.AutoSize = true;
             this.label297.Name = "label297";
             this.label297.Text = "排入污水处理厂的(吨)";
@@ -2704,7 +2754,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             // 
             // label36
             // 
-            this.label36.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            this.label36.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.label36.AutoSize = true;
             this.label36.Name = "label36";
             this.label36.Text = "排入污水处理厂的COD浓度(mg/L)";
@@ -2721,7 +2771,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             // 
             // label37
             // 
-            this.label37.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            this.label37.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.label37.AutoSize = true;
             this.label37.Name = "label37";
             this.label37.Text = "排入污水处理厂的氨氮浓度(mg/L)";
@@ -2738,7 +2788,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             // 
             // label35
             // 
-            this.label35.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            this.label35.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.label35.AutoSize = true;
             this.label35.Name = "label35";
             this.label35.Text = "工业废水排放达标量(吨)";
@@ -2755,7 +2805,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             // 
             // label34
             // 
-            this.label34.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            this.label34.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.label34.AutoSize = true;
             this.label34.Name = "label34";
             this.label34.Text = "化学需氧量(去除量) (千克)";
@@ -2771,7 +2821,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             // 
             // label31
             // 
-            this.label31.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            this.label31.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.label31.AutoSize = true;
             this.label31.Name = "label31";
             this.label31.Text = "其中：当年新增设施去除的(千克)";
@@ -2788,7 +2838,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             // 
             // label388
             // 
-            this.label388.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            this.label388.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.label388.AutoSize = true;
             this.label388.Name = "label388";
             this.label388.Text = "氨氮(去除量) (千克)";
@@ -2804,7 +2854,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             // 
             // label386
             // 
-            this.label386.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            this.label386.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.label386.AutoSize = true;
             this.label386.Name = "label386";
             this.label386.Text = "石油类(千克)";
@@ -2820,7 +2870,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             // 
             // label284
             // 
-            this.label284.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            this.label284.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.label284.AutoSize = true;
             this.label284.Name = "label284";
             this.label284.Text = "挥发酚(千克)";
@@ -2836,7 +2886,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             // 
             // label3
             // 
-            this.label3.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            this.label3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.label3.AutoSize = true;
             this.label3.Name = "label3";
             this.label3.Text = "氰化物(千克)";
@@ -2852,7 +2902,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             // 
             // label80
             // 
-            this.label80.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            this.label80.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.label80.AutoSize = true;
             this.label80.Name = "label80";
             this.label80.Text = "工业废水中污染物排放量其中：化学需氧量(排放量) (千克)";
@@ -2868,7 +2918,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             // 
             // label54
             // 
-            this.label54.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            this.label54.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.label54.AutoSize = true;
             this.label54.Name = "label54";
             this.label54.Text = "氨氮(排放量) (千克)";
@@ -2884,7 +2934,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             // 
             // label53
             // 
-            this.label53.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            this.label53.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.label53.AutoSize = true;
             this.label53.Name = "label53";
             this.label53.Text = "石油类(排放量) (千克)";
@@ -2900,7 +2950,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             // 
             // label52
             // 
-            this.label52.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            this.label52.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.label52.AutoSize = true;
             this.label52.Name = "label52";
             this.label52.Text = "挥发酚(排放量) (千克)";
@@ -2916,7 +2966,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             // 
             // label51
             // 
-            this.label51.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            this.label51.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.label51.AutoSize = true;
             this.label51.Name = "label51";
             this.label51.Text = "氰化物(排放量) (千克)";
@@ -2932,7 +2982,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             // 
             // label50
             // 
-            this.label50.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            this.label50.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.label50.AutoSize = true;
             this.label50.Name = "label50";
             this.label50.Text = "砷(排放量) (千克)";
@@ -2948,7 +2998,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             // 
             // label1
             // 
-            this.label1.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            this.label1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.label1.AutoSize = true;
             this.label1.Name = "label1";
             this.label1.Text = "铅(排放量) (千克)";
@@ -2964,7 +3014,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             // 
             // label14
             // 
-            this.label14.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            this.label14.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.label14.AutoSize = true;
             this.label14.Name = "label14";
             this.label14.Text = "汞(排放量) (千克)";
@@ -2980,7 +3030,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             // 
             // label49
             // 
-            this.label49.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            this.label49.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.label49.AutoSize = true;
             this.label49.Name = "label49";
             this.label49.Text = "镉(排放量) (千克)";
@@ -2996,7 +3046,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             // 
             // label20
             // 
-            this.label20.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            this.label20.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.label20.AutoSize = true;
             this.label20.Name = "label20";
             this.label20.Text = "六价铬(排放量) (千克)";
@@ -3012,7 +3062,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             // 
             // label338
             // 
-            this.label338.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            this.label338.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.label338.AutoSize = true;
             this.label338.Name = "label338";
             this.label338.Text = "工业废气排放量(万标立方米)";
@@ -3028,7 +3078,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             // 
             // label12
             // 
-            this.label12.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            this.label12.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.label12.AutoSize = true;
             this.label12.Name = "label12";
             this.label12.Text = "燃料燃烧过程中废气排放量(万标立方米)";
@@ -3045,7 +3095,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             // 
             // label17
             // 
-            this.label17.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            this.label17.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.label17.AutoSize = true;
             this.label17.Name = "label17";
             this.label17.Text = "生产工艺过程中废气排放量(万标立方米)";
@@ -3062,7 +3112,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             // 
             // label46
             // 
-            this.label46.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            this.label46.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.label46.AutoSize = true;
             this.label46.Name = "label46";
             this.label46.Text = "废气治理设施数(套)";
@@ -3078,7 +3128,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             // 
             // label11
             // 
-            this.label11.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            this.label11.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.label11.AutoSize = true;
             this.label11.Name = "label11";
             this.label11.Text = "其中：脱硫设施数(套)";
@@ -3095,7 +3145,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             // 
             // label42
             // 
-            this.label42.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            this.label42.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.label42.AutoSize = true;
             this.label42.Name = "label42";
             this.label42.Text = "废气治理设施处理能力(标立方米/时)";
@@ -3112,7 +3162,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             // 
             // label39
             // 
-            this.label39.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            this.label39.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.label39.AutoSize = true;
             this.label39.Name = "label39";
             this.label39.Text = "其中：脱硫设施脱硫能力(千克/时)";
@@ -3129,7 +3179,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             // 
             // label38
             // 
-            this.label38.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            this.label38.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.label38.AutoSize = true;
             this.label38.Name = "label38";
             this.label38.Text = "废气治理设施运行费用(万元)";
@@ -3146,7 +3196,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             // 
             // label23
             // 
-            this.label23.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            this.label23.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.label23.AutoSize = true;
             this.label23.Name = "label23";
             this.label23.Text = "其中：脱硫设施运行费用(万元)";
@@ -3163,7 +3213,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             // 
             // label24
             // 
-            this.label24.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            this.label24.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.label24.AutoSize = true;
             this.label24.Name = "label24";
             this.label24.Text = "二氧化硫去除量(千克)";
@@ -3179,7 +3229,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             // 
             // label45
             // 
-            this.label45.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            this.label45.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.label45.AutoSize = true;
             this.label45.Name = "label45";
             this.label45.Text = "其中：燃料燃烧过程中去除的(千克)";
@@ -3196,7 +3246,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             // 
             // label337
             // 
-            this.label337.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            this.label337.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.label337.AutoSize = true;
             this.label337.Name = "label337";
             this.label337.Text = "生产工艺过程中去除量(千克)";
@@ -3213,7 +3263,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             // 
             // label115
             // 
-            this.label115.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            this.label115.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.label115.AutoSize = true;
             this.label115.Name = "label115";
             this.label115.Text = "其中：当年新增设施去除量(千克)";
@@ -3230,7 +3280,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             // 
             // label22
             // 
-            this.label22.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            this.label22.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.label22.AutoSize = true;
             this.label22.Name = "label22";
             this.label22.Text = "二氧化硫排放量(千克)";
@@ -3247,7 +3297,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             // 
             // label91
             // 
-            this.label91.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            this.label91.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.label91.AutoSize = true;
             this.label91.Name = "label91";
             this.label91.Text = "其中：燃料燃烧过程中排放量(千克)";
@@ -3264,7 +3314,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             // 
             // label92
             // 
-            this.label92.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            this.label92.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.label92.AutoSize = true;
             this.label92.Name = "label92";
             this.label92.Text = "其中：燃烧过程中排放达标量(千克)";
@@ -3281,7 +3331,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             // 
             // label93
             // 
-            this.label93.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            this.label93.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.label93.AutoSize = true;
             this.label93.Name = "label93";
             this.label93.Text = "其中：生产工艺过程中排放量(千克)";
@@ -3298,7 +3348,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             // 
             // label94
             // 
-            this.label94.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            this.label94.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.label94.AutoSize = true;
             this.label94.Name = "label94";
             this.label94.Text = "其中：生产工艺中排放达标量(千克)";
@@ -3315,7 +3365,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             // 
             // label95
             // 
-            this.label95.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            this.label95.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.label95.AutoSize = true;
             this.label95.Name = "label95";
             this.label95.Text = "氮氧化物去除量(千克)";
@@ -3331,7 +3381,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             // 
             // label96
             // 
-            this.label96.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            this.label96.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.label96.AutoSize = true;
             this.label96.Name = "label96";
             this.label96.Text = "氮氧化物排放量(千克)";
@@ -3347,7 +3397,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             // 
             // label97
             // 
-            this.label97.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            this.label97.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.label97.AutoSize = true;
             this.label97.Name = "label97";
             this.label97.Text = "其中：氨氮排放达标量(千克)";
@@ -3364,7 +3414,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             // 
             // label112
             // 
-            this.label112.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            this.label112.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.label112.AutoSize = true;
             this.label112.Name = "label112";
             this.label112.Text = "烟尘去除量(千克)";
@@ -3380,7 +3430,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             // 
             // label111
             // 
-            this.label111.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            this.label111.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.label111.AutoSize = true;
             this.label111.Name = "label111";
             this.label111.Text = "烟尘排放量(千克)";
@@ -3396,7 +3446,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             // 
             // label98
             // 
-            this.label98.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            this.label98.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.label98.AutoSize = true;
             this.label98.Name = "label98";
             this.label98.Text = "其中：烟尘排放达标量(千克)";
@@ -3413,7 +3463,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             // 
             // label9
             // 
-            this.label9.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            this.label9.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.label9.AutoSize = true;
             this.label9.Name = "label9";
             this.label9.Text = "工业粉尘去除量(千克)";
@@ -3429,7 +3479,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             // 
             // label16
             // 
-            this.label16.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            this.label16.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.label16.AutoSize = true;
             this.label16.Name = "label16";
             this.label16.Text = "工业粉尘排放量(千克)";
@@ -3445,7 +3495,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             // 
             // label55
             // 
-            this.label55.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            this.label55.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.label55.AutoSize = true;
             this.label55.Name = "label55";
             this.label55.Text = "其中：粉尘排放达标量(千克)";
@@ -3462,7 +3512,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             // 
             // label102
             // 
-            this.label102.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            this.label102.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.label102.AutoSize = true;
             this.label102.Name = "label102";
             this.label102.Text = "工业固体废物产生量(吨)";
@@ -3478,7 +3528,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             // 
             // label104
             // 
-            this.label104.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            this.label104.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.label104.AutoSize = true;
             this.label104.Name = "label104";
             this.label104.Text = "危险废物产生量(吨)";
@@ -3495,7 +3545,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             // 
             // hJ1123Label
             // 
-            hJ1123Label.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            hJ1123Label.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             hJ1123Label.AutoSize = true;
             hJ1123Label.Name = "hJ1123Label";
             hJ1123Label.Text = "冶炼废渣产生量(吨)";
@@ -3512,7 +3562,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             // 
             // hJ1124Label
             // 
-            hJ1124Label.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            hJ1124Label.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             hJ1124Label.AutoSize = true;
             hJ1124Label.Name = "hJ1124Label";
             hJ1124Label.Text = "粉煤产生量灰(吨)";
@@ -3529,7 +3579,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             // 
             // hJ1125Label
             // 
-            hJ1125Label.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            hJ1125Label.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             hJ1125Label.AutoSize = true;
             hJ1125Label.Name = "hJ1125Label";
             hJ1125Label.Text = "炉渣产生量(吨)";
@@ -3546,7 +3596,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             // 
             // hJ1126Label
             // 
-            hJ1126Label.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            hJ1126Label.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             hJ1126Label.AutoSize = true;
             hJ1126Label.Name = "hJ1126Label";
             hJ1126Label.Text = "煤矸石产生量(吨)";
@@ -3563,7 +3613,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             // 
             // hJ1127Label
             // 
-            hJ1127Label.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            hJ1127Label.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             hJ1127Label.AutoSize = true;
             hJ1127Label.Name = "hJ1127Label";
             hJ1127Label.Text = "尾矿产生量(吨)";
@@ -3580,7 +3630,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             // 
             // hJ1128Label
             // 
-            hJ1128Label.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            hJ1128Label.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             hJ1128Label.AutoSize = true;
             hJ1128Label.Name = "hJ1128Label";
             hJ1128Label.Text = "放射性废物产生量(吨)";
@@ -3597,7 +3647,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             // 
             // hJ1129Label
             // 
-            hJ1129Label.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            hJ1129Label.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             hJ1129Label.AutoSize = true;
             hJ1129Label.Name = "hJ1129Label";
             hJ1129Label.Text = "脱硫石膏产生量(吨)";
@@ -3614,7 +3664,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             // 
             // hJ1130Label
             // 
-            hJ1130Label.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            hJ1130Label.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             hJ1130Label.AutoSize = true;
             hJ1130Label.Name = "hJ1130Label";
             hJ1130Label.Text = "其他废物产生量(吨)";
@@ -3631,7 +3681,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             // 
             // hJ1131Label
             // 
-            hJ1131Label.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            hJ1131Label.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             hJ1131Label.AutoSize = true;
             hJ1131Label.Name = "hJ1131Label";
             hJ1131Label.Text = "工业固体废物综合利用量(吨)";
@@ -3647,7 +3697,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             // 
             // hJ1132Label
             // 
-            hJ1132Label.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            hJ1132Label.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             hJ1132Label.AutoSize = true;
             hJ1132Label.Name = "hJ1132Label";
             hJ1132Label.Text = "危险废物综合利用量(吨)";
@@ -3664,7 +3714,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             // 
             // hJ1133Label
             // 
-            hJ1133Label.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            hJ1133Label.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             hJ1133Label.AutoSize = true;
             hJ1133Label.Name = "hJ1133Label";
             hJ1133Label.Text = "冶炼废渣综合利用量(吨)";
@@ -3681,7 +3731,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             // 
             // hJ1134Label
             // 
-            hJ1134Label.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            hJ1134Label.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             hJ1134Label.AutoSize = true;
             hJ1134Label.Name = "hJ1134Label";
             hJ1134Label.Text = "粉煤灰综合利用量(吨)";
@@ -3698,7 +3748,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             // 
             // hJ1135Label
             // 
-            hJ1135Label.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            hJ1135Label.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             hJ1135Label.AutoSize = true;
             hJ1135Label.Name = "hJ1135Label";
             hJ1135Label.Text = "炉渣综合利用量(吨)";
@@ -3715,7 +3765,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             // 
             // hJ1136Label
             // 
-            hJ1136Label.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            hJ1136Label.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             hJ1136Label.AutoSize = true;
             hJ1136Label.Name = "hJ1136Label";
             hJ1136Label.Text = "煤矸石综合利用量(吨)";
@@ -3732,7 +3782,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             // 
             // hJ1137Label
             // 
-            hJ1137Label.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            hJ1137Label.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             hJ1137Label.AutoSize = true;
             hJ1137Label.Name = "hJ1137Label";
             hJ1137Label.Text = "尾矿综合利用量(吨)";
@@ -3749,7 +3799,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             // 
             // hJ1138Label
             // 
-            hJ1138Label.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            hJ1138Label.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             hJ1138Label.AutoSize = true;
             hJ1138Label.Name = "hJ1138Label";
             hJ1138Label.Text = "脱硫石膏综合利用量(吨)";
@@ -3766,7 +3816,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             // 
             // hJ1139Label
             // 
-            hJ1139Label.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            hJ1139Label.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             hJ1139Label.AutoSize = true;
             hJ1139Label.Name = "hJ1139Label";
             hJ1139Label.Text = "其他废物综合利用量(吨)";
@@ -3783,7 +3833,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             // 
             // hJ1140Label
             // 
-            hJ1140Label.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            hJ1140Label.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             hJ1140Label.AutoSize = true;
             hJ1140Label.Name = "hJ1140Label";
             hJ1140Label.Text = "其中：综合利用往年贮存量(吨)";
@@ -3800,7 +3850,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             // 
             // hJ1141Label
             // 
-            hJ1141Label.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            hJ1141Label.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             hJ1141Label.AutoSize = true;
             hJ1141Label.Name = "hJ1141Label";
             hJ1141Label.Text = "工业固体废物贮存量(吨)";
@@ -3816,7 +3866,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             // 
             // hJ1142Label
             // 
-            hJ1142Label.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            hJ1142Label.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             hJ1142Label.AutoSize = true;
             hJ1142Label.Name = "hJ1142Label";
             hJ1142Label.Text = "其中：危险废物贮存量(吨)";
@@ -3833,7 +3883,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             // 
             // hJ1143Label
             // 
-            hJ1143Label.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            hJ1143Label.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             hJ1143Label.AutoSize = true;
             hJ1143Label.Name = "hJ1143Label";
             hJ1143Label.Text = "工业固体废物处置量(吨)";
@@ -3849,7 +3899,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             // 
             // hJ1144Label
             // 
-            hJ1144Label.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            hJ1144Label.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             hJ1144Label.AutoSize = true;
             hJ1144Label.Name = "hJ1144Label";
             hJ1144Label.Text = "其中：危险废物处置量(吨)";
@@ -3866,7 +3916,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             // 
             // hJ1145Label
             // 
-            hJ1145Label.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            hJ1145Label.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             hJ1145Label.AutoSize = true;
             hJ1145Label.Name = "hJ1145Label";
             hJ1145Label.Text = "其中：送往集中处置厂处置量(吨)";
@@ -3883,7 +3933,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             // 
             // hJ1146Label
             // 
-            hJ1146Label.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            hJ1146Label.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             hJ1146Label.AutoSize = true;
             hJ1146Label.Name = "hJ1146Label";
             hJ1146Label.Text = "其中：处置往年贮存量(吨)";
@@ -3900,7 +3950,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             // 
             // hJ1147Label
             // 
-            hJ1147Label.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            hJ1147Label.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             hJ1147Label.AutoSize = true;
             hJ1147Label.Name = "hJ1147Label";
             hJ1147Label.Text = "工业固体废物排放量(吨)";
@@ -3917,7 +3967,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             // 
             // hJ1148Label
             // 
-            hJ1148Label.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            hJ1148Label.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             hJ1148Label.AutoSize = true;
             hJ1148Label.Name = "hJ1148Label";
             hJ1148Label.Text = "其中：危险废物排放量(吨)";
@@ -3934,7 +3984,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             // 
             // hJ1149Label
             // 
-            hJ1149Label.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            hJ1149Label.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             hJ1149Label.AutoSize = true;
             hJ1149Label.Name = "hJ1149Label";
             hJ1149Label.Text = "燃料煤产地1";
@@ -3951,7 +4001,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             // 
             // hJ1150Label
             // 
-            hJ1150Label.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            hJ1150Label.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             hJ1150Label.AutoSize = true;
             hJ1150Label.Name = "hJ1150Label";
             hJ1150Label.Text = "燃料煤消费量1";
@@ -3967,7 +4017,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             // 
             // hJ1151Label
             // 
-            hJ1151Label.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            hJ1151Label.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             hJ1151Label.AutoSize = true;
             hJ1151Label.Name = "hJ1151Label";
             hJ1151Label.Text = "燃料煤硫份1";
@@ -3983,7 +4033,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             // 
             // hJ1152Label
             // 
-            hJ1152Label.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            hJ1152Label.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             hJ1152Label.AutoSize = true;
             hJ1152Label.Name = "hJ1152Label";
             hJ1152Label.Text = "燃料煤产地2";
@@ -4000,7 +4050,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             // 
             // hJ1153Label
             // 
-            hJ1153Label.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            hJ1153Label.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             hJ1153Label.AutoSize = true;
             hJ1153Label.Name = "hJ1153Label";
             hJ1153Label.Text = "燃料煤消费量2";
@@ -4016,7 +4066,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             // 
             // hJ1154Label
             // 
-            hJ1154Label.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            hJ1154Label.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             hJ1154Label.AutoSize = true;
             hJ1154Label.Name = "hJ1154Label";
             hJ1154Label.Text = "燃料煤硫份2";
@@ -4032,7 +4082,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             // 
             // hJ1155Label
             // 
-            hJ1155Label.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            hJ1155Label.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             hJ1155Label.AutoSize = true;
             hJ1155Label.Name = "hJ1155Label";
             hJ1155Label.Text = "燃料煤产地3";
@@ -4049,7 +4099,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             // 
             // hJ1156Label
             // 
-            hJ1156Label.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            hJ1156Label.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             hJ1156Label.AutoSize = true;
             hJ1156Label.Name = "hJ1156Label";
             hJ1156Label.Text = "燃料煤消费量3";
@@ -4065,7 +4115,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             // 
             // hJ1157Label
             // 
-            hJ1157Label.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            hJ1157Label.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             hJ1157Label.AutoSize = true;
             hJ1157Label.Name = "hJ1157Label";
             hJ1157Label.Text = "燃料煤硫份3";
@@ -4081,7 +4131,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             // 
             // hJ1158Label
             // 
-            hJ1158Label.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            hJ1158Label.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             hJ1158Label.AutoSize = true;
             hJ1158Label.Name = "hJ1158Label";
             hJ1158Label.Text = "燃料油名称1";
@@ -4098,7 +4148,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             // 
             // hJ1159Label
             // 
-            hJ1159Label.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            hJ1159Label.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             hJ1159Label.AutoSize = true;
             hJ1159Label.Name = "hJ1159Label";
             hJ1159Label.Text = "燃料油产地1";
@@ -4115,7 +4165,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             // 
             // hJ1160Label
             // 
-            hJ1160Label.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            hJ1160Label.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             hJ1160Label.AutoSize = true;
             hJ1160Label.Name = "hJ1160Label";
             hJ1160Label.Text = "燃料油消费量1";
@@ -4131,7 +4181,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             // 
             // hJ1161Label
             // 
-            hJ1161Label.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            hJ1161Label.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             hJ1161Label.AutoSize = true;
             hJ1161Label.Name = "hJ1161Label";
             hJ1161Label.Text = "燃料油硫份1";
@@ -4147,7 +4197,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             // 
             // hJ1162Label
             // 
-            hJ1162Label.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            hJ1162Label.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             hJ1162Label.AutoSize = true;
             hJ1162Label.Name = "hJ1162Label";
             hJ1162Label.Text = "燃料油名称2";
@@ -4164,7 +4214,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             // 
             // hJ1163Label
             // 
-            hJ1163Label.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            hJ1163Label.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             hJ1163Label.AutoSize = true;
             hJ1163Label.Name = "hJ1163Label";
             hJ1163Label.Text = "燃料油产地2";
@@ -4181,7 +4231,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             // 
             // hJ1164Label
             // 
-            hJ1164Label.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            hJ1164Label.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             hJ1164Label.AutoSize = true;
             hJ1164Label.Name = "hJ1164Label";
             hJ1164Label.Text = "燃料油消费量2";
@@ -4197,7 +4247,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             // 
             // hJ1165Label
             // 
-            hJ1165Label.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            hJ1165Label.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             hJ1165Label.AutoSize = true;
             hJ1165Label.Name = "hJ1165Label";
             hJ1165Label.Text = "燃料油硫份2";
@@ -4213,7 +4263,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             // 
             // hJ1166Label
             // 
-            hJ1166Label.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            hJ1166Label.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             hJ1166Label.AutoSize = true;
             hJ1166Label.Name = "hJ1166Label";
             hJ1166Label.Text = "燃料油名称3";
@@ -4230,7 +4280,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             // 
             // hJ1167Label
             // 
-            hJ1167Label.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            hJ1167Label.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             hJ1167Label.AutoSize = true;
             hJ1167Label.Name = "hJ1167Label";
             hJ1167Label.Text = "燃料油产地3";
@@ -4247,7 +4297,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             // 
             // hJ1168Label
             // 
-            hJ1168Label.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            hJ1168Label.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             hJ1168Label.AutoSize = true;
             hJ1168Label.Name = "hJ1168Label";
             hJ1168Label.Text = "燃料油消费量3";
@@ -4263,7 +4313,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             // 
             // hJ1169Label
             // 
-            hJ1169Label.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            hJ1169Label.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             hJ1169Label.AutoSize = true;
             hJ1169Label.Name = "hJ1169Label";
             hJ1169Label.Text = "燃料油硫份3";
