@@ -145,6 +145,7 @@ namespace ALVIREX.DataValidation.UI.数据校验
             this.dataGridView1.Size = new System.Drawing.Size(943, 480);
             this.dataGridView1.TabIndex = 14;
             this.dataGridView1.RowPostPaint += new System.Windows.Forms.DataGridViewRowPostPaintEventHandler(this.dataGridView1_RowPostPaint);
+            this.dataGridView1.DataBindingComplete += new System.Windows.Forms.DataGridViewBindingCompleteEventHandler(this.dataGridView1_DataBindingComplete);
             // 
             // label3
             // 

@@ -13,7 +13,6 @@ using Gallera.ALVIREX.ZHNB.DataBase.HZH1DataSetTableAdapters;
 using Gallera.ALVIREX.ZHNB.DataBase.HZH2DataSetTableAdapters;
 using Gallera.ALVIREX.ZHNB.DataBase.HZ1DataSetTableAdapters;
 using Gallera.ALVIREX.ZHNB.DataBase.HZ6DataSetTableAdapters;
-using Gallera.ALVIREX.ZHNB.DataBase.SqlImplimentationTableAdapters;
 using ALVIREX.DataValidation.BusinessRules;
 using ALVIREX.DataValidation.DataAccess;
 using ALVIREX.DataValidation.FrameWork;
@@ -247,6 +246,7 @@ namespace ALVIREX.DataValidation.UI.数据校验
             {
                 hz1TableAdapter.Connection.ConnectionString = AppConfig.GxConStringValidate;
                 hz1TableAdapter.TempToHZ1国家();
+                Later_GXLSQueryConditon_HJ101HC101 = Later_GXLSQueryConditon_HJ101HC101.Replace("and", "where");
             }
             DataTable data = null;
             DataTable target_data = null;
@@ -488,7 +488,7 @@ namespace ALVIREX.DataValidation.UI.数据校验
                 Later_GXLSQueryConditon_HJ101HC101 = "where " + Later_GXLSQueryConditon_HJ101HC101.Remove(0, 4) ;
             }
             table = hzh1TableAdapter.Fill(Later_GXLSQueryConditon_HJ101HC101 + " and HZ003 = '原表'");
-            hz1TableAdapter.Connection = AppConfig.GxConnection;
+            hzh1TableAdapter.Connection = AppConfig.GxConnection;
             data = hzh1TableAdapter.Fill(strQueryConditon_HZH1);
             target_data = data.Clone();
             if (table == null||table.Rows.Count==0)

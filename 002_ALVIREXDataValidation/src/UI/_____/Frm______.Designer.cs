@@ -335,6 +335,7 @@ namespace ALVIREX.DataValidation.UI.规范性校验
             this.dataGridView检查.RowTemplate.Height = 23;
             this.dataGridView检查.Size = new System.Drawing.Size(870, 432);
             this.dataGridView检查.TabIndex = 71;
+            this.dataGridView检查.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridView检查_CellDoubleClick);
             // 
             // Frm属性代码审核
             // 

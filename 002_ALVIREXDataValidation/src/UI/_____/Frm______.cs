@@ -138,7 +138,7 @@ namespace ALVIREX.DataValidation.UI.规范性校验
                 int k = codeStr.Length;
                 codeStr = "(" + codeStr.Substring(0, k - 1) + ")";
                 sqlStr = " Select HJ1001 as 统计年份 ,HJ1002 as 企业法人代码 ,HJ1003 as 企业详细名称 ,HC101 as 行政地区,HC701 AS 受纳水体代码 ,HC702  AS 受纳水体名称 from "
-                    + TableName + configHC101 + " and len(HC701)>2  and ((mid(HC701,1,4) not in " + codeStr+") or (HC701 is null and HC702 is  not null))";
+                    + TableName + configHC101 + " and ((len(HC701)>2  and mid(HC701,1,4) not in " + codeStr+") or (HC701 is null and HC702 is  not null))";
 
             }
             else
@@ -146,7 +146,7 @@ namespace ALVIREX.DataValidation.UI.规范性校验
                 if (Field == "HC101")//行政区代码校验
                 {
                     m_msg.Message = "行政区代码校验...";
-                    sqlStr = "SELECT HJ1001 as 统计年份 , hc101 as 行政区代码,hj1002 as 企业法人代码, HJ1003 as 企业详细名称 from "
+                    sqlStr = "SELECT HJ1001 as 统计年份 , hc101 as 行政地区,hj1002 as 企业法人代码, HJ1003 as 企业详细名称 from "
                         +TableName+" where not exists (select hc101 from hc1 where "+TableName+
                         ".hc101 = hc1.hc101)  and hj1001 = "+int年份+"";
                 }

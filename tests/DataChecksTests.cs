@@ -1,0 +1,207 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using ALVIREX.DataValidation;
+using ALVIREX.DataValidation.UI.数据校验;
+using Gallera.ALVIREX.ZHNB.DataBase;
+using Gallera.ALVIREX.ZHNB.DataBase.HC11DataSetTableAdapters;
+using Gallera.ALVIREX.ZHNB.DataBase.HC1DataSetTableAdapters;
+using Gallera.ALVIREX.ZHNB.DataBase.HC3DataSetTableAdapters;
+using Gallera.ALVIREX.ZHNB.DataBase.HC7DataSetTableAdapters;
+using Gallera.ALVIREX.ZHNB.DataBase.HCDataSetTableAdapters;
+using Gallera.ALVIREX.ZHNB.DataBase.HJ1_1DataSetTableAdapters;
+using Gallera.ALVIREX.ZHNB.DataBase.HJ1_2DataSetTableAdapters;
+using Gallera.ALVIREX.ZHNB.DataBase.HJ5DataSetTableAdapters;
+using Gallera.ALVIREX.ZHNB.DataBase.HJ6DataSetTableAdapters;
+using Gallera.ALVIREX.ZHNB.DataBase.HJDataSetTableAdapters;
+using Gallera.ALVIREX.ZHNB.DataBase.HZ1DataSetTableAdapters;
+using Gallera.ALVIREX.ZHNB.DataBase.HZ6DataSetTableAdapters;
+using Gallera.ALVIREX.ZHNB.DataBase.HZH1DataSetTableAdapters;
+using Gallera.ALVIREX.ZHNB.DataBase.HZH2DataSetTableAdapters;
+using Gallera.ALVIREX.ZHNB.DataBase.UNITDataSetTableAdapters;
+using Xunit;
+
+/// <summary>The data checks of the 数据校验 and 规范性校验 menus through their forms, opened in the main window.</summary>
+public class DataChecksTests : IDisposable
+{
+    readonly MdiForm mdi = new MdiForm();
+
+    public DataChecksTests()
+    {
+        TestEnv.Fresh();
+        mdi.Show();
+    }
+
+    public void Dispose() { mdi.Dispose(); }
+
+    /// <summary>Regions "code|name" into HC1 and into HC11, the working list (the first is the working region); year 2008.</summary>
+    static void Regions(params string[] regions)
+    {
+        HC1DataSet.HC1DataTable hc1 = new HC1DataSet.HC1DataTable();
+        HC11DataSet.HC11DataTable hc11 = new HC11DataSet.HC11DataTable();
+        foreach (string region in regions)
+        {
+            hc1.Rows.Add(null, region.Split('|')[0], region.Split('|')[1], false, null);
+            hc11.Rows.Add(null, region.Split('|')[0], region.Split('|')[1], false, null);
+        }
+        new HC1TableAdapter { Connection = AppConfig.GxConnection }.Update(hc1);
+        new HC11TableAdapter { Connection = AppConfig.GxConnection }.Update(hc11);
+        new HJ1001TableAdapter { Connection = AppConfig.GxConnection }.Insert(2008);
+    }
+
+    static T Add<T>(T table, params object[] namesAndValues) where T : DataTable
+    {
+        DataRow row = table.NewRow();
+        for (int i = 0; i < namesAndValues.Length; i += 2) row[(string)namesAndValues[i]] = namesAndValues[i + 1];
+        table.Rows.Add(row);
+        return table;
+    }
+
+    /// <summary>A 2008 row of an enterprise table: region, enterprise code, then column/value pairs.</summary>
+    static T Row<T>(T table, string hc101, string hj1002, params object[] values) where T : DataTable
+    {
+        return Add(table, new object[] { "HJ1001", 2008, "HJ1002", hj1002, "HC101", hc101 }.Concat(values).ToArray());
+    }
+
+    /// <summary>A 2008 row of a summary table (HZ001 '1'): region, HZ002, HZ003, then column/value pairs.</summary>
+    static T Summary<T>(T table, string hc101, string hz002, string hz003, params object[] values) where T : DataTable
+    {
+        return Add(table, new object[] { "HJ1001", 2008, "HC101", hc101, "HZ001", "1", "HZ002", hz002, "HZ003", hz003 }.Concat(values).ToArray());
+    }
+
+    static void Enterprise(string hc101, string hj1002, params object[] values)
+    {
+        new HJTableAdapter { Connection = AppConfig.GxConnection }.Update(Row(new HJDataSet.HJDataTable(), hc101, hj1002, new object[] { "HJ1003", hj1002 + "厂" }.Concat(values).ToArray()));
+    }
+
+    static void Plant(string hc101, string hj1002, string hci01)
+    {
+        new HJ1_2TableAdapter { Connection = AppConfig.GxConnection }.Update(Row(new HJ1_2DataSet.HJ1_2DataTable(), hc101, hj1002, "HJ1003", hj1002 + "厂", "HCI01", hci01));
+    }
+
+    /// <summary>Field names of a table into UNIT ("字段名|字段中文名"), in the database the connection string names.</summary>
+    static void Unit(string connection, string table, params string[] fields)
+    {
+        UNITTableAdapter unit = new UNITTableAdapter();
+        unit.Connection.ConnectionString = connection;
+        UNITDataSet.UNITDataTable rows = new UNITDataSet.UNITDataTable();
+        foreach (string field in fields)
+            Add(rows, "表名", table, "字段名", field.Split('|')[0], "字段中文名", field.Split('|')[1], "序号", rows.Rows.Count + 1);
+        unit.Update(rows);
+    }
+
+    /// <summary>The saved queries ViewHJ1_1 and ViewHJ1_2, as InitialTable creates them.</summary>
+    static void Views()
+    {
+        CodeTableImport.Connection = AppConfig.GxConnection;
+        CodeTableImport.Connection.Open();
+        CodeTableImport.CreateViewHJ1_1();
+        CodeTableImport.CreateViewHJ1_2();
+        CodeTableImport.Connection.Close();
+    }
+
+    T Open<T>(T frm) where T : Form
+    {
+        frm.MdiParent = mdi;
+        frm.Show();
+        return frm;
+    }
+
+    static T C<T>(Form frm, string name) where T : Control { return (T)frm.Controls.Find(name, true).Single(); }
+
+    /// <summary>Clicks the button; a MessageBox that comes up is closed and its text returned.</summary>
+    static string Click(Form frm, string button)
+    {
+        string text = null;
+        Timer timer = new Timer { Interval = 50 };
+        timer.Tick += delegate
+        {
+            Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm");
+            if (box == null) return;
+            text = (string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box);
+            box.Close();
+        };
+        timer.Start();
+        try { C<Button>(frm, button).PerformClick(); }
+        finally { timer.Stop(); }
+        return text;
+    }
+
+    /// <summary>The grid's rows as "column:column..." (its DataTable, given directly or through a BindingSource).</summary>
+    static string[] Grid(Form frm, string grid, params string[] columns)
+    {
+        object source = C<DataGridView>(frm, grid).DataSource;
+        DataTable table = source as DataTable ?? (DataTable)source?.GetType().GetProperty("DataSource").GetValue(source);
+        return table == null ? new string[0] : table.Rows.Cast<DataRow>().Select(r => string.Join(":", columns.Select(c => r[c]))).ToArray();
+    }
+
+    /// <summary>Chooses the radio button, clicks the button and lists the grid's rows.</summary>
+    static string[] Check(Form frm, string radio, string button, string grid, params string[] columns)
+    {
+        C<RadioButton>(frm, radio).Checked = true;
+        C<DataGridView>(frm, grid).DataSource = null;
+        Click(frm, button);
+        return Grid(frm, grid, columns);
+    }
+
+    [Fact]
+    public void SummaryCheckRecomputesHZ1FromKeyAndNonKeyTablesAndHZ6FromTheCountiesNationwide()
+    {
+        Regions("100000|全国", "130000|河北省", "130100|石家庄市", "130102|长安区");
+        new HZH1TableAdapter { Connection = AppConfig.GxConnection }.Update(Summary(new HZH1DataSet.HZH1DataTable(), "130000", "1", "原表", "HZH1008", 10.0));
+        new HZH2TableAdapter { Connection = AppConfig.GxConnection }.Update(Summary(new HZH2DataSet.HZH2DataTable(), "130000", "1", "原表", "HZH2001", 30m));
+        HZ1DataSet.HZ1DataTable hz1 = new HZ1DataSet.HZ1DataTable();
+        Summary(hz1, "100000", "1", "总计", "HZ1007", 41.0);
+        Summary(hz1, "130000", "1", "总计", "HZ1007", 40.0);
+        Summary(hz1, "130000", "3", "重点", "HZ1007", 10.0);
+        new HZ1TableAdapter { Connection = AppConfig.GxConnection }.Update(hz1);
+        HZ6DataSet.HZ6DataTable hz6 = new HZ6DataSet.HZ6DataTable();
+        Summary(hz6, "130102", "1", "原表", "HZ601", 1.0);
+        Summary(hz6, "130000", "1", "原表", "HZ601", 4.0);
+        Summary(hz6, "100000", "1", "原表", "HZ601", 1.0);
+        new HZ6TableAdapter { Connection = AppConfig.GxConnection }.Update(hz6);
+
+        Frm综表校验 frm = Open(new Frm综表校验());
+        Assert.Equal(new[] { "100000:总计" }, Check(frm, "rbHZ1", "btnOK", "dataGridView1", "HC101", "HZ003"));
+        Assert.Equal(new[] { "130000:原表" }, Check(frm, "rbHZ6", "btnOK", "dataGridView1", "HC101", "HZ003"));
+    }
+
+    [Fact]
+    public void SummaryCheckListsEachNonKeyIndicatorWithItsKeyAmountAndShare()
+    {
+        Regions("130100|石家庄市", "130102|长安区");
+        Unit(AppConfig.GxConString, "HZ1_2", Enumerable.Range(1, 33).Select(i => "HZH2" + i.ToString("000") + "|"
+            + (i == 1 ? "非重点废水量" : i == 2 || i > 27 ? "达标率" + i : "指标" + i)).ToArray());
+        HZH2DataSet.HZH2DataTable hzh2 = Summary(new HZH2DataSet.HZH2DataTable(), "130100", "1", "原表");
+        foreach (DataColumn c in hzh2.Columns)
+            if (c.ColumnName.StartsWith("HZH2")) hzh2.Rows[0][c] = 0m;
+        foreach (string value in new[] { "001|30", "034|10", "067|75", "002|90", "035|95", "003|8", "068|50" })
+            hzh2.Rows[0]["HZH2" + value.Split('|')[0]] = decimal.Parse(value.Split('|')[1]);
+        new HZH2TableAdapter { Connection = AppConfig.GxConnection }.Update(hzh2);
+
+        Frm综表校验 frm = Open(new Frm综表校验());
+        Check(frm, "rbHZH2", "btnOK", "dataGridView1");
+        // 按所占比例从大到小；比例字段（名称含“率”）的比例是重点量减非重点量
+        Assert.Equal(new[] { "废水量:30:10:75", "指标3:8:0:50", "达标率2:90:95:5" }, C<DataGridView>(frm, "dataGridView1").Rows.Cast<DataGridViewRow>().Take(3)
+            .Select(r => string.Join(":", new[] { "字段中文名", "非重点量", "重点量", "所占比例" }.Select(c => r.Cells[c].Value))));
+    }
+
+    [Fact]
+    public void ReportingStatusListsTheTablesEachRegionHasNoRowsIn()
+    {
+        Regions("130100|石家庄市", "130102|长安区", "130121|井陉县");
+        new HJ1_1TableAdapter { Connection = AppConfig.GxConnection }.Update(Row(new HJ1_1DataSet.HJ1_1DataTable(), "130102", "A"));
+        new HZ1TableAdapter { Connection = AppConfig.GxConnection }.Update(Summary(new HZ1DataSet.HZ1DataTable(), "130100", "1", "原表"));
+
+        Frm数据上报情况 frm = Open(new Frm数据上报情况());
+        Click(frm, "btn上报情况查询");
+        // 市级查综表，县区查基表
+        Assert.Equal(new[] {
+            "130100:环年综1-1表;环年综1-2表;环年综1-3表;环年综2表;环年综3表;环年综4表;环年综5表;环年综6表;",
+            "130102:环年基1-2表;环年基2表;环年基3表;环年基4表;环年基5表;",
+            "130121:环年基1-1表;环年基1-2表;环年基2表;环年基3表;环年基4表;环年基5表;" },
+            Grid(frm, "dataGridView1", "行政区代码", "缺报表"));
+    }
+}
