@@ -40,7 +40,7 @@ namespace ALVIREX.DataValidation.UI.数据校验
             progressBar = new GxProgressBar(this.ParentForm);
 
             //统计年份
-            mnuCalYear.Text = AreaRules.年份.ToString();
+            mnuCalYear.Value = AreaRules.年份;
         }
 
         private void btnOK_Click(object sender, EventArgs e)
@@ -64,7 +64,7 @@ namespace ALVIREX.DataValidation.UI.数据校验
 
 
 
-            sql = AreaRules.GetHC101Analysis(hc101);
+            sql = AreaRules.GetHC101Analysis(hc101) + " and HJ1001 = " + year;
             //先取表结构
             string strStruc = " where 字段名 like 'HC%' and 表名 = '" + tableName + "'";
             dtHJ1_1Struct = uNITTableAdapter.Fill(strStruc);
