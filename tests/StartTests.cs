@@ -32,6 +32,7 @@ public class StartTests
     [Fact]
     public void EachMenuItemOpensItsFormAsAnMdiChild()
     {
+        new Gallera.ALVIREX.ZHNB.DataBase.SqlImplimentation().SqlExcuteAccess("insert into HC11 (HC101, HC102) values ('110000', '北京市')", AppConfig.GxConString);
         using (MdiForm mdi = new MdiForm())
         {
             mdi.Show();

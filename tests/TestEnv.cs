@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using ALVIREX.DataValidation;
@@ -28,9 +29,13 @@ static class TestEnv
         Fresh();
     }
 
-    /// <summary>Fresh copies of the data files and the config; the program reads AccessStr again.</summary>
+    /// <summary>Fresh copies of the data files and the config; the program reads AccessStr again. Windows an earlier
+    /// test left open go.</summary>
     public static void Fresh()
     {
+        foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+            f.Dispose();
+        Application.DoEvents();
         foreach (string f in Directory.GetFiles(Path.Combine(program, "Data"), "*.mdb"))
             File.Copy(f, Path.Combine(Root, "Data", Path.GetFileName(f)), true);
         File.WriteAllText(Path.Combine(Root, "bin", "ALVIREXDataValidation.exe.config"),
