@@ -1747,7 +1747,7 @@ namespace ALVIREX.DataValidation.BusinessRules
             else if (x == "01" & p != "11" & p != "12" & p != "31" & p != "50" & Convert.ToInt32(s) < 21)
             {
                 row = HC101.Substring(0, 4);
-                return " where  HC101 like '" + row + "%' " +
+                return " where  HC101 like '" + row + "%' and mid(HC101,5,1) in ('0','1') " +
                     "and HJ1001 =" + Hj1001 + str1;
             }
             else
