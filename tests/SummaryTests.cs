@@ -82,6 +82,7 @@ public class SummaryTests
         using (Timer timer = new Timer { Interval = 50 })
         {
             mdi.Show();
+            Application.DoEvents();   // messages an earlier test left would end the dialog's modal loop at once
             Frm数据汇总 frm = new Frm数据汇总 { MdiParent = mdi };
             frm.Show();
             frm.cmb表.SelectedItem = table;
