@@ -75,7 +75,7 @@ public class SummaryTests
     /// 汇总 from the menu's form: the table and mode are chosen, the data-source dialog (if one comes) is answered with
     /// the radio button whose text starts with 数据来源; returns the dialog's type and the status bar's text.
     /// </summary>
-    static string Summarise(string table, string mode, string 数据来源 = null)
+    static string Summarise(string table, string mode, string 数据来源 = "")
     {
         string dialog = "";
         using (MdiForm mdi = new MdiForm())
