@@ -32,7 +32,9 @@ public class StartTests
     [Fact]
     public void EachMenuItemOpensItsFormAsAnMdiChild()
     {
-        new Gallera.ALVIREX.ZHNB.DataBase.SqlImplimentation().SqlExcuteAccess("insert into HC11 (HC101, HC102) values ('110000', '北京市')", AppConfig.GxConString);
+        Gallera.ALVIREX.ZHNB.DataBase.SqlImplimentation db = new Gallera.ALVIREX.ZHNB.DataBase.SqlImplimentation();
+        db.SqlExcuteAccess("insert into HC11 (HC101, HC102) values ('110000', '北京市')", AppConfig.GxConString);
+        db.SqlExcuteAccess("insert into HCN (统计年份, 行政地区代码, 浏览间隔时间) values (2008, '110000', 300)", AppConfig.GxConString);
         using (MdiForm mdi = new MdiForm())
         {
             mdi.Show();

@@ -16,6 +16,10 @@ namespace ALVIREX.DataValidation
         private void InitializeComponent()
         {
             this.menuStrip1 = new System.Windows.Forms.MenuStrip();
+            this.汇总ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.数据汇总ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.工业企业ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.数据录入ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.统计分析ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.总量分析图表ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.statusStrip1 = new System.Windows.Forms.StatusStrip();
@@ -30,6 +34,8 @@ namespace ALVIREX.DataValidation
             // menuStrip1
             // 
             this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.数据录入ToolStripMenuItem,
+            this.数据汇总ToolStripMenuItem,
             this.统计分析ToolStripMenuItem});
             this.menuStrip1.Location = new System.Drawing.Point(0, 0);
             this.menuStrip1.Name = "menuStrip1";
@@ -49,6 +55,32 @@ namespace ALVIREX.DataValidation
             this.总量分析图表ToolStripMenuItem.Name = "总量分析图表ToolStripMenuItem";
             this.总量分析图表ToolStripMenuItem.Text = "总量分析图表";
             this.总量分析图表ToolStripMenuItem.Click += new System.EventHandler(this.总量分析图表ToolStripMenuItem_Click);
+            // 
+            // 数据录入ToolStripMenuItem
+            // 
+            this.数据录入ToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.工业企业ToolStripMenuItem});
+            this.数据录入ToolStripMenuItem.Name = "数据录入ToolStripMenuItem";
+            this.数据录入ToolStripMenuItem.Text = "数据录入";
+            // 
+            // 工业企业ToolStripMenuItem
+            // 
+            this.工业企业ToolStripMenuItem.Name = "工业企业ToolStripMenuItem";
+            this.工业企业ToolStripMenuItem.Text = "工业企业污染排放及处理利用情况（环年基1-1表）";
+            this.工业企业ToolStripMenuItem.Click += new System.EventHandler(this.工业企业ToolStripMenuItem_Click);
+            // 
+            // 数据汇总ToolStripMenuItem
+            // 
+            this.数据汇总ToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.汇总ToolStripMenuItem});
+            this.数据汇总ToolStripMenuItem.Name = "数据汇总ToolStripMenuItem";
+            this.数据汇总ToolStripMenuItem.Text = "数据汇总";
+            // 
+            // 汇总ToolStripMenuItem
+            // 
+            this.汇总ToolStripMenuItem.Name = "汇总ToolStripMenuItem";
+            this.汇总ToolStripMenuItem.Text = "数据汇总";
+            this.汇总ToolStripMenuItem.Click += new System.EventHandler(this.汇总ToolStripMenuItem_Click);
             // 
             // statusStrip1
             // 
@@ -110,6 +142,10 @@ namespace ALVIREX.DataValidation
         }
 
         private System.Windows.Forms.MenuStrip menuStrip1;
+        private System.Windows.Forms.ToolStripMenuItem 汇总ToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem 数据汇总ToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem 工业企业ToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem 数据录入ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem 统计分析ToolStripMenuItem;
         internal System.Windows.Forms.ToolStripMenuItem 总量分析图表ToolStripMenuItem;
         private System.Windows.Forms.StatusStrip statusStrip1;

@@ -35,6 +35,16 @@ namespace ALVIREX.DataValidation
             ShowChild(new UI.Reports.Frm总量分析图表());
         }
 
+        private void 工业企业ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            ShowChild(new UI.数据录入.FrmHJ1_1());
+        }
+
+        private void 汇总ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            ShowChild(new UI.Frm数据汇总());
+        }
+
         /// <summary>
         /// 以多文档子窗体打开
         /// </summary>
