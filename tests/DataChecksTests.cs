@@ -36,7 +36,7 @@ public class DataChecksTests : IDisposable
 
     public void Dispose() { mdi.Dispose(); }
 
-    /// <summary>Regions "code|name" into HC1 and into HC11, the working list (the first is the working region); year 2008.</summary>
+    /// <summary>Regions "code|name" into HC1 and into HC11, the working list (the first is the working region); year 2008 and its settings.</summary>
     static void Regions(params string[] regions)
     {
         HC1DataSet.HC1DataTable hc1 = new HC1DataSet.HC1DataTable();
@@ -49,6 +49,8 @@ public class DataChecksTests : IDisposable
         new HC1TableAdapter { Connection = AppConfig.GxConnection }.Update(hc1);
         new HC11TableAdapter { Connection = AppConfig.GxConnection }.Update(hc11);
         new HJ1001TableAdapter { Connection = AppConfig.GxConnection }.Insert(2008);
+        new HCNTableAdapter { Connection = AppConfig.GxConnection }.Update(Add(new HCDataSet.HCNDataTable(),
+            "统计年份", 2008, "行政地区代码", regions[0].Split('|')[0], "浏览间隔时间", 300, "输入法自动切换", "0"));
     }
 
     static T Add<T>(T table, params object[] namesAndValues) where T : DataTable
@@ -76,9 +78,18 @@ public class DataChecksTests : IDisposable
         new HJTableAdapter { Connection = AppConfig.GxConnection }.Update(Row(new HJDataSet.HJDataTable(), hc101, hj1002, new object[] { "HJ1003", hj1002 + "厂" }.Concat(values).ToArray()));
     }
 
-    static void Plant(string hc101, string hj1002, string hci01)
+    static void Plant(string hc101, string hj1002, string hci01, params object[] values)
     {
-        new HJ1_2TableAdapter { Connection = AppConfig.GxConnection }.Update(Row(new HJ1_2DataSet.HJ1_2DataTable(), hc101, hj1002, "HJ1003", hj1002 + "厂", "HCI01", hci01));
+        new HJ1_2TableAdapter { Connection = AppConfig.GxConnection }.Update(Row(new HJ1_2DataSet.HJ1_2DataTable(), hc101, hj1002,
+            new object[] { "HJ1003", hj1002 + "厂", "HCI01", hci01 }.Concat(values).ToArray()));
+    }
+
+    /// <summary>Clicks the button and gives the text the MDI child it opened shows in the named box.</summary>
+    string Opened(Form frm, string button, string box)
+    {
+        Form[] before = mdi.MdiChildren;
+        Click(frm, button);
+        return mdi.MdiChildren.Except(before).Single().Controls.Find(box, true).Single().Text;
     }
 
     /// <summary>Field names of a table into UNIT ("字段名|字段中文名"), in the database the connection string names.</summary>
@@ -147,6 +158,26 @@ public class DataChecksTests : IDisposable
     }
 
     [Fact]
+    public void SummaryCheckListsStoredHZH1RowsThatDifferFromTheRecomputedOnes()
+    {
+        Regions("130100|石家庄市", "130102|长安区", "130121|井陉县");
+        Views();
+        Enterprise("130102", "A", "HJ1021", 5.0);
+        Enterprise("130121", "B", "HJ1021", 7.0);
+        HZH1TableAdapter hzh1 = new HZH1TableAdapter { Connection = AppConfig.GxConnection };
+        HZH1DataSet.HZH1DataTable stored = new HZH1DataSet.HZH1DataTable();
+        Summary(stored, "130102", "1", "原表", "HZH1004", 1.0, "HZH1005", 5.0);
+        Summary(stored, "130121", "1", "原表", "HZH1004", 1.0, "HZH1005", 9.0);
+        hzh1.Update(stored);
+
+        Frm综表校验 frm = Open(new Frm综表校验());
+        Assert.Equal(new[] { "130121" }, Check(frm, "rbHZH1", "btnOK", "dataGridView1", "HC101"));
+        stored.Rows[1]["HZH1005"] = 7.0;
+        hzh1.Update(stored);
+        Assert.Equal("综表汇总结果正确！", Click(frm, "btnOK"));
+    }
+
+    [Fact]
     public void SummaryCheckRecomputesHZ1FromKeyAndNonKeyTablesAndHZ6FromTheCountiesNationwide()
     {
         Regions("100000|全国", "130000|河北省", "130100|石家庄市", "130102|长安区");
@@ -186,6 +217,38 @@ public class DataChecksTests : IDisposable
         // 按所占比例从大到小；比例字段（名称含“率”）的比例是重点量减非重点量
         Assert.Equal(new[] { "废水量:30:10:75", "指标3:8:0:50", "达标率2:90:95:5" }, C<DataGridView>(frm, "dataGridView1").Rows.Cast<DataGridViewRow>().Take(3)
             .Select(r => string.Join(":", new[] { "字段中文名", "非重点量", "重点量", "所占比例" }.Select(c => r.Cells[c].Value))));
+    }
+
+    [Fact]
+    public void TidyUpListsEachConditionsRowsAndClearsIndependentPlantsFromHJ()
+    {
+        Regions("130100|石家庄市", "130102|长安区");
+        Views();
+        Plant("130102", "S1", "8");
+        Plant("130102", "S2", "8");
+        Plant("130102", "T1", "1");
+        Plant("130102", "T2", "1", "HCH01", "W8");
+        Enterprise("130102", "S2");
+        Enterprise("130102", "T1");
+        Enterprise("130102", "A", "HCH01", "W9");
+        Enterprise("130102", "B", "HCH01", "W1");
+        Enterprise("130102", "C");
+        new HJ5TableAdapter { Connection = AppConfig.GxConnection }.Update(Row(new HJ5DataSet.HJ5DataTable(), "130102", "W1"));
+        new HJ1_1TableAdapter { Connection = AppConfig.GxConnection }.Update(Row(new HJ1_1DataSet.HJ1_1DataTable(), "130102", "C", "HJ1074", 5m));
+
+        Frm数据整理 frm = Open(new Frm数据整理());
+        Func<string, string[]> tidy = condition => Check(frm, condition, "btn_检查", "dataGridView检查", "企业法人代码", "行政地区");
+        Assert.Equal(new[] { "S1:130102|长安区" }, tidy("radioBtn条件1"));   // 自备电厂的企业不在HJ中
+        Assert.Equal("S1", Opened(frm, "btn_修改", "hJ1002TextBox"));          // 以火电厂的基本信息添加
+        Assert.Equal(new[] { "A:130102|长安区", "T2:130102|长安区" }, tidy("radioBtn条件3"));    // 污水处理厂不在HJ5中
+        Assert.Equal("A", Opened(frm, "btn_修改", "hJ1002TextBox"));
+        C<DataGridView>(frm, "dataGridView检查").CurrentCell = C<DataGridView>(frm, "dataGridView检查")[0, 1];
+        Assert.Equal("T2", Opened(frm, "btn_修改", "HJ1002"));
+        Assert.Equal(new[] { "C:130102|长安区" }, tidy("radioBtn条件4"));    // 排入污水处理厂却没填它
+        Assert.Equal(new[] { "T1:130102|长安区" }, tidy("radioBtn条件2"));   // 独立火电厂也在HJ中
+        Click(frm, "btn_清除");
+        Assert.Empty(new HJTableAdapter { Connection = AppConfig.GxConnection }.Fill(" where HJ1002 = 'T1'").Rows);
+        Assert.Empty(tidy("radioBtn条件2"));
     }
 
     [Fact]
