@@ -92,7 +92,10 @@ namespace System.Data.OleDb
                 if (Is(t, 0, "delete") && Is(t, 1, "*"))
                     t.RemoveAt(1);
                 if (Is(t, 0, "update"))
+                {
                     Update(t);
+                    UpdateView(cn, t);
+                }
                 if (Is(t, 0, "create") && Is(t, 1, "table") || Is(t, 0, "alter") && Is(t, 1, "table") && Is(t, 3, "add") && !Is(t, 4, "constraint"))
                     ColumnTypes(t);
                 else if (Is(t, 0, "alter") && Is(t, 1, "table"))
@@ -443,6 +446,39 @@ namespace System.Data.OleDb
                 result.Add("WHERE");
                 result.AddRange(conditions);
             }
+            t.Clear();
+            t.AddRange(result);
+        }
+
+        /// <summary>Jet 可以经保存的选择查询更新记录（SQLite 的视图只读）：UPDATE 视图 SET 列 = ... WHERE ...
+        /// → 更新列所在的基表中、视图按条件选出的那些记录</summary>
+        private static void UpdateView(SqliteConnection cn, List<string> t)
+        {
+            DataTable view = new DataTable();
+            Exec(cn, "SELECT sql FROM sqlite_master WHERE type = 'view' AND name = ? COLLATE NOCASE", new object[] { Name(t[1]) }, view);
+            if (view.Rows.Count == 0)
+                return;
+            int where = Depth0(t, 0, t.Count).FirstOrDefault(i => Is(t, i, "where"));
+            List<List<string>> assigns = Split(t, 3, where > 0 ? where : t.Count, ",");
+            DataTable columns;
+            using (SqliteCommand cmd = Command(cn, "SELECT " + string.Join(" , ", assigns.Select(a => a[0])) + " FROM " + t[1], null))
+            using (SqliteDataReader r = cmd.ExecuteReader(CommandBehavior.SchemaOnly | CommandBehavior.KeyInfo))
+                columns = r.GetSchemaTable();
+            string table = "\"" + columns.Rows[0]["BaseTableName"] + "\"";
+            List<string> select = token.Matches(view.Rows[0][0].ToString()).Cast<Match>().Select(m => m.Value).Where(s => s.Trim().Length > 0).ToList();
+            select.RemoveRange(0, select.FindIndex(s => string.Equals(s, "select", StringComparison.OrdinalIgnoreCase)));
+            select.InsertRange(Is(select, 1, "distinct") ? 2 : 1, new[] { table, ".", "rowid", "AS", "jetrowid", "," });
+            List<string> result = new List<string> { "UPDATE", table, "SET" };
+            for (int i = 0; i < assigns.Count; i++)
+            {
+                if (i > 0) result.Add(",");
+                result.Add("\"" + columns.Rows[i]["BaseColumnName"] + "\"");
+                result.AddRange(assigns[i].Skip(1));
+            }
+            result.AddRange(new[] { "WHERE", "rowid", "IN", "(", "SELECT", "jetrowid", "FROM", "(" }.Concat(select).Concat(new[] { ")" }));
+            if (where > 0)
+                result.AddRange(t.Skip(where));
+            result.Add(")");
             t.Clear();
             t.AddRange(result);
         }
