@@ -16,6 +16,7 @@ namespace ALVIREX.DataValidation
         private void InitializeComponent()
         {
             this.menuStrip1 = new System.Windows.Forms.MenuStrip();
+            this.老数据导入ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.statusStrip1 = new System.Windows.Forms.StatusStrip();
             this.toolStripStatusLabel7 = new System.Windows.Forms.ToolStripStatusLabel();
             this.toolStripProgressBar1 = new System.Windows.Forms.ToolStripProgressBar();
@@ -25,11 +26,20 @@ namespace ALVIREX.DataValidation
             // 
             // menuStrip1
             // 
+            this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.老数据导入ToolStripMenuItem});
             this.menuStrip1.Location = new System.Drawing.Point(0, 0);
             this.menuStrip1.Name = "menuStrip1";
             this.menuStrip1.Size = new System.Drawing.Size(1024, 24);
             this.menuStrip1.TabIndex = 0;
             this.menuStrip1.Text = "menuStrip1";
+            // 
+            // 老数据导入ToolStripMenuItem
+            // 
+            this.老数据导入ToolStripMenuItem.Name = "老数据导入ToolStripMenuItem";
+            this.老数据导入ToolStripMenuItem.Size = new System.Drawing.Size(77, 20);
+            this.老数据导入ToolStripMenuItem.Text = "老数据导入";
+            this.老数据导入ToolStripMenuItem.Click += new System.EventHandler(this.老数据导入ToolStripMenuItem_Click);
             // 
             // statusStrip1
             // 
@@ -67,6 +77,7 @@ namespace ALVIREX.DataValidation
             this.Name = "MdiForm";
             this.Text = "全国环境统计数据审核系统";
             this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
+            this.Load += new System.EventHandler(this.MdiForm_Load);
             this.menuStrip1.ResumeLayout(false);
             this.menuStrip1.PerformLayout();
             this.statusStrip1.ResumeLayout(false);
@@ -77,6 +88,7 @@ namespace ALVIREX.DataValidation
         }
 
         private System.Windows.Forms.MenuStrip menuStrip1;
+        private System.Windows.Forms.ToolStripMenuItem 老数据导入ToolStripMenuItem;
         private System.Windows.Forms.StatusStrip statusStrip1;
         internal System.Windows.Forms.ToolStripStatusLabel toolStripStatusLabel7;
         internal System.Windows.Forms.ToolStripProgressBar toolStripProgressBar1;

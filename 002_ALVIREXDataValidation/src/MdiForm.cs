@@ -1,5 +1,8 @@
 using System;
 using System.Windows.Forms;
+using ALVIREX.DataValidation.DataAccess;
+using ALVIREX.DataValidation.FrameWork;
+using Gallera.ALVIREX.ZHNB.DataBase;
 
 namespace ALVIREX.DataValidation
 {
@@ -20,6 +23,143 @@ namespace ALVIREX.DataValidation
         {
             frm.MdiParent = this;
             frm.Show();
+        }
+
+        /// <summary>
+        /// 打开数据库时，库中没有本版本号则升级为本版本
+        /// </summary>
+        private void MdiForm_Load(object sender, EventArgs e)
+        {
+            if (AppConfig.GxConString == null)
+                return;
+            InitialTable initialTable = new InitialTable();
+            CodeTableImport.Connection.Open();
+            try
+            {
+                if (initialTable.QueryTable("Version") == 0)
+                    initialTable.CreateVersion();
+                if (initialTable.QueryVersion() != 0)
+                    return;
+                GxMessage msg = new GxMessage(this);
+                GxProgressBar bar = new GxProgressBar(this);
+                bar.StepCount = 10;
+                msg.Message = "数据库升级：删除视图和代码表...";
+                initialTable.DropTable();
+                bar.PerformStep();
+                msg.Message = "数据库升级：去除表间关系...";
+                initialTable.DropRelationHJHJJ();
+                initialTable.DropRelationHJ1_2HJ1_21();
+                initialTable.DropRelationHJHJ2_1();
+                initialTable.DropRelationHJHJ2_2();
+                initialTable.DropRelationHJHJ3();
+                bar.PerformStep();
+                msg.Message = "数据库升级：添加字段...";
+                initialTable.AddColumns();
+                bar.PerformStep();
+                msg.Message = "数据库升级：更改字段类型...";
+                initialTable.AlterTable();
+                bar.PerformStep();
+                msg.Message = "数据库升级：创建表和视图...";
+                initialTable.CreateHC();
+                if (initialTable.QueryTable("HHState") == 0)
+                    initialTable.CreateHHState();
+                if (initialTable.QueryTable("HHZState") == 0)
+                    initialTable.CreateHHZState();
+                if (initialTable.QueryTable("HHERR_REASON") == 0)
+                    initialTable.CreateHHERR_REASON();
+                if (initialTable.QueryTable("tempHZH1") == 0)
+                    initialTable.CreateTempTable();
+                if (initialTable.QueryTable("HC108") == 0)
+                    initialTable.CreateHC108();
+                bar.PerformStep();
+                msg.Message = "数据库升级：更新HC401和HC701...";
+                initialTable.UpdateHC401();
+                initialTable.UpdateHC71();
+                bar.PerformStep();
+                msg.Message = "数据库升级：复制代码表...";
+                initialTable.Delete();
+                initialTable.UpdateHC();
+                bar.PerformStep();
+                msg.Message = "数据库升级：修改HC101...";
+                if (!initialTable.InitialHC101())
+                    return;
+                bar.PerformStep();
+                msg.Message = "数据库升级：重建主键...";
+                initialTable.UpdatePrimaryKey();
+                initialTable.CreateRelationHJ1_2HJ1_21();
+                bar.PerformStep();
+                initialTable.InsertVersion();
+                msg.Message = "数据库已升级为" + AppConfig.Version;
+                bar.PerformStep();
+            }
+            finally
+            {
+                CodeTableImport.Connection.Close();
+            }
+        }
+
+        /// <summary>
+        /// 导入老格式数据：选择老数据库，标记其中重复和错误的记录，其余导入本库
+        /// </summary>
+        private void 老数据导入ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            OpenFileDialog openFileDialog = new OpenFileDialog();
+            openFileDialog.Filter = "Access数据库(*.mdb)|*.mdb";
+            if (openFileDialog.ShowDialog() != DialogResult.OK)
+                return;
+            OldDataIntoDB.ConString = AppConfig.GetConString(openFileDialog.FileName);
+            GxMessage msg = new GxMessage(this);
+            GxProgressBar bar = new GxProgressBar(this);
+            bar.StepCount = 15;
+            msg.Message = "老数据导入：基本资料...";
+            OldDataIntoDB.Set重复记录("ViewOldHJ");
+            OldDataIntoDB.GetoldHJ1tonewHJ1();
+            bar.PerformStep();
+            OldDataIntoDB.Set重复记录("OldHJ3");
+            OldDataIntoDB.GetoldHJ3tonewHJ4();
+            bar.PerformStep();
+            OldDataIntoDB.Set重复记录("OldHJ4");
+            OldDataIntoDB.GetoldHJ4tonewHJ5();
+            bar.PerformStep();
+            OldDataIntoDB.Set重复记录("OldHJ1B");
+            OldDataIntoDB.GetoldHJ1BtonewHJJ();
+            bar.PerformStep();
+            OldDataIntoDB.Set重复记录("OldHZ1B");
+            OldDataIntoDB.GetoldHZ1BtonewHZJ1();
+            bar.PerformStep();
+            OldDataIntoDB.Set重复记录("ViewOldHJ1_1");
+            OldDataIntoDB.GetoldHJ21tonewHJ1_1();
+            bar.PerformStep();
+            OldDataIntoDB.Set重复记录("OldHJ22");
+            OldDataIntoDB.GetErrorHJ1_11();
+            OldDataIntoDB.GetoldHJ22tonewHJ1_11();
+            bar.PerformStep();
+            msg.Message = "老数据导入：汇总表...";
+            OldDataIntoDB.Set重复记录("OldHZ1");
+            OldDataIntoDB.GetoldHZ1tonewHZ1();
+            bar.PerformStep();
+            OldDataIntoDB.Set重复记录("OldHZH1");
+            OldDataIntoDB.GetoldHZH1tonewHZH1();
+            bar.PerformStep();
+            OldDataIntoDB.Set重复记录("OldHZH2");
+            OldDataIntoDB.GetoldHZH2tonewHZH2();
+            bar.PerformStep();
+            OldDataIntoDB.Set重复记录("OldHZ7");
+            OldDataIntoDB.GetoldHZ7tonewHZ2();
+            bar.PerformStep();
+            OldDataIntoDB.Set重复记录("OldHZ2");
+            OldDataIntoDB.GetoldHZ2tonewHZ3();
+            bar.PerformStep();
+            OldDataIntoDB.Set重复记录("OldHZ3");
+            OldDataIntoDB.GetoldHZ3tonewHZ4();
+            bar.PerformStep();
+            OldDataIntoDB.Set重复记录("OldHZ5");
+            OldDataIntoDB.GetoldHZ5tonewHZ6();
+            bar.PerformStep();
+            OldDataIntoDB.Set重复记录("OldHZ1K");
+            OldDataIntoDB.GetoldHZ1KtonewHZ1K();
+            msg.Message = "老数据导入完毕";
+            bar.PerformStep();
         }
     }
 }
