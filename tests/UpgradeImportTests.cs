@@ -88,14 +88,15 @@ public class UpgradeImportTests
             Timer timer = new Timer { Interval = 50 };
             timer.Tick += delegate
             {
-                Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f != mdi);
+                Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "DialogForm");
                 if (dialog == null) return;
                 timer.Stop();
-                dialog.Controls.OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.Text == "").Text = old;
+                dialog.Controls.OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && !c.Text.Contains("*.mdb")).Text = old;
                 dialog.Controls.OfType<Button>().First(b => b.Text == "Open").PerformClick();
             };
             timer.Start();
             mdi.MainMenuStrip.Items.Cast<ToolStripItem>().First(i => i.Text == "老数据导入").PerformClick();
+            timer.Stop();
             Assert.Equal("老数据导入完毕", mdi.toolStripStatusLabel7.Text);
         }
 

@@ -17,7 +17,11 @@ namespace ALVIREX.DataValidation
         {
             this.menuStrip1 = new System.Windows.Forms.MenuStrip();
             this.老数据导入ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.统计分析ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.总量分析图表ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.statusStrip1 = new System.Windows.Forms.StatusStrip();
+            this.toolStripStatusLabel行政区 = new System.Windows.Forms.ToolStripStatusLabel();
+            this.toolStripStatusLabel年份 = new System.Windows.Forms.ToolStripStatusLabel();
             this.toolStripStatusLabel7 = new System.Windows.Forms.ToolStripStatusLabel();
             this.toolStripProgressBar1 = new System.Windows.Forms.ToolStripProgressBar();
             this.menuStrip1.SuspendLayout();
@@ -27,6 +31,7 @@ namespace ALVIREX.DataValidation
             // menuStrip1
             // 
             this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.统计分析ToolStripMenuItem,
             this.老数据导入ToolStripMenuItem});
             this.menuStrip1.Location = new System.Drawing.Point(0, 0);
             this.menuStrip1.Name = "menuStrip1";
@@ -34,16 +39,30 @@ namespace ALVIREX.DataValidation
             this.menuStrip1.TabIndex = 0;
             this.menuStrip1.Text = "menuStrip1";
             // 
+            // 统计分析ToolStripMenuItem
+            // 
+            this.统计分析ToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.总量分析图表ToolStripMenuItem});
+            this.统计分析ToolStripMenuItem.Name = "统计分析ToolStripMenuItem";
+            this.统计分析ToolStripMenuItem.Text = "统计分析";
+            // 
+            // 总量分析图表ToolStripMenuItem
+            // 
+            this.总量分析图表ToolStripMenuItem.Name = "总量分析图表ToolStripMenuItem";
+            this.总量分析图表ToolStripMenuItem.Text = "总量分析图表";
+            this.总量分析图表ToolStripMenuItem.Click += new System.EventHandler(this.总量分析图表ToolStripMenuItem_Click);
+            // 
             // 老数据导入ToolStripMenuItem
             // 
             this.老数据导入ToolStripMenuItem.Name = "老数据导入ToolStripMenuItem";
-            this.老数据导入ToolStripMenuItem.Size = new System.Drawing.Size(77, 20);
             this.老数据导入ToolStripMenuItem.Text = "老数据导入";
             this.老数据导入ToolStripMenuItem.Click += new System.EventHandler(this.老数据导入ToolStripMenuItem_Click);
             // 
             // statusStrip1
             // 
             this.statusStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.toolStripStatusLabel行政区,
+            this.toolStripStatusLabel年份,
             this.toolStripStatusLabel7,
             this.toolStripProgressBar1});
             this.statusStrip1.Location = new System.Drawing.Point(0, 716);
@@ -51,6 +70,17 @@ namespace ALVIREX.DataValidation
             this.statusStrip1.Size = new System.Drawing.Size(1024, 22);
             this.statusStrip1.TabIndex = 1;
             this.statusStrip1.Text = "statusStrip1";
+            // 
+            // toolStripStatusLabel行政区
+            // 
+            this.toolStripStatusLabel行政区.Name = "toolStripStatusLabel行政区";
+            this.toolStripStatusLabel行政区.Size = new System.Drawing.Size(200, 17);
+            this.toolStripStatusLabel行政区.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // toolStripStatusLabel年份
+            // 
+            this.toolStripStatusLabel年份.Name = "toolStripStatusLabel年份";
+            this.toolStripStatusLabel年份.Size = new System.Drawing.Size(100, 17);
             // 
             // toolStripStatusLabel7
             // 
@@ -89,7 +119,11 @@ namespace ALVIREX.DataValidation
 
         private System.Windows.Forms.MenuStrip menuStrip1;
         private System.Windows.Forms.ToolStripMenuItem 老数据导入ToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem 统计分析ToolStripMenuItem;
+        internal System.Windows.Forms.ToolStripMenuItem 总量分析图表ToolStripMenuItem;
         private System.Windows.Forms.StatusStrip statusStrip1;
+        internal System.Windows.Forms.ToolStripStatusLabel toolStripStatusLabel行政区;
+        internal System.Windows.Forms.ToolStripStatusLabel toolStripStatusLabel年份;
         internal System.Windows.Forms.ToolStripStatusLabel toolStripStatusLabel7;
         internal System.Windows.Forms.ToolStripProgressBar toolStripProgressBar1;
     }

@@ -1,5 +1,6 @@
 using System;
 using System.Windows.Forms;
+using ALVIREX.DataValidation.BusinessRules;
 using ALVIREX.DataValidation.DataAccess;
 using ALVIREX.DataValidation.FrameWork;
 using Gallera.ALVIREX.ZHNB.DataBase;
@@ -16,22 +17,19 @@ namespace ALVIREX.DataValidation
             InitializeComponent();
         }
 
-        /// <summary>
-        /// 以多文档子窗体打开
-        /// </summary>
-        private void ShowChild(Form frm)
+        private void MdiForm_Load(object sender, EventArgs e)
         {
-            frm.MdiParent = this;
-            frm.Show();
+            if (AppConfig.GxConString == null)    // 没有设置环境数据源，程序已退出
+                return;
+            升级数据库();
+            getInit();
         }
 
         /// <summary>
-        /// 打开数据库时，库中没有本版本号则升级为本版本
+        /// 库中没有本版本号时，把数据库升级为本版本
         /// </summary>
-        private void MdiForm_Load(object sender, EventArgs e)
+        private void 升级数据库()
         {
-            if (AppConfig.GxConString == null)
-                return;
             InitialTable initialTable = new InitialTable();
             CodeTableImport.Connection.Open();
             try
@@ -96,6 +94,29 @@ namespace ALVIREX.DataValidation
             {
                 CodeTableImport.Connection.Close();
             }
+        }
+
+        /// <summary>
+        /// 在状态栏显示当前的行政区和统计年份
+        /// </summary>
+        public void getInit()
+        {
+            this.toolStripStatusLabel行政区.Text = "行政区：" + AreaRules.行政区名称;
+            this.toolStripStatusLabel年份.Text = "统计年份：" + AreaRules.年份;
+        }
+
+        private void 总量分析图表ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            ShowChild(new UI.Reports.Frm总量分析图表());
+        }
+
+        /// <summary>
+        /// 以多文档子窗体打开
+        /// </summary>
+        private void ShowChild(Form frm)
+        {
+            frm.MdiParent = this;
+            frm.Show();
         }
 
         /// <summary>
