@@ -208,11 +208,6 @@ public class FrmHJ1_1Tests : IDisposable
     {
         Seed("11111111-1");
         Sql("insert into HCG (hcg01, hcg02) values ('1', '1|废水治理')");
-        var connection = AppConfig.GxConnection;
-        connection.Open();
-        CodeTableImport.Connection = connection;
-        CodeTableImport.CreateViewHJ3();
-        connection.Close();
         FrmHJ1_1 frm = Open();
         Get<Button>(frm, "btnHJ3").PerformClick();
         FrmHJ3 hj3 = (FrmHJ3)frm.MdiParent.MdiChildren.Single(f => f is FrmHJ3);
