@@ -16,6 +16,8 @@ namespace ALVIREX.DataValidation
         private void InitializeComponent()
         {
             this.menuStrip1 = new System.Windows.Forms.MenuStrip();
+            this.非重点ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.危险废物ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.老数据导入ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.系统设置ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.汇总ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -62,7 +64,9 @@ namespace ALVIREX.DataValidation
             // 数据录入ToolStripMenuItem
             // 
             this.数据录入ToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.工业企业ToolStripMenuItem});
+            this.工业企业ToolStripMenuItem,
+            this.危险废物ToolStripMenuItem,
+            this.非重点ToolStripMenuItem});
             this.数据录入ToolStripMenuItem.Name = "数据录入ToolStripMenuItem";
             this.数据录入ToolStripMenuItem.Text = "数据录入";
             // 
@@ -97,6 +101,18 @@ namespace ALVIREX.DataValidation
             this.老数据导入ToolStripMenuItem.Name = "老数据导入ToolStripMenuItem";
             this.老数据导入ToolStripMenuItem.Text = "老数据导入";
             this.老数据导入ToolStripMenuItem.Click += new System.EventHandler(this.老数据导入ToolStripMenuItem_Click);
+            // 
+            // 危险废物ToolStripMenuItem
+            // 
+            this.危险废物ToolStripMenuItem.Name = "危险废物ToolStripMenuItem";
+            this.危险废物ToolStripMenuItem.Text = "危险废物集中处置厂运行情况(环年基4表)";
+            this.危险废物ToolStripMenuItem.Click += new System.EventHandler(this.危险废物ToolStripMenuItem_Click);
+            // 
+            // 非重点ToolStripMenuItem
+            // 
+            this.非重点ToolStripMenuItem.Name = "非重点ToolStripMenuItem";
+            this.非重点ToolStripMenuItem.Text = "各地区非重点调查工业污染排放及处理利用情况(环年综1-2表)";
+            this.非重点ToolStripMenuItem.Click += new System.EventHandler(this.非重点ToolStripMenuItem_Click);
             // 
             // statusStrip1
             // 
@@ -158,6 +174,8 @@ namespace ALVIREX.DataValidation
         }
 
         private System.Windows.Forms.MenuStrip menuStrip1;
+        private System.Windows.Forms.ToolStripMenuItem 非重点ToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem 危险废物ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem 老数据导入ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem 系统设置ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem 汇总ToolStripMenuItem;

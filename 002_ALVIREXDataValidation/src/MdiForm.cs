@@ -120,6 +120,16 @@ namespace ALVIREX.DataValidation
             ShowChild(new UI.Frm数据汇总());
         }
 
+        private void 危险废物ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            ShowChild(new UI.数据录入.FrmHJ4());
+        }
+
+        private void 非重点ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            ShowChild(new UI.数据录入.FrmHZH2());
+        }
+
         /// <summary>
         /// 以多文档子窗体打开
         /// </summary>
