@@ -103,16 +103,6 @@ public class DataChecksTests : IDisposable
         unit.Update(rows);
     }
 
-    /// <summary>The saved queries ViewHJ1_1 and ViewHJ1_2, as InitialTable creates them.</summary>
-    static void Views()
-    {
-        CodeTableImport.Connection = AppConfig.GxConnection;
-        CodeTableImport.Connection.Open();
-        CodeTableImport.CreateViewHJ1_1();
-        CodeTableImport.CreateViewHJ1_2();
-        CodeTableImport.Connection.Close();
-    }
-
     T Open<T>(T frm) where T : Form
     {
         frm.MdiParent = mdi;
@@ -161,7 +151,6 @@ public class DataChecksTests : IDisposable
     public void SummaryCheckListsStoredHZH1RowsThatDifferFromTheRecomputedOnes()
     {
         Regions("130100|石家庄市", "130102|长安区", "130121|井陉县");
-        Views();
         Enterprise("130102", "A", "HJ1021", 5.0);
         Enterprise("130121", "B", "HJ1021", 7.0);
         HZH1TableAdapter hzh1 = new HZH1TableAdapter { Connection = AppConfig.GxConnection };
@@ -223,7 +212,6 @@ public class DataChecksTests : IDisposable
     public void TidyUpListsEachConditionsRowsAndClearsIndependentPlantsFromHJ()
     {
         Regions("130100|石家庄市", "130102|长安区");
-        Views();
         Plant("130102", "S1", "8");
         Plant("130102", "S2", "8");
         Plant("130102", "T1", "1");

@@ -11,7 +11,7 @@ public class JetDataTests
 
     public JetDataTests()
     {
-        TestEnv.Fresh();
+        TestEnv.Blank();
         CodeTableImport.Connection = AppConfig.GxConnection;
         CodeTableImport.Connection.Open();
     }

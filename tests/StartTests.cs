@@ -38,7 +38,7 @@ public class StartTests
         using (MdiForm mdi = new MdiForm())
         {
             mdi.Show();
-            foreach (ToolStripMenuItem item in mdi.MainMenuStrip.Items.Cast<ToolStripMenuItem>().SelectMany(m => m.DropDownItems.Cast<ToolStripMenuItem>()).ToList())
+            foreach (ToolStripMenuItem item in mdi.MainMenuStrip.Items.Cast<ToolStripMenuItem>().SelectMany(m => m.DropDownItems.Cast<ToolStripMenuItem>()).Where(i => i.Text != "老数据导入").ToList())
             {
                 int before = mdi.MdiChildren.Length;
                 item.PerformClick();

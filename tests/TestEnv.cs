@@ -26,12 +26,27 @@ static class TestEnv
         string exe = Path.Combine(Root, "bin", "ALVIREXDataValidation.exe");
         File.Copy(Path.Combine(program, "bin", "ALVIREXDataValidation.exe"), exe);
         mono_runtime_set_main_args(1, new[] { exe });
-        Fresh();
+        // the data database as the program leaves it after its first start (brought to this version)
+        Blank();
+        using (MdiForm mdi = new MdiForm())
+            mdi.Show();
+        opened = Path.Combine(Root, "opened");
+        Directory.CreateDirectory(opened);
+        File.Copy(DataFile("环境统计.mdb"), Path.Combine(opened, "环境统计.mdb"));
     }
 
-    /// <summary>Fresh copies of the data files and the config; the program reads AccessStr again. Windows an earlier
-    /// test left open go.</summary>
+    static readonly string opened;
+
+    /// <summary>Fresh copies of the data files, the data database as the program's first start leaves it.</summary>
     public static void Fresh()
+    {
+        Blank();
+        File.Copy(Path.Combine(opened, "环境统计.mdb"), DataFile("环境统计.mdb"), true);
+    }
+
+    /// <summary>Fresh copies of the data files as the build makes them and of the config; the program reads AccessStr
+    /// again. Windows an earlier test left open go.</summary>
+    public static void Blank()
     {
         foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
             f.Dispose();
