@@ -5,6 +5,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using ALVIREX.DataValidation;
 using ALVIREX.DataValidation.UI.数据校验;
+using ALVIREX.DataValidation.UI.规范性校验;
 using Gallera.ALVIREX.ZHNB.DataBase;
 using Gallera.ALVIREX.ZHNB.DataBase.HC11DataSetTableAdapters;
 using Gallera.ALVIREX.ZHNB.DataBase.HC1DataSetTableAdapters;
@@ -254,5 +255,30 @@ public class DataChecksTests : IDisposable
             "130102:环年基1-2表;环年基2表;环年基3表;环年基4表;环年基5表;",
             "130121:环年基1-1表;环年基1-2表;环年基2表;环年基3表;环年基4表;环年基5表;" },
             Grid(frm, "dataGridView1", "行政区代码", "缺报表"));
+    }
+
+    [Fact]
+    public void AttributeCodeAuditListsIndustryWaterRegionAndEnterpriseCodeFaults()
+    {
+        Regions("130100|石家庄市", "130102|长安区");
+        new HC3TableAdapter { Connection = AppConfig.GxConnection }.Update(Add(new HC3DataSet.HC3DataTable(), "hc301", "2610", "hc302", "化学原料"));
+        HC7DataSet.HC7DataTable hc7 = new HC7DataSet.HC7DataTable();
+        foreach (string code in new[] { "1", "10010000", "20010000" }) Add(hc7, "HC701", code);
+        new HC7TableAdapter { Connection = AppConfig.GxConnection }.Update(hc7);
+        new SqlImplimentation().SqlExcuteAccess("insert into HC108 (hc101, hc108) values ('130102', '1')", AppConfig.GxConString);
+        Enterprise("130102", "123456789-0", "HC301", "2610", "HC701", "10010000");
+        Enterprise("130102", "223456789-0", "HC301", "5010", "HC701", "20010000");
+        Enterprise("130102", "323456789-0", "HC701", "10020000");
+        Enterprise("130102", "423456789-0", "HC301", "2610", "HC702", "某河");
+        Enterprise("139999", "42", "HC301", "2610");
+
+        Frm属性代码审核 frm = Open(new Frm属性代码审核());
+        Func<string, string, string[]> audit = (kind, column) => Check(frm, kind, "btn_检查", "dataGridView检查", "企业法人代码", column);
+        Assert.Equal(new[] { "223456789-0:5010|不存在该行业", "323456789-0:" }, audit("radioBtnHC301", "行业类别"));
+        // 不在受纳水体代码表中、只填了名称；首位不属于本地区
+        Assert.Equal(new[] { "323456789-0:10020000", "423456789-0:", "223456789-0:20010000" }, audit("radioBtnHC701", "受纳水体代码"));
+        Assert.Equal(new[] { "42:139999" }, audit("radioBtnHC101", "行政地区"));
+        Assert.Equal("42", Opened(frm, "btn_修改", "hJ1002TextBox"));
+        Assert.Equal(new[] { "42:【企业法人代码】格式不正确，应该至少存在八位本体码，“-”，一位校验码！" }, audit("radioBtnHJ1002", "出错信息"));
     }
 }
