@@ -162,6 +162,9 @@ public class DataChecksTests : IDisposable
 
         Frm综表校验 frm = Open(new Frm综表校验());
         Assert.Equal(new[] { "130121" }, Check(frm, "rbHZH1", "btnOK", "dataGridView1", "HC101"));
+        C<ComboBox>(frm, "cmbHC101").SelectedValue = "130121";   // 县区
+        Assert.Equal(new[] { "130121" }, Check(frm, "rbHZH1", "btnOK", "dataGridView1", "HC101"));
+        C<ComboBox>(frm, "cmbHC101").SelectedValue = "130100";
         stored.Rows[1]["HZH1005"] = 7.0;
         hzh1.Update(stored);
         Assert.Equal("综表汇总结果正确！", Click(frm, "btnOK"));

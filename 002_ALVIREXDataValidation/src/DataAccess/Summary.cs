@@ -2069,7 +2069,6 @@ namespace ALVIREX.DataValidation.DataAccess
                 ViewHJ1_1.县区hJ1_2SummaryData(sqlRootstr, HZ001, Convert.ToInt16(HZ002));
             }
 
-            hZH1TableAdapter.Delete(deleteSqlstr);
         }
         public void 辖区HZH1SummaryRoot(string hc101, string HZ001, string HZ002, string HZ003, string tempPath)
         {
