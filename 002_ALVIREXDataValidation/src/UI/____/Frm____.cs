@@ -2,14 +2,11 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using ALVIREX.DataValidation.BusinessRules;
-using ALVIREX.DataValidation.生成文档;
 using Gallera.ALVIREX.ZHNB.DataBase.HC1DataSetTableAdapters;
 using Gallera.ALVIREX.ZHNB.DataBase;
 using Gallera.ALVIREX.ZHNB.DataBase.HCDataSetTableAdapters;
-using Gallera.AlviRex.Error;
 using ALVIREX.DataValidation.DataAccess;
 using Gallera.ALVIREX.ZHNB.DataBase.HC11DataSetTableAdapters;
-using My_服务器接口;
 
 
 namespace ALVIREX.DataValidation.UI.系统设置
