@@ -30,6 +30,24 @@ public class StartTests
     }
 
     [Fact]
+    public void EachMenuItemOpensItsFormAsAnMdiChild()
+    {
+        Gallera.ALVIREX.ZHNB.DataBase.SqlImplimentation db = new Gallera.ALVIREX.ZHNB.DataBase.SqlImplimentation();
+        db.SqlExcuteAccess("insert into HC11 (HC101, HC102) values ('110000', '北京市')", AppConfig.GxConString);
+        db.SqlExcuteAccess("insert into HCN (统计年份, 行政地区代码, 浏览间隔时间) values (2008, '110000', 300)", AppConfig.GxConString);
+        using (MdiForm mdi = new MdiForm())
+        {
+            mdi.Show();
+            foreach (ToolStripMenuItem item in mdi.MainMenuStrip.Items.Cast<ToolStripMenuItem>().SelectMany(m => m.DropDownItems.Cast<ToolStripMenuItem>()).ToList())
+            {
+                int before = mdi.MdiChildren.Length;
+                item.PerformClick();
+                Assert.True(mdi.MdiChildren.Length == before + 1, item.Text);
+            }
+        }
+    }
+
+    [Fact]
     public void MissingDataSourceIsChosenWithFrmAccessAndKept()
     {
         string config = Path.Combine(TestEnv.Root, "bin", "ALVIREXDataValidation.exe.config");
