@@ -9,7 +9,6 @@ using ALVIREX.DataValidation.FrameWork;
 using System.Data.OleDb;
 using ALVIREX.DataValidation.UI.数据录入;
 using ALVIREX.DataValidation.UI.系统设置;
-using ALVIREX.DataValidation.UI.公共类;
 
 namespace ALVIREX.DataValidation.UI.逻辑校验
 {
@@ -1278,6 +1277,7 @@ namespace ALVIREX.DataValidation.UI.逻辑校验
         /// <param name="e"></param>
         private void btn校验_Click(object sender, EventArgs e)
         {
+            comboBox1_Click(sender, e);//按当前所选的地区和年份生成sqllink
              selectyear = Convert.ToInt16(hJ1001numericUpDown.Value);
             string tablename = "";
             m_msg.Message = "正在进行合理性校验...";
