@@ -99,10 +99,6 @@ public class HJDataTests
     public void ProjectsOfAnEnterpriseAreSavedAndChangedAsFrmHJ3Does()
     {
         Sql("insert into HJ (HJ1001, HJ1002, HC101, HJ1003) values (2020, 'E1', '110101', '某厂')");
-        CodeTableImport.Connection = AppConfig.GxConnection;
-        CodeTableImport.Connection.Open();
-        CodeTableImport.CreateViewHJ3();
-        CodeTableImport.Connection.Close();
         HJ3TableAdapter hJ3 = new HJ3TableAdapter { Connection = AppConfig.GxConnection };
         HJ3DataSet hJ3DataSet = new HJ3DataSet();
         Add(hJ3DataSet.HJ3, "HJ1001", 2020, "HJ1002", "E1", "HC101", "110101", "HJ3001", "脱硫", "HCG01", "2", "HJ3002", new DateTime(2019, 5, 1), "HJ3006", 100m);

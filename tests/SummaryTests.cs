@@ -23,13 +23,6 @@ public class SummaryTests
         foreach (string r in new[] { "130000河北省", "130100石家庄市", "130101市辖区", "130102长安区", "130104桥西区", "130121井陉县", "130200唐山市", "130203路北区" })
             Sql("insert into HC1 (HC101, HC102) values ('" + r.Substring(0, 6) + "', '" + r.Substring(6) + "')");
         new HJ1001TableAdapter { Connection = AppConfig.GxConnection }.Insert(2008);
-        CodeTableImport.Connection = AppConfig.GxConnection;
-        CodeTableImport.Connection.Open();
-        CodeTableImport.CreateViewHJ1_1();
-        CodeTableImport.CreateViewHJ1_2();
-        CodeTableImport.CreateViewHJ3();
-        CodeTableImport.CreateHJJRefreshHZH2();
-        CodeTableImport.Connection.Close();
 
         // 工业企业（HJ1021 → HZH1005）和医院（HJ6015 → HZ501）
         HJDataSet.HJDataTable hj = new HJDataSet.HJDataTable();

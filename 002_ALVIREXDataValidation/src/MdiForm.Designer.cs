@@ -16,6 +16,8 @@ namespace ALVIREX.DataValidation
         private void InitializeComponent()
         {
             this.menuStrip1 = new System.Windows.Forms.MenuStrip();
+            this.老数据导入ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.系统设置ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.汇总ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.数据汇总ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.工业企业ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -34,6 +36,7 @@ namespace ALVIREX.DataValidation
             // menuStrip1
             // 
             this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.系统设置ToolStripMenuItem,
             this.数据录入ToolStripMenuItem,
             this.数据汇总ToolStripMenuItem,
             this.统计分析ToolStripMenuItem});
@@ -81,6 +84,19 @@ namespace ALVIREX.DataValidation
             this.汇总ToolStripMenuItem.Name = "汇总ToolStripMenuItem";
             this.汇总ToolStripMenuItem.Text = "数据汇总";
             this.汇总ToolStripMenuItem.Click += new System.EventHandler(this.汇总ToolStripMenuItem_Click);
+            // 
+            // 系统设置ToolStripMenuItem
+            // 
+            this.系统设置ToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.老数据导入ToolStripMenuItem});
+            this.系统设置ToolStripMenuItem.Name = "系统设置ToolStripMenuItem";
+            this.系统设置ToolStripMenuItem.Text = "系统设置";
+            // 
+            // 老数据导入ToolStripMenuItem
+            // 
+            this.老数据导入ToolStripMenuItem.Name = "老数据导入ToolStripMenuItem";
+            this.老数据导入ToolStripMenuItem.Text = "老数据导入";
+            this.老数据导入ToolStripMenuItem.Click += new System.EventHandler(this.老数据导入ToolStripMenuItem_Click);
             // 
             // statusStrip1
             // 
@@ -142,6 +158,8 @@ namespace ALVIREX.DataValidation
         }
 
         private System.Windows.Forms.MenuStrip menuStrip1;
+        private System.Windows.Forms.ToolStripMenuItem 老数据导入ToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem 系统设置ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem 汇总ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem 数据汇总ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem 工业企业ToolStripMenuItem;
