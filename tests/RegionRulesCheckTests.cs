@@ -5,6 +5,8 @@ using System.Reflection;
 using System.Windows.Forms;
 using ALVIREX.DataValidation;
 using ALVIREX.DataValidation.UI.系统设置;
+using ALVIREX.DataValidation.UI.逻辑校验;
+using ALVIREX.DataValidation.UI.数据录入;
 using Gallera.ALVIREX.ZHNB.DataBase;
 using Xunit;
 
@@ -18,9 +20,12 @@ public class RegionRulesCheckTests : IDisposable
         CheckDataAccess.ConString = AppConfig.GxConString;
         CheckDataAccess.ConStringV = AppConfig.GxConStringValidate;
         Sql("insert into HJ1001 (HJ1001) values (2008)");
+        Sql("insert into HCN (统计年份, 行政地区代码, 浏览间隔时间) values (2008, '130100', 300)");
+        mdi = new MdiForm();
+        mdi.Show();
     }
 
-    public void Dispose() { if (mdi != null) mdi.Dispose(); }
+    public void Dispose() { mdi.Dispose(); }
 
     static DataTable Sql(string sql, bool validate = false)
     {
@@ -29,7 +34,6 @@ public class RegionRulesCheckTests : IDisposable
 
     T Open<T>(T frm) where T : Form
     {
-        if (mdi == null) { mdi = new MdiForm(); mdi.Show(); }
         frm.MdiParent = mdi;
         frm.Show();
         return frm;
@@ -107,4 +111,80 @@ public class RegionRulesCheckTests : IDisposable
 
     [Fact]
     public void ReasonablenessRulesAreSwitchedOffAndOn() { RulesAreSwitchedOffAndOn(() => new Frm逻辑合理性校验规则设置(), "HHERR_REASON"); }
+
+    /// <summary>The working region 130100 with its county 130102; one reasonableness rule per table.</summary>
+    Frm逻辑校验_合理校验_ Check(params string[] rules)
+    {
+        Sql("insert into HC11 (HC101, HC102) values ('130100', '石家庄市')");
+        Sql("insert into HC11 (HC101, HC102) values ('130102', '长安区')");
+        foreach (string r in rules)
+            Sql("insert into HHERR_REASON (表名, 校验规则, 校验信息, 不被选中) values ('" + r.Replace("|", "', '") + "', 0)", true);
+        return Open(new Frm逻辑校验_合理校验_());
+    }
+
+    /// <summary>Runs the check; the rows the grid lists, without their 序号.</summary>
+    static string Result(Form frm)
+    {
+        Click(frm, "btn校验");
+        return string.Join(";", ((System.Collections.IList)C<DataGridView>(frm, "dataGridView1").DataSource).Cast<DataRowView>().Select(r => string.Join("|", r.Row.ItemArray.Skip(1))));
+    }
+
+    static void Grid(Form frm, string handler, int row)
+    {
+        typeof(DataGridView).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(C<DataGridView>(frm, "dataGridView1"), new object[] { new DataGridViewCellEventArgs(0, row) });
+    }
+
+    [Fact]
+    public void BaseTablesListTheEnterprisesThatBreakARuleAndOpenOne()
+    {
+        Frm逻辑校验_合理校验_ frm = Check("HJ1_1|HJ1068 < 0|工业用水总量为负", "HJ|HJ1026 < 0|工业总产值为负");
+        foreach (string e in new[] { "A|甲厂|-1|0|130102", "B|乙厂|1|-1|130102", "C|丙厂|1|1|130102", "D|丁厂|-1|-1|130104" })
+        {
+            string[] v = e.Split('|');
+            Sql("insert into HJ (HJ1001, HJ1002, HJ1003, HC101, HJ1026) values (2008, '" + v[0] + "', '" + v[1] + "', '" + v[4] + "', " + v[3] + ")");
+            Sql("insert into HJ1_1 (HJ1001, HJ1002, HC101, HJ1068) values (2008, '" + v[0] + "', '" + v[4] + "', " + v[2] + ")");
+        }
+        C<ComboBox>(frm, "comboBox1").SelectedValue = "130102";
+        Assert.Equal("环年基1-1表|A|甲厂|工业用水总量为负|2008,A,130102;环年基1-1表|B|乙厂|工业总产值为负|2008,B,130102", Result(frm));
+
+        Grid(frm, "OnCellClick", 1);
+        Click(frm, "btn修改错误");
+        Assert.Equal("乙厂", C<Control>(mdi.MdiChildren.OfType<FrmHJ1_1>().Single(), "hJ1003TextBox").Text);
+
+        Sql("update HJ set HJ1026 = 1");
+        Sql("update HJ1_1 set HJ1068 = 1");
+        Assert.Equal("", Result(frm));
+    }
+
+    [Fact]
+    public void SummaryTablesListTheRegionsThatBreakARuleAndOpenOne()
+    {
+        Frm逻辑校验_合理校验_ frm = Check("HZ1K|HZ1K01 < 0|化学需氧量为负");
+        Sql("insert into HZ1K (HJ1001, HC101, HZ001, HZ002, HZ003, HZ1K01) values (2008, '130100', '1', '1', '原表', 1)");
+        Sql("insert into HZ1K (HJ1001, HC101, HZ001, HZ002, HZ003, HZ1K01) values (2008, '130102', '1', '1', '原表', -1)");
+        Click(frm, "rb综表校验");
+        C<RadioButton>(frm, "rbHZ1K").Checked = true;
+        Assert.Equal("环年综快表|130102|长安区|按原表汇总|原表|化学需氧量为负|2008,130102,1,1", Result(frm));
+
+        Grid(frm, "OnCellClick", 0);
+        Grid(frm, "OnCellDoubleClick", 0);
+        Assert.Equal("-1", C<TextBox>(mdi.MdiChildren.OfType<FrmHZ1K>().Single(), "HZ1K01").Text);
+    }
+
+    /// <summary>"year,code,HJ3001,region" (the reasonableness check) opens that project; "name,code,region" (the
+    /// completeness checks) the enterprise's projects.</summary>
+    [Fact]
+    public void BothKeyFormsOpenTheRecord()
+    {
+        Sql("insert into HC11 (HC101, HC102) values ('130102', '长安区')");
+        Sql("insert into HJ (HJ1001, HJ1002, HJ1003, HC101) values (2008, 'A', '甲厂', '130102')");
+        foreach (string p in new[] { "脱硫工程", "污水工程" })
+            Sql("insert into HJ3 (HJ1001, HJ1002, HJ3001, HC101) values (2008, 'A', '" + p + "', '130102')");
+        DataSingleBind bind = new DataSingleBind { Selectyear = 2008, Parentform = mdi };
+        bind.HJ3SingleData("2008,A,污水工程,130102");
+        bind.HJ3SingleData("甲厂,A,130102");
+        FrmHJ3[] frms = mdi.MdiChildren.OfType<FrmHJ3>().ToArray();
+        Assert.Equal(new[] { 1, 2 }, frms.Select(f => C<DataGridView>(f, "hJ3DataGridView").Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow)));
+        Assert.Equal("污水工程", C<Control>(frms[0], "hJ3001TextBox").Text);
+    }
 }
