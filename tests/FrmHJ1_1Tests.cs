@@ -22,7 +22,6 @@ public class FrmHJ1_1Tests : IDisposable
         Sql("insert into HC5 (hc501, hc502) values ('1', '1|大型')");
         Sql("insert into HC8 (HC801, HC802) values ('A', 'A|直接进入海域')");
         Sql("insert into HC71 (HC701, HC702) values ('1101000000', '1101000000|永定河')");
-        Sql("insert into HCN (统计年份, 行政地区代码, 浏览间隔时间, 输入法自动切换) values (2008, '110101', 300, '0')");
     }
 
     public void Dispose()

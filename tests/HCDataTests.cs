@@ -64,6 +64,7 @@ public class HCDataTests
     [Fact]
     public void SettingsAreReadFromHCN()
     {
+        new SqlImplimentation().SqlExcuteAccess("delete from HCN", AppConfig.GxConString);
         HCDataSet.HCNDataTable hcn = new HCDataSet.HCNDataTable();
         hcn.AddHCNRow(2008, "110000", "0", "1", "1", 120, 110, 59, 0, 59.5f, 0, 45, 35, 30, 0, 30, 0, 5, "1", "1");
         new HCNTableAdapter { Connection = AppConfig.GxConnection }.Update(hcn);
@@ -85,13 +86,14 @@ public class HCDataTests
         SqlImplimentation template = new SqlImplimentation();
         template.SqlExcuteAccess("insert into HC1 (HC101, HC102, hc103) values ('130000', '河北省', -1)", AppConfig.FreshCodeGxConString);
         template.SqlExcuteAccess("insert into HC2 (hc201, hc202) values ('110', '国有企业')", AppConfig.FreshCodeGxConString);
-        template.SqlExcuteAccess("insert into HCN (统计年份, 行政地区代码, 浏览间隔时间) values (2008, '130000', 7)", AppConfig.FreshCodeGxConString);
+        template.SqlExcuteAccess("update HCN set 浏览间隔时间 = 7", AppConfig.FreshCodeGxConString);
         template.SqlExcuteAccess("insert into HHERR (表名, 校验代码, 不被选中) values ('HJ1_1', 'HJ1071>=HJ1072', 0)", AppConfig.FreshCodeGxConString);
 
         InitialTable initialTable = new InitialTable();
         CodeTableImport.Connection.Open();
         try
         {
+            initialTable.Delete();
             initialTable.UpdateHC();
         }
         finally

@@ -20,7 +20,6 @@ public class RegionRulesCheckTests : IDisposable
         CheckDataAccess.ConString = AppConfig.GxConString;
         CheckDataAccess.ConStringV = AppConfig.GxConStringValidate;
         Sql("insert into HJ1001 (HJ1001) values (2008)");
-        Sql("insert into HCN (统计年份, 行政地区代码, 浏览间隔时间) values (2008, '130100', 300)");
         mdi = new MdiForm();
         mdi.Show();
     }

@@ -74,7 +74,7 @@ public class RulesTests
         Assert.Equal("", data.CheckHJ1002());
 
 
-        Sql("insert into HCN (统计年份, 行政地区代码, 校验法人代码规范性) values (2015, '130100', '1')");
+        Sql("update HCN set 校验法人代码规范性 = '1'");
         Assert.Equal("【企业法人代码】中，如果前八位的本体码正确，则最后一位校验码应该是：8，请修改企业法人代码", data.CheckHJ1002());
         data.HJ1002 = "12345678-8(1)";
         Assert.Equal("", data.CheckHJ1002());

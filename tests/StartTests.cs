@@ -34,7 +34,7 @@ public class StartTests
     {
         Gallera.ALVIREX.ZHNB.DataBase.SqlImplimentation db = new Gallera.ALVIREX.ZHNB.DataBase.SqlImplimentation();
         db.SqlExcuteAccess("insert into HC11 (HC101, HC102) values ('110000', '北京市')", AppConfig.GxConString);
-        db.SqlExcuteAccess("insert into HCN (统计年份, 行政地区代码, 浏览间隔时间) values (2008, '110000', 300)", AppConfig.GxConString);
+        new Gallera.ALVIREX.ZHNB.DataBase.HCDataSetTableAdapters.HJ1001TableAdapter { Connection = AppConfig.GxConnection }.Insert(2008);
         using (MdiForm mdi = new MdiForm())
         {
             mdi.Show();

@@ -175,6 +175,9 @@ CREATE TABLE HCN (
     CONSTRAINT PrimaryKey PRIMARY KEY (统计年份,行政地区代码)
 );
 
+-- 系统设置：录入窗体的浏览间隔时间（毫秒）不能为 0
+INSERT INTO HCN (统计年份, 行政地区代码, 浏览间隔时间) VALUES (2008, '100000', 500);
+
 CREATE TABLE HHClass (
     大类 TEXT COLLATE NOCASE NOT NULL,
     小类 TEXT COLLATE NOCASE NOT NULL,

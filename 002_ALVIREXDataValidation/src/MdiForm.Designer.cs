@@ -16,6 +16,11 @@ namespace ALVIREX.DataValidation
         private void InitializeComponent()
         {
             this.menuStrip1 = new System.Windows.Forms.MenuStrip();
+            this.合理性校验ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.逻辑校验ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.设置合理性校验规则ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.设置逻辑校验规则ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.变量设置ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.非重点ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.危险废物ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.老数据导入ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -41,6 +46,7 @@ namespace ALVIREX.DataValidation
             this.系统设置ToolStripMenuItem,
             this.数据录入ToolStripMenuItem,
             this.数据汇总ToolStripMenuItem,
+            this.逻辑校验ToolStripMenuItem,
             this.统计分析ToolStripMenuItem});
             this.menuStrip1.Location = new System.Drawing.Point(0, 0);
             this.menuStrip1.Name = "menuStrip1";
@@ -92,6 +98,9 @@ namespace ALVIREX.DataValidation
             // 系统设置ToolStripMenuItem
             // 
             this.系统设置ToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.变量设置ToolStripMenuItem,
+            this.设置逻辑校验规则ToolStripMenuItem,
+            this.设置合理性校验规则ToolStripMenuItem,
             this.老数据导入ToolStripMenuItem});
             this.系统设置ToolStripMenuItem.Name = "系统设置ToolStripMenuItem";
             this.系统设置ToolStripMenuItem.Text = "系统设置";
@@ -113,6 +122,37 @@ namespace ALVIREX.DataValidation
             this.非重点ToolStripMenuItem.Name = "非重点ToolStripMenuItem";
             this.非重点ToolStripMenuItem.Text = "各地区非重点调查工业污染排放及处理利用情况(环年综1-2表)";
             this.非重点ToolStripMenuItem.Click += new System.EventHandler(this.非重点ToolStripMenuItem_Click);
+            // 
+            // 变量设置ToolStripMenuItem
+            // 
+            this.变量设置ToolStripMenuItem.Name = "变量设置ToolStripMenuItem";
+            this.变量设置ToolStripMenuItem.Text = "变量设置";
+            this.变量设置ToolStripMenuItem.Click += new System.EventHandler(this.变量设置ToolStripMenuItem_Click);
+            // 
+            // 设置逻辑校验规则ToolStripMenuItem
+            // 
+            this.设置逻辑校验规则ToolStripMenuItem.Name = "设置逻辑校验规则ToolStripMenuItem";
+            this.设置逻辑校验规则ToolStripMenuItem.Text = "设置逻辑校验规则";
+            this.设置逻辑校验规则ToolStripMenuItem.Click += new System.EventHandler(this.设置逻辑校验规则ToolStripMenuItem_Click);
+            // 
+            // 设置合理性校验规则ToolStripMenuItem
+            // 
+            this.设置合理性校验规则ToolStripMenuItem.Name = "设置合理性校验规则ToolStripMenuItem";
+            this.设置合理性校验规则ToolStripMenuItem.Text = "设置合理性校验规则";
+            this.设置合理性校验规则ToolStripMenuItem.Click += new System.EventHandler(this.设置合理性校验规则ToolStripMenuItem_Click);
+            // 
+            // 逻辑校验ToolStripMenuItem
+            // 
+            this.逻辑校验ToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.合理性校验ToolStripMenuItem});
+            this.逻辑校验ToolStripMenuItem.Name = "逻辑校验ToolStripMenuItem";
+            this.逻辑校验ToolStripMenuItem.Text = "逻辑校验";
+            // 
+            // 合理性校验ToolStripMenuItem
+            // 
+            this.合理性校验ToolStripMenuItem.Name = "合理性校验ToolStripMenuItem";
+            this.合理性校验ToolStripMenuItem.Text = "合理性校验";
+            this.合理性校验ToolStripMenuItem.Click += new System.EventHandler(this.合理性校验ToolStripMenuItem_Click);
             // 
             // statusStrip1
             // 
@@ -174,6 +214,11 @@ namespace ALVIREX.DataValidation
         }
 
         private System.Windows.Forms.MenuStrip menuStrip1;
+        private System.Windows.Forms.ToolStripMenuItem 合理性校验ToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem 逻辑校验ToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem 设置合理性校验规则ToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem 设置逻辑校验规则ToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem 变量设置ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem 非重点ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem 危险废物ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem 老数据导入ToolStripMenuItem;

@@ -130,6 +130,26 @@ namespace ALVIREX.DataValidation
             ShowChild(new UI.数据录入.FrmHZH2());
         }
 
+        private void 变量设置ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            ShowChild(new UI.系统设置.Frm变量设置());
+        }
+
+        private void 设置逻辑校验规则ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            ShowChild(new UI.系统设置.Frm设置校验规则());
+        }
+
+        private void 设置合理性校验规则ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            ShowChild(new UI.系统设置.Frm逻辑合理性校验规则设置());
+        }
+
+        private void 合理性校验ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            ShowChild(new UI.逻辑校验.Frm逻辑校验_合理校验_());
+        }
+
         /// <summary>
         /// 以多文档子窗体打开
         /// </summary>
