@@ -37,7 +37,7 @@ public class DataChecksTests : IDisposable
 
     public void Dispose() { mdi.Dispose(); }
 
-    /// <summary>Regions "code|name" into HC1 and into HC11, the working list (the first is the working region); year 2008 and its settings.</summary>
+    /// <summary>Regions "code|name" into HC1 and into HC11, the working list (the first is the working region); year 2008.</summary>
     static void Regions(params string[] regions)
     {
         HC1DataSet.HC1DataTable hc1 = new HC1DataSet.HC1DataTable();
@@ -50,8 +50,6 @@ public class DataChecksTests : IDisposable
         new HC1TableAdapter { Connection = AppConfig.GxConnection }.Update(hc1);
         new HC11TableAdapter { Connection = AppConfig.GxConnection }.Update(hc11);
         new HJ1001TableAdapter { Connection = AppConfig.GxConnection }.Insert(2008);
-        new HCNTableAdapter { Connection = AppConfig.GxConnection }.Update(Add(new HCDataSet.HCNDataTable(),
-            "统计年份", 2008, "行政地区代码", regions[0].Split('|')[0], "浏览间隔时间", 300, "输入法自动切换", "0"));
     }
 
     static T Add<T>(T table, params object[] namesAndValues) where T : DataTable
