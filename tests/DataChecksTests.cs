@@ -259,6 +259,66 @@ public class DataChecksTests : IDisposable
     }
 
     [Fact]
+    public void CodeCompletenessListsEnterprisesWithEmptyCodeFields()
+    {
+        Regions("130100|石家庄市", "130102|长安区");
+        Unit(AppConfig.GxConStringValidate, "ViewHJ1_1", "HC301|行业类别代码", "HC801|排水去向代码", "HCH01|污水处理厂代码");
+        Enterprise("130102", "A", "HC301", "", "HC801", "A", "HCH01", "1");
+        Enterprise("130102", "B", "HC301", "2610", "HC801", "A", "HCH01", "");   // 不排入污水处理厂，可不填
+        Enterprise("130102", "C", "HC301", "2610", "HC801", "E", "HCH01", "");
+        Enterprise("130102", "D", "HC301", "2610", "HC801", "E", "HCH01", "1");
+        new HJTableAdapter { Connection = AppConfig.GxConnection }.Update(Add(new HJDataSet.HJDataTable(), "HJ1001", 2007, "HJ1002", "E", "HC101", "130102", "HC301", ""));
+
+        Frm代码完整性检查 frm = Open(new Frm代码完整性检查());
+        Click(frm, "btnOK");
+        Assert.Equal(new[] { "A:行业类别代码为空", "C:污水处理厂代码为空" }, Grid(frm, "dataGridView1", "企业法人代码", "代码填写不全列表"));
+        Assert.Equal("A", Opened(frm, "btnModify", "hJ1002TextBox"));
+    }
+
+    [Fact]
+    public void IndicatorCompletenessNamesTheEmptyAndZeroFieldsOfEachRecord()
+    {
+        Regions("130100|石家庄市", "130102|长安区");
+        HJ6DataSet.HJ6DataTable hj6 = new HJ6DataSet.HJ6DataTable();
+        Unit(AppConfig.GxConString, "HJ6", hj6.Columns.Cast<DataColumn>().Select(c => c.ColumnName + "|" + c.ColumnName + "名").ToArray());
+        foreach (string hj1002 in new[] { "A", "B" })
+            hj6.Rows.Add(hj6.Columns.Cast<DataColumn>().Select(c => c.DataType == typeof(string) ? hj1002 : c.DataType == typeof(decimal) ? (object)1m : DateTime.Today).ToArray());
+        foreach (DataRow r in hj6.Rows) { r["HJ1001"] = 2008; r["HC101"] = "130102"; }
+        hj6.Rows[0]["HJ6003"] = DBNull.Value;
+        hj6.Rows[0]["HJ6004"] = 0m;
+        hj6.Rows[0]["HJ6010"] = "";
+        new HJ6TableAdapter { Connection = AppConfig.GxConnection }.Update(hj6);
+
+        Frm指标完整性检查 frm = Open(new Frm指标完整性检查());
+        Assert.Equal(new[] { "A:HJ6003名;HJ6004名;HJ6010名", "B:" }, Check(frm, "rbHJ6", "btn校验", "dataGridView1", "企业法人代码", "未填字段"));
+        C<DataGridView>(frm, "dataGridView1").Rows[1].Selected = true;
+        Assert.Equal("B", Opened(frm, "btn修改错误", "HJ1002"));
+    }
+
+    [Fact]
+    public void EnterpriseComparisonSplitsAddedAndRemovedEnterprises()
+    {
+        Regions("130100|石家庄市", "130102|长安区");
+        Enterprise("130102", "A");
+        Enterprise("130102", "B");
+        new HJTableAdapter { Connection = AppConfig.GxConnection }.Update(Add(Add(new HJDataSet.HJDataTable(),
+            "HJ1001", 2007, "HJ1002", "B", "HC101", "130102"), "HJ1001", 2007, "HJ1002", "C", "HC101", "130102"));
+        Plant("130102", "T1", "1");
+        Plant("130102", "T2", "8");   // 自备电厂随所属企业
+
+        Frm企业对比 frm = Open(new Frm企业对比());
+        Click(frm, "btnAnalysis");
+        Func<string, string[]> list = grid => Grid(frm, grid, "企业法人代码", "类型").OrderBy(k => k).ToArray();
+        Assert.Equal(new[] { "A:工业企业", "B:工业企业", "T1:火电企业" }, list("dataCalData"));
+        Assert.Equal(new[] { "B:工业企业", "C:工业企业" }, list("dataComData"));
+        Assert.Equal(new[] { "A:工业企业", "T1:火电企业" }, list("dataAdddata"));
+        Assert.Equal(new[] { "C:工业企业" }, list("dataDelData"));
+        C<TabControl>(frm, "tabControl1").SelectedIndex = 2;
+        C<DataGridView>(frm, "dataAdddata").Rows[1].Selected = true;
+        Assert.Equal("T1", Opened(frm, "btn修改错误", "HJ1002"));
+    }
+
+    [Fact]
     public void AttributeCodeAuditListsIndustryWaterRegionAndEnterpriseCodeFaults()
     {
         Regions("130100|石家庄市", "130102|长安区");
