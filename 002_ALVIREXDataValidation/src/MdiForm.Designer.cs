@@ -16,6 +16,15 @@ namespace ALVIREX.DataValidation
         private void InitializeComponent()
         {
             this.menuStrip1 = new System.Windows.Forms.MenuStrip();
+            this.指标完整性检查ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.属性代码审核ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.企业变化情况校验ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.规范性校验ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.代码完整性检查ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.数据上报情况ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.数据整理ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.综表平衡校验ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.数据校验ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.合理性校验ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.逻辑校验ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.设置合理性校验规则ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -46,7 +55,9 @@ namespace ALVIREX.DataValidation
             this.系统设置ToolStripMenuItem,
             this.数据录入ToolStripMenuItem,
             this.数据汇总ToolStripMenuItem,
+            this.数据校验ToolStripMenuItem,
             this.逻辑校验ToolStripMenuItem,
+            this.规范性校验ToolStripMenuItem,
             this.统计分析ToolStripMenuItem});
             this.menuStrip1.Location = new System.Drawing.Point(0, 0);
             this.menuStrip1.Name = "menuStrip1";
@@ -154,6 +165,67 @@ namespace ALVIREX.DataValidation
             this.合理性校验ToolStripMenuItem.Text = "合理性校验";
             this.合理性校验ToolStripMenuItem.Click += new System.EventHandler(this.合理性校验ToolStripMenuItem_Click);
             // 
+            // 数据校验ToolStripMenuItem
+            // 
+            this.数据校验ToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.综表平衡校验ToolStripMenuItem,
+            this.数据整理ToolStripMenuItem,
+            this.数据上报情况ToolStripMenuItem,
+            this.代码完整性检查ToolStripMenuItem});
+            this.数据校验ToolStripMenuItem.Name = "数据校验ToolStripMenuItem";
+            this.数据校验ToolStripMenuItem.Text = "数据校验";
+            // 
+            // 综表平衡校验ToolStripMenuItem
+            // 
+            this.综表平衡校验ToolStripMenuItem.Name = "综表平衡校验ToolStripMenuItem";
+            this.综表平衡校验ToolStripMenuItem.Text = "综表平衡校验";
+            this.综表平衡校验ToolStripMenuItem.Click += new System.EventHandler(this.综表平衡校验ToolStripMenuItem_Click);
+            // 
+            // 数据整理ToolStripMenuItem
+            // 
+            this.数据整理ToolStripMenuItem.Name = "数据整理ToolStripMenuItem";
+            this.数据整理ToolStripMenuItem.Text = "数据整理";
+            this.数据整理ToolStripMenuItem.Click += new System.EventHandler(this.数据整理ToolStripMenuItem_Click);
+            // 
+            // 数据上报情况ToolStripMenuItem
+            // 
+            this.数据上报情况ToolStripMenuItem.Name = "数据上报情况ToolStripMenuItem";
+            this.数据上报情况ToolStripMenuItem.Text = "数据上报情况";
+            this.数据上报情况ToolStripMenuItem.Click += new System.EventHandler(this.数据上报情况ToolStripMenuItem_Click);
+            // 
+            // 代码完整性检查ToolStripMenuItem
+            // 
+            this.代码完整性检查ToolStripMenuItem.Name = "代码完整性检查ToolStripMenuItem";
+            this.代码完整性检查ToolStripMenuItem.Text = "代码完整性检查";
+            this.代码完整性检查ToolStripMenuItem.Click += new System.EventHandler(this.代码完整性检查ToolStripMenuItem_Click);
+            // 
+            // 规范性校验ToolStripMenuItem
+            // 
+            this.规范性校验ToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.企业变化情况校验ToolStripMenuItem,
+            this.属性代码审核ToolStripMenuItem,
+            this.指标完整性检查ToolStripMenuItem});
+            this.规范性校验ToolStripMenuItem.Name = "规范性校验ToolStripMenuItem";
+            this.规范性校验ToolStripMenuItem.Text = "规范性校验";
+            // 
+            // 企业变化情况校验ToolStripMenuItem
+            // 
+            this.企业变化情况校验ToolStripMenuItem.Name = "企业变化情况校验ToolStripMenuItem";
+            this.企业变化情况校验ToolStripMenuItem.Text = "企业变化情况校验";
+            this.企业变化情况校验ToolStripMenuItem.Click += new System.EventHandler(this.企业变化情况校验ToolStripMenuItem_Click);
+            // 
+            // 属性代码审核ToolStripMenuItem
+            // 
+            this.属性代码审核ToolStripMenuItem.Name = "属性代码审核ToolStripMenuItem";
+            this.属性代码审核ToolStripMenuItem.Text = "属性代码审核";
+            this.属性代码审核ToolStripMenuItem.Click += new System.EventHandler(this.属性代码审核ToolStripMenuItem_Click);
+            // 
+            // 指标完整性检查ToolStripMenuItem
+            // 
+            this.指标完整性检查ToolStripMenuItem.Name = "指标完整性检查ToolStripMenuItem";
+            this.指标完整性检查ToolStripMenuItem.Text = "指标完整性检查";
+            this.指标完整性检查ToolStripMenuItem.Click += new System.EventHandler(this.指标完整性检查ToolStripMenuItem_Click);
+            // 
             // statusStrip1
             // 
             this.statusStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
@@ -214,6 +286,15 @@ namespace ALVIREX.DataValidation
         }
 
         private System.Windows.Forms.MenuStrip menuStrip1;
+        private System.Windows.Forms.ToolStripMenuItem 指标完整性检查ToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem 属性代码审核ToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem 企业变化情况校验ToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem 规范性校验ToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem 代码完整性检查ToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem 数据上报情况ToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem 数据整理ToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem 综表平衡校验ToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem 数据校验ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem 合理性校验ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem 逻辑校验ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem 设置合理性校验规则ToolStripMenuItem;

@@ -150,6 +150,41 @@ namespace ALVIREX.DataValidation
             ShowChild(new UI.逻辑校验.Frm逻辑校验_合理校验_());
         }
 
+        private void 综表平衡校验ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            ShowChild(new UI.数据校验.Frm综表校验());
+        }
+
+        private void 数据整理ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            ShowChild(new UI.数据校验.Frm数据整理());
+        }
+
+        private void 数据上报情况ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            ShowChild(new UI.数据校验.Frm数据上报情况());
+        }
+
+        private void 代码完整性检查ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            ShowChild(new UI.数据校验.Frm代码完整性检查());
+        }
+
+        private void 企业变化情况校验ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            ShowChild(new UI.规范性校验.Frm企业对比());
+        }
+
+        private void 属性代码审核ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            ShowChild(new UI.规范性校验.Frm属性代码审核());
+        }
+
+        private void 指标完整性检查ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            ShowChild(new UI.规范性校验.Frm指标完整性检查());
+        }
+
         /// <summary>
         /// 以多文档子窗体打开
         /// </summary>
