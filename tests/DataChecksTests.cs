@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using ALVIREX.DataValidation;
 using ALVIREX.DataValidation.UI.数据校验;
@@ -120,7 +119,7 @@ public class DataChecksTests : IDisposable
         {
             Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm");
             if (box == null) return;
-            text = (string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box);
+            text = TestEnv.MessageText(box);
             box.Close();
         };
         timer.Start();

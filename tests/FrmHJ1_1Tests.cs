@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using ALVIREX.DataValidation;
 using ALVIREX.DataValidation.UI.数据录入;
@@ -66,7 +65,7 @@ public class FrmHJ1_1Tests : IDisposable
             {
                 if (dialog.GetType().Name == "MessageBoxForm")
                 {
-                    boxes.Add(dialog.Text + ":" + dialog.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog));
+                    boxes.Add(dialog.Text + ":" + TestEnv.MessageText(dialog));
                     dialog.DialogResult = DialogResult.OK;
                 }
                 else if (onDialog != null)

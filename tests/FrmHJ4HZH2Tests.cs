@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using ALVIREX.DataValidation;
 using ALVIREX.DataValidation.UI.数据录入;
@@ -32,7 +31,7 @@ public class FrmHJ4HZH2Tests : IDisposable
             {
                 if (f.GetType().Name == "MessageBoxForm")
                 {
-                    shown.Add((string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f));
+                    shown.Add(TestEnv.MessageText(f));
                     f.DialogResult = DialogResult.OK;
                 }
                 else if (f is FrmQuery && f.Visible)

@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using ALVIREX.DataValidation;
 using ALVIREX.DataValidation.BusinessRules;
@@ -64,7 +63,7 @@ public class RecordFormsTests : IDisposable
             Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm");
             if (dialog == null) return;
             timer.Stop();
-            text = (string)dialog.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog);
+            text = TestEnv.MessageText(dialog);
             dialog.DialogResult = answer;
         };
         timer.Start();

@@ -49,7 +49,7 @@ public class RegionRulesCheckTests : IDisposable
         {
             Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm");
             if (box == null) return;
-            text = (string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box);
+            text = TestEnv.MessageText(box);
             box.Close();
         };
         timer.Start();

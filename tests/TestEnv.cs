@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using ALVIREX.DataValidation;
@@ -58,6 +59,12 @@ static class TestEnv
                 .Replace(Path.Combine(program, "Data"), Path.Combine(Root, "Data")));
         AppConfig.DBPath = null;
         AppConfig.VPath = Application.StartupPath.Replace("bin", "Data\\环境统计数据审核.mdb");
+    }
+
+    /// <summary>The text of a MessageBox window (Mono's MessageBoxForm keeps it in a private field).</summary>
+    public static string MessageText(Form box)
+    {
+        return (string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box);
     }
 
     public static string DataFile(string name)
