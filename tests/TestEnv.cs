@@ -27,6 +27,8 @@ static class TestEnv
         string exe = Path.Combine(Root, "bin", "ALVIREXDataValidation.exe");
         File.Copy(Path.Combine(program, "bin", "ALVIREXDataValidation.exe"), exe);
         mono_runtime_set_main_args(1, new[] { exe });
+        // Mono's file dialogs open in the last folder used or on the desktop; with neither there they take no file name
+        Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory));
         // the data database as the program leaves it after its first start (brought to this version)
         Blank();
         using (MdiForm mdi = new MdiForm())
