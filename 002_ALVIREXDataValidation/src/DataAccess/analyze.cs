@@ -68,7 +68,7 @@ namespace ALVIREX.DataValidation.DataAccess
             }
         }
 
-        public static DataTable 总量分析(string WhereClause)
+        public static DataTable 总量分析(string WhereClause, params object[] values)
         {
             //主查询语句不连接代码表，代码转换由程序用dataview完成
             WhereClause = WhereClause.Replace("HC101", "HC11.HC101");
@@ -92,6 +92,34 @@ namespace ALVIREX.DataValidation.DataAccess
             try
             {
                 OleDbDataAdapter adapt = new OleDbDataAdapter(sql, con);
+                foreach (object value in values)
+                    adapt.SelectCommand.Parameters.AddWithValue("?", value);
+                DataTable dt = new DataTable();
+                adapt.Fill(dt);
+                return dt;
+            }
+            finally
+            {
+                con.Close();
+            }
+        }
+
+        //一个综表所选指标的各行政区数据
+        public static DataTable 指标分析(string tablename, string 字段名, string 字段中文名, string WhereClause, params object[] values)
+        {
+            WhereClause = WhereClause.Replace("HC101", "HC11.HC101");
+            string sql = "SELECT HC11.hc101 AS 行政区代码, HC11.hc102 AS 行政区, " + tablename + "." + 字段名 + " AS [" + 字段中文名 + "] "
+                + "FROM " + tablename + " INNER JOIN HC11 ON " + tablename + ".HC101 = HC11.hc101 "
+                + WhereClause;
+
+            OleDbConnection con = new OleDbConnection();
+            con.ConnectionString = _conString;
+            con.Open();
+            try
+            {
+                OleDbDataAdapter adapt = new OleDbDataAdapter(sql, con);
+                foreach (object value in values)
+                    adapt.SelectCommand.Parameters.AddWithValue("?", value);
                 DataTable dt = new DataTable();
                 adapt.Fill(dt);
                 return dt;

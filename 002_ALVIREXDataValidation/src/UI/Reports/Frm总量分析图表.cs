@@ -6,7 +6,7 @@ using ALVIREX.DataValidation.DataAccess;
 namespace ALVIREX.DataValidation.UI.Reports
 {
     /// <summary>
-    /// 总量分析图表：按所选行政区、年份把总量分析（HZ1、HZ6）的数据画成图表
+    /// 总量分析图表：按所选行政区、年份、汇总方式、加和方式把所选综表指标或总量分析（HZ1、HZ6）的数据画成图表
     /// </summary>
     public partial class Frm总量分析图表 : Form
     {
@@ -37,13 +37,17 @@ namespace ALVIREX.DataValidation.UI.Reports
         }
 
         /// <summary>
-        /// 绘制：所选行政区、年份的总量分析数据
+        /// 绘制：所选行政区、年份、汇总方式（HZ001）、加和方式（HZ002，原表为汇总写的总计行“1”）的总量分析数据或所选表的指标
         /// </summary>
         private void btn绘制_Click(object sender, EventArgs e)
         {
             analyze.ConString = AppConfig.GxConString;
-            string hc101 = Convert.ToString(cmbHC101.SelectedValue).Replace("'", "''");
-            chartControl1.DataSource = analyze.总量分析(" where HC101='" + hc101 + "' and HJ1001=" + (int)HJ1001NumericUpDown.Value);
+            string strWhere = " where HC101=? and HJ1001=? and HZ001=? and HZ002=?";
+            object[] values = { cmbHC101.SelectedValue, (int)HJ1001NumericUpDown.Value, cmbHz.SelectedValue, cmb加和方式.Enabled ? cmb加和方式.SelectedValue : "1" };
+            if (Convert.ToString(cmbTablename.SelectedValue) == "HZ1, HZ6")
+                chartControl1.DataSource = analyze.总量分析(strWhere, values);
+            else
+                chartControl1.DataSource = analyze.指标分析(Convert.ToString(cmbTablename.SelectedValue), Convert.ToString(zbComboBox.SelectedValue), zbComboBox.Text, strWhere, values);
         }
     }
 }
