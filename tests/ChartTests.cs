@@ -1,4 +1,5 @@
 using System.Data;
+using System.Linq;
 using System.Windows.Forms;
 using ALVIREX.DataValidation;
 using ALVIREX.DataValidation.DataAccess;
@@ -58,35 +59,59 @@ public class ChartTests
     }
 
     [Fact]
-    public void FormDrawsTheChosenRegionsTotalsAndMovesTheLegend()
+    public void FormDrawsTheChosenModeTableAndIndicatorAndMovesTheLegend()
     {
         new SqlImplimentation().SqlExcuteAccess("insert into HCC (hcc01, hcc02) values ('1101', '北京')", AppConfig.GxConStringValidate);
+        // 东城区另有汇总写的原表重点行和两控区（酸雨控制区）行
+        HZ1DataSet.HZ1DataTable hz1 = new HZ1DataSet.HZ1DataTable();
+        hz1.Rows.Add(2008m, "110101", "1", "3", "重点")["HZ1048"] = 70.0;
+        hz1.Rows.Add(2008m, "110101", "B", "1", "酸雨控制区")["HZ1048"] = 30.0;
+        new HZ1TableAdapter { Connection = AppConfig.GxConnection }.Update(hz1);
+        // UNIT 的 HZ1 指标（字段词典的 UNIT 行并入后可删去此段）
+        new SqlImplimentation().SqlExcuteAccess("insert into UNIT (表名, 字段名, 字段中文名, 字段类型, 单位, 序号) values ('HZ1', 'HZ1048', '工业废水中化学需氧量排放量', 'n', '吨', 1)", AppConfig.GxConStringValidate);
+        new SqlImplimentation().SqlExcuteAccess("insert into UNIT (表名, 字段名, 字段中文名, 字段类型, 单位, 序号) values ('HZ1', 'HZ1049', '工业废水中氨氮排放量', 'n', '吨', 2)", AppConfig.GxConStringValidate);
         using (MdiForm mdi = new MdiForm())
         {
             mdi.Show();
-            Frm总量分析图表 frm = new Frm总量分析图表 { MdiParent = mdi };
-            frm.Show();
+            mdi.MainMenuStrip.Items.Cast<ToolStripMenuItem>().SelectMany(m => m.DropDownItems.Cast<ToolStripItem>()).First(i => i.Text == "总量分析图表").PerformClick();
+            Form frm = mdi.MdiChildren.OfType<Frm总量分析图表>().Single();
             ComboBox region = (ComboBox)frm.Controls.Find("cmbHC101", true)[0], mode = (ComboBox)frm.Controls.Find("cmbHz", true)[0];
-            ComboBox 加和方式 = (ComboBox)frm.Controls.Find("cmb加和方式", true)[0];
+            ComboBox 加和方式 = (ComboBox)frm.Controls.Find("cmb加和方式", true)[0], table = (ComboBox)frm.Controls.Find("cmbTablename", true)[0];
             DevExpress.XtraCharts.ChartControl chart = (DevExpress.XtraCharts.ChartControl)frm.Controls.Find("chartControl1", true)[0];
+            Button 绘制 = (Button)frm.Controls.Find("btn绘制", true)[0];
             Assert.Equal(2008m, ((NumericUpDown)frm.Controls.Find("HJ1001NumericUpDown", true)[0]).Value);
 
+            // 原表：只画总计行
             region.SelectedValue = "110101";
-            ((Button)frm.Controls.Find("btn绘制", true)[0]).PerformClick();
-            Assert.Equal("东城区", chart.DataSource.Rows[0]["行政区"]);
+            table.SelectedValue = "HZ1, HZ6";
+            绘制.PerformClick();
+            Assert.Equal("东城区", chart.DataSource.Rows.Cast<DataRow>().Single()["行政区"]);
             Assert.Equal(101.5, chart.DataSource.Rows[0]["化学需氧量排放总量(吨)"]);
 
             ((ComboBox)frm.Controls.Find("cmbLegend", true)[0]).SelectedIndex = 2;
             Assert.Equal(DevExpress.XtraCharts.LegendAlignmentHorizontal.LeftOutside, chart.Legend.AlignmentHorizontal);
 
+            // 两控区 + 酸雨控制区：只画两控区行
+            mode.SelectedIndex = 2;
+            Assert.Equal("1", 加和方式.SelectedValue);
+            绘制.PerformClick();
+            Assert.Equal(30.0, chart.DataSource.Rows.Cast<DataRow>().Single()["工业废水中化学需氧量排放量(吨)"]);
+
             // 汇总方式“重点城市”：加和方式列出 HCC 的重点城市
-            Assert.False(加和方式.Enabled);
             mode.SelectedIndex = 3;
-            Assert.True(加和方式.Enabled);
             Assert.Equal("1101", 加和方式.SelectedValue);
 
+            // 综1表的所选指标
+            mode.SelectedIndex = 0;
+            Assert.False(加和方式.Enabled);
+            region.SelectedValue = "110102";
+            table.SelectedValue = "HZ1";
+            ((ComboBox)frm.Controls.Find("zbComboBox", true)[0]).SelectedValue = "HZ1049";
+            绘制.PerformClick();
+            Assert.Equal(20.0, chart.DataSource.Rows.Cast<DataRow>().Single()["工业废水中氨氮排放量"]);
+
             region.SelectedValue = "110105";
-            ((Button)frm.Controls.Find("btn绘制", true)[0]).PerformClick();
+            绘制.PerformClick();
             Assert.Equal(0, chart.DataSource.Rows.Count);
         }
     }
