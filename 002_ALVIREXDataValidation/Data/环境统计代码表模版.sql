@@ -232,3 +232,6 @@ CREATE TABLE UNIT (
     CONSTRAINT PrimaryKey PRIMARY KEY (表名,字段名)
 );
 
+-- 字段字典的行：与另一库共用一份
+.read UNIT.sql
+
