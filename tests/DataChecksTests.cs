@@ -20,7 +20,6 @@ using Gallera.ALVIREX.ZHNB.DataBase.HZ1DataSetTableAdapters;
 using Gallera.ALVIREX.ZHNB.DataBase.HZ6DataSetTableAdapters;
 using Gallera.ALVIREX.ZHNB.DataBase.HZH1DataSetTableAdapters;
 using Gallera.ALVIREX.ZHNB.DataBase.HZH2DataSetTableAdapters;
-using Gallera.ALVIREX.ZHNB.DataBase.UNITDataSetTableAdapters;
 using Xunit;
 
 /// <summary>The data checks of the 数据校验 and 规范性校验 menus through their forms, opened in the main window.</summary>
@@ -88,17 +87,6 @@ public class DataChecksTests : IDisposable
         Form[] before = mdi.MdiChildren;
         Click(frm, button);
         return mdi.MdiChildren.Except(before).Single().Controls.Find(box, true).Single().Text;
-    }
-
-    /// <summary>Field names of a table into UNIT ("字段名|字段中文名"), in the database the connection string names.</summary>
-    static void Unit(string connection, string table, params string[] fields)
-    {
-        UNITTableAdapter unit = new UNITTableAdapter();
-        unit.Connection.ConnectionString = connection;
-        UNITDataSet.UNITDataTable rows = new UNITDataSet.UNITDataTable();
-        foreach (string field in fields)
-            Add(rows, "表名", table, "字段名", field.Split('|')[0], "字段中文名", field.Split('|')[1], "序号", rows.Rows.Count + 1);
-        unit.Update(rows);
     }
 
     T Open<T>(T frm) where T : Form
@@ -193,19 +181,17 @@ public class DataChecksTests : IDisposable
     public void SummaryCheckListsEachNonKeyIndicatorWithItsKeyAmountAndShare()
     {
         Regions("130100|石家庄市", "130102|长安区");
-        Unit(AppConfig.GxConString, "HZ1_2", Enumerable.Range(1, 33).Select(i => "HZH2" + i.ToString("000") + "|"
-            + (i == 1 ? "非重点废水量" : i == 2 || i > 27 ? "达标率" + i : "指标" + i)).ToArray());
         HZH2DataSet.HZH2DataTable hzh2 = Summary(new HZH2DataSet.HZH2DataTable(), "130100", "1", "原表");
         foreach (DataColumn c in hzh2.Columns)
             if (c.ColumnName.StartsWith("HZH2")) hzh2.Rows[0][c] = 0m;
-        foreach (string value in new[] { "001|30", "034|10", "067|75", "002|90", "035|95", "003|8", "068|50" })
+        foreach (string value in new[] { "001|30", "034|10", "067|75", "002|90", "035|95", "068|50", "004|8", "037|20" })
             hzh2.Rows[0]["HZH2" + value.Split('|')[0]] = decimal.Parse(value.Split('|')[1]);
         new HZH2TableAdapter { Connection = AppConfig.GxConnection }.Update(hzh2);
 
         Frm综表校验 frm = Open(new Frm综表校验());
         Check(frm, "rbHZH2", "btnOK", "dataGridView1");
         // 按所占比例从大到小；比例字段（名称含“率”）的比例是重点量减非重点量
-        Assert.Equal(new[] { "废水量:30:10:75", "指标3:8:0:50", "达标率2:90:95:5" }, C<DataGridView>(frm, "dataGridView1").Rows.Cast<DataGridViewRow>().Take(3)
+        Assert.Equal(new[] { "工业用水总量:30:10:75", "新鲜水用量:90:95:50", "工业重复用水率:8:20:12" }, C<DataGridView>(frm, "dataGridView1").Rows.Cast<DataGridViewRow>().Take(3)
             .Select(r => string.Join(":", new[] { "字段中文名", "非重点量", "重点量", "所占比例" }.Select(c => r.Cells[c].Value))));
     }
 
@@ -261,16 +247,16 @@ public class DataChecksTests : IDisposable
     public void CodeCompletenessListsEnterprisesWithEmptyCodeFields()
     {
         Regions("130100|石家庄市", "130102|长安区");
-        Unit(AppConfig.GxConStringValidate, "ViewHJ1_1", "HC301|行业类别代码", "HC801|排水去向代码", "HCH01|污水处理厂代码");
-        Enterprise("130102", "A", "HC301", "", "HC801", "A", "HCH01", "1");
-        Enterprise("130102", "B", "HC301", "2610", "HC801", "A", "HCH01", "");   // 不排入污水处理厂，可不填
-        Enterprise("130102", "C", "HC301", "2610", "HC801", "E", "HCH01", "");
-        Enterprise("130102", "D", "HC301", "2610", "HC801", "E", "HCH01", "1");
+        object[] 其余代码 = { "HC401", "1", "HC201", "110", "HC501", "1", "HC701", "1", "HC702", "河", "HCH02", "厂" };
+        Enterprise("130102", "A", 其余代码.Concat(new object[] { "HC301", "", "HC801", "A", "HCH01", "1" }).ToArray());
+        Enterprise("130102", "B", 其余代码.Concat(new object[] { "HC301", "2610", "HC801", "A", "HCH01", "" }).ToArray());   // 不排入污水处理厂，可不填
+        Enterprise("130102", "C", 其余代码.Concat(new object[] { "HC301", "2610", "HC801", "E", "HCH01", "" }).ToArray());
+        Enterprise("130102", "D", 其余代码.Concat(new object[] { "HC301", "2610", "HC801", "E", "HCH01", "1" }).ToArray());
         new HJTableAdapter { Connection = AppConfig.GxConnection }.Update(Add(new HJDataSet.HJDataTable(), "HJ1001", 2007, "HJ1002", "E", "HC101", "130102", "HC301", ""));
 
         Frm代码完整性检查 frm = Open(new Frm代码完整性检查());
         Click(frm, "btnOK");
-        Assert.Equal(new[] { "A:行业类别代码为空", "C:污水处理厂代码为空" }, Grid(frm, "dataGridView1", "企业法人代码", "代码填写不全列表"));
+        Assert.Equal(new[] { "A:行业类别代码为空", "C:排入的污水处理厂代码为空" }, Grid(frm, "dataGridView1", "企业法人代码", "代码填写不全列表"));
         Assert.Equal("A", Opened(frm, "btnModify", "hJ1002TextBox"));
     }
 
@@ -279,17 +265,16 @@ public class DataChecksTests : IDisposable
     {
         Regions("130100|石家庄市", "130102|长安区");
         HJ6DataSet.HJ6DataTable hj6 = new HJ6DataSet.HJ6DataTable();
-        Unit(AppConfig.GxConString, "HJ6", hj6.Columns.Cast<DataColumn>().Select(c => c.ColumnName + "|" + c.ColumnName + "名").ToArray());
         foreach (string hj1002 in new[] { "A", "B" })
             hj6.Rows.Add(hj6.Columns.Cast<DataColumn>().Select(c => c.DataType == typeof(string) ? hj1002 : c.DataType == typeof(decimal) ? (object)1m : DateTime.Today).ToArray());
         foreach (DataRow r in hj6.Rows) { r["HJ1001"] = 2008; r["HC101"] = "130102"; }
-        hj6.Rows[0]["HJ6003"] = DBNull.Value;
-        hj6.Rows[0]["HJ6004"] = 0m;
+        hj6.Rows[0]["HJ6015"] = DBNull.Value;
+        hj6.Rows[0]["HJ6016"] = 0m;
         hj6.Rows[0]["HJ6010"] = "";
         new HJ6TableAdapter { Connection = AppConfig.GxConnection }.Update(hj6);
 
         Frm指标完整性检查 frm = Open(new Frm指标完整性检查());
-        Assert.Equal(new[] { "A:HJ6003名;HJ6004名;HJ6010名", "B:" }, Check(frm, "rbHJ6", "btn校验", "dataGridView1", "企业法人代码", "未填字段"));
+        Assert.Equal(new[] { "A:医院等级;总床数;病床使用率", "B:" }, Check(frm, "rbHJ6", "btn校验", "dataGridView1", "企业法人代码", "未填字段"));
         C<DataGridView>(frm, "dataGridView1").Rows[1].Selected = true;
         Assert.Equal("B", Opened(frm, "btn修改错误", "HJ1002"));
     }

@@ -126,17 +126,11 @@ public class HCDataTests
     [Fact]
     public void UnitListsTheNumericFieldsOfATableInOrder()
     {
-        UNITDataSet.UNITDataTable unit = new UNITDataSet.UNITDataTable();
-        unit.Rows.Add("HJ1_1", "HJ1072", "工业废水排放量", "n", "吨", 2);
-        unit.Rows.Add("HJ1_1", "HJ1071", "工业废水处理量", "n", "吨", 1);
-        unit.Rows.Add("HJ1_1", "HJ1005", "中心经度(度)", "n", "度", 0);
-        unit.Rows.Add("HJ1_1", "HJ1003", "企业详细名称", "c", null, 3);
         UNITTableAdapter adapter = new UNITTableAdapter();
         adapter.Connection.ConnectionString = AppConfig.GxConString;
-        adapter.Update(unit);
 
-        // Frm总量分析图表Controller.BindZbEveryTable
+        // Frm总量分析图表Controller.BindZbEveryTable，在程序带来的字段字典上：文字字段与度、分、秒的经纬度不在其中
         DataTable dt = adapter.Fill(" where 表名='HJ1_1' and mid(字段类型,1,1)  in ('n') and  单位  not in ('年','年月','度','分','秒') order by 序号 ");
-        Assert.Equal(new object[] { "HJ1071", "HJ1072" }, dt.Rows.Cast<DataRow>().Select(r => r["字段名"]));
+        Assert.Equal(new object[] { "HJ1001", "HJ1019", "HJ1021" }, dt.Rows.Cast<DataRow>().Take(3).Select(r => r["字段名"]));
     }
 }
