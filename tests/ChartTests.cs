@@ -67,9 +67,6 @@ public class ChartTests
         hz1.Rows.Add(2008m, "110101", "1", "3", "重点")["HZ1048"] = 70.0;
         hz1.Rows.Add(2008m, "110101", "B", "1", "酸雨控制区")["HZ1048"] = 30.0;
         new HZ1TableAdapter { Connection = AppConfig.GxConnection }.Update(hz1);
-        // UNIT 的 HZ1 指标（字段词典的 UNIT 行并入后可删去此段）
-        new SqlImplimentation().SqlExcuteAccess("insert into UNIT (表名, 字段名, 字段中文名, 字段类型, 单位, 序号) values ('HZ1', 'HZ1048', '工业废水中化学需氧量排放量', 'n', '吨', 1)", AppConfig.GxConStringValidate);
-        new SqlImplimentation().SqlExcuteAccess("insert into UNIT (表名, 字段名, 字段中文名, 字段类型, 单位, 序号) values ('HZ1', 'HZ1049', '工业废水中氨氮排放量', 'n', '吨', 2)", AppConfig.GxConStringValidate);
         using (MdiForm mdi = new MdiForm())
         {
             mdi.Show();
@@ -108,7 +105,7 @@ public class ChartTests
             table.SelectedValue = "HZ1";
             ((ComboBox)frm.Controls.Find("zbComboBox", true)[0]).SelectedValue = "HZ1049";
             绘制.PerformClick();
-            Assert.Equal(20.0, chart.DataSource.Rows.Cast<DataRow>().Single()["工业废水中氨氮排放量"]);
+            Assert.Equal(20.0, chart.DataSource.Rows.Cast<DataRow>().Single()["氨氮排放量"]);
 
             region.SelectedValue = "110105";
             绘制.PerformClick();

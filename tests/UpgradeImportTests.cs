@@ -22,14 +22,13 @@ public class UpgradeImportTests
     [Fact]
     public void BlankDatabaseGetsCodeTablesAndViewsOnFirstOpenAndTheNextStartLeavesIt()
     {
-        db.SqlExcuteAccess("insert into UNIT (表名, 字段名, 字段中文名, 单位) values ('HJ1_1', 'HJ1068', '工业用水总量', '万吨')", AppConfig.FreshCodeGxConString);
         Assert.Equal(0, new InitialTable().QueryVersion());
 
         using (MdiForm mdi = new MdiForm())
             mdi.Show();
 
         Assert.Equal(1, new InitialTable().QueryVersion());
-        Assert.Equal("万吨", Scalar("select 单位 from UNIT where 字段名 = 'HJ1068'", AppConfig.GxConString));
+        Assert.Equal("套", Scalar("select 单位 from UNIT where 字段名 = 'HJ1068'", AppConfig.GxConString));
         // CreateHC 按 SetDropTable 的次序建立：ViewHJ2_1 等在 refreshHZH2 之后，它们都在说明保存的查询也已建立
         foreach (string view in new[] { "ViewHJ1_1", "ViewHJ1_2", "ViewHJJ", "ViewHJ3", "ViewHJ2_1", "ViewHJ2_2" })
             Assert.Equal(0L, Scalar("select count(*) from " + view, AppConfig.GxConString));
