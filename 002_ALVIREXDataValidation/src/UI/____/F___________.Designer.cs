@@ -290,7 +290,7 @@ namespace ALVIREX.DataValidation.UI.系统设置
             this.groupBox3.Controls.Add(this.rbHZ1K);
             this.groupBox3.Controls.Add(this.rbHZ6);
             this.groupBox3.Controls.Add(this.rbHZH2);
-            this.groupBox3.Location = new System.Drawing.Point(0, 0);
+            this.groupBox3.Location = new System.Drawing.Point(141, 12);
             this.groupBox3.Name = "groupBox3";
             this.groupBox3.Size = new System.Drawing.Size(226, 84);
             this.groupBox3.TabIndex = 28;
@@ -312,7 +312,6 @@ namespace ALVIREX.DataValidation.UI.系统设置
             // 
             // groupBox2
             // 
-            this.groupBox2.Controls.Add(this.groupBox3);
             this.groupBox2.Controls.Add(this.rbHJ6);
             this.groupBox2.Controls.Add(this.rbHJ5);
             this.groupBox2.Controls.Add(this.rbHJ4);
@@ -342,6 +341,7 @@ namespace ALVIREX.DataValidation.UI.系统设置
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(649, 405);
+            this.Controls.Add(this.groupBox3);
             this.Controls.Add(this.btn退出);
             this.Controls.Add(this.btn确定);
             this.Controls.Add(this.btn全部移除);
