@@ -1500,6 +1500,7 @@ namespace ALVIREX.DataValidation.UI.逻辑校验
                     }
                 }
                 m_msg.Message="校验完毕！";
+                dataGridView1.DataSource = null;//换表后重新生成列（同一绑定源再次赋给表格时Mono不重建列）
                 if (rb基表校验.Checked)
                 {
                     bindsource.DataSource = bindTable;
@@ -1848,12 +1849,12 @@ namespace ALVIREX.DataValidation.UI.逻辑校验
             if (bindTable != null)
             {
                 
-                DataExchangeRules.ExportExcel(bindTable, this.Cursor, "合理性校验结果", comboBox1.Text + "逻辑校验结果" + DateTime.Now.ToString().Replace(":", "-") + ".xls",m_msg,Pr);
+                DataExchangeRules.ExportExcel(bindTable, this.Cursor, "合理性校验结果", comboBox1.Text + "逻辑校验结果" + DateTime.Now.ToString().Replace(":", "-").Replace("/", "-") + ".xls",m_msg,Pr);
             }
             else if (bindTablezong != null)
             {
                 
-                DataExchangeRules.ExportExcel(bindTablezong, this.Cursor, "合理性校验结果", comboBox1.Text + "逻辑校验结果" + DateTime.Now.ToString().Replace(":", "-") + ".xls",m_msg,Pr);
+                DataExchangeRules.ExportExcel(bindTablezong, this.Cursor, "合理性校验结果", comboBox1.Text + "逻辑校验结果" + DateTime.Now.ToString().Replace(":", "-").Replace("/", "-") + ".xls",m_msg,Pr);
             }
             else
             {
