@@ -579,7 +579,7 @@ namespace ALVIREX.DataValidation.UI.数据校验
                 ExeclMessage = new GxMessage(this.ParentForm);
                 ExeclMessage.Message = "导出" + "综表平衡校验结果...";
                 DataExchangeRules.ExportExcel((DataTable)dataGridView1.DataSource, this.Cursor, "综表校验结果", "综表校验结果"
-                    + System.DateTime.Now.ToString().Replace(":", "-") + ".xls", ExeclMessage, exectue_progress);
+                    + System.DateTime.Now.ToString().Replace(":", "-").Replace("/", "-") + ".xls", ExeclMessage, exectue_progress);
 
             }
 

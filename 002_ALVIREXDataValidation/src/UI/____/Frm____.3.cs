@@ -533,7 +533,7 @@ namespace ALVIREX.DataValidation.UI.数据校验
             }
             GxProgressBar mprogress = new GxProgressBar(this.ParentForm);
             string hc101sz = this.hC101ComboBox.SelectedValue.ToString();
-            DataExchangeRules.ExportExcel(Tb导出, this.Cursor, strWork, hc101sz + strWork + DateTime.Now.ToString().Replace(":", "-") + ".xls", m_msg, mprogress);
+            DataExchangeRules.ExportExcel(Tb导出, this.Cursor, strWork, hc101sz + strWork + DateTime.Now.ToString().Replace(":", "-").Replace("/", "-") + ".xls", m_msg, mprogress);
 
         }
 

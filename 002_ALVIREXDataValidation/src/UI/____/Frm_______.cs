@@ -190,7 +190,7 @@ namespace ALVIREX.DataValidation.UI.数据校验
             string SaveFileName;
             msg = new GxMessage(this.ParentForm);
             msg.Message = "代码完整性检查...";
-            DataExchangeRules.ExportExcel((DataTable)(dataGridView1.DataSource), this.Cursor, "代码完整性检查", "代码完整性检查结果" + DateTime.Now.ToString().Replace(":", "-") + ".xls", msg, prgBar);
+            DataExchangeRules.ExportExcel((DataTable)(dataGridView1.DataSource), this.Cursor, "代码完整性检查", "代码完整性检查结果" + DateTime.Now.ToString().Replace(":", "-").Replace("/", "-") + ".xls", msg, prgBar);
         }
 
         private void btnModify_Click(object sender, EventArgs e)

@@ -332,7 +332,7 @@ namespace ALVIREX.DataValidation.UI.规范性校验 {
 
                 msg = new GxMessage(this.ParentForm);
                 msg.Message = "企业变化情况校验";
-                DataExchangeRules.ExportExcel(dt, this.Cursor, filename, filename + DateTime.Now.ToString().Replace(":", "-") + ".xls", msg, _ProgressBar);
+                DataExchangeRules.ExportExcel(dt, this.Cursor, filename, filename + DateTime.Now.ToString().Replace(":", "-").Replace("/", "-") + ".xls", msg, _ProgressBar);
             }
 
            

@@ -245,7 +245,7 @@ namespace ALVIREX.DataValidation.UI.规范性校验
             GxMessage m_msg = null;
             m_msg = new GxMessage(this.ParentForm);
             m_msg.Message = "指标完整性检查";
-            DataExchangeRules.ExportExcel((DataTable)this.dataGridView1.DataSource, this.Cursor, "指标完整性检查", "指标完整性检查结果" + DateTime.Now.ToString().Replace(":", "-") + ".xls", m_msg, progressBar);
+            DataExchangeRules.ExportExcel((DataTable)this.dataGridView1.DataSource, this.Cursor, "指标完整性检查", "指标完整性检查结果" + DateTime.Now.ToString().Replace(":", "-").Replace("/", "-") + ".xls", m_msg, progressBar);
 
         }
 
