@@ -41,7 +41,6 @@ public class ExcelExportTests
             db.SqlExcuteAccess("insert into " + table + " (HC101, HC102) values ('130102', '长安区')", AppConfig.GxConString);
         }
         new HJ1001TableAdapter { Connection = AppConfig.GxConnection }.Insert(2008);
-        string file = Path.Combine(TestEnv.Root, "导出.xls");
 
         using (MdiForm mdi = new MdiForm())
         {
@@ -53,13 +52,13 @@ public class ExcelExportTests
             {
                 ComboBox name = f.Controls.OfType<ComboBox>().FirstOrDefault(c => c.Text.StartsWith("石家庄市上报情况"));
                 if (name == null) { f.Close(); return; }
-                name.Text = file;
+                name.Text = Path.Combine(TestEnv.Root, name.Text);   // 所给的文件名，放在一个已知的文件夹里
                 f.AcceptButton.PerformClick();
             });
             Assert.Equal("导出完毕！", mdi.toolStripStatusLabel7.Text);
         }
 
-        using (FileStream fs = File.OpenRead(file))
+        using (FileStream fs = File.OpenRead(Directory.GetFiles(TestEnv.Root, "石家庄市上报情况*.xls").Single()))
         {
             ISheet sheet = new HSSFWorkbook(fs).GetSheetAt(0);
             Func<int, string[]> cells = r => sheet.GetRow(r).Cells.Select(c => c.ToString()).ToArray();

@@ -82,23 +82,27 @@ public class RegionRulesCheckTests : IDisposable
         Assert.True(frm.IsDisposed);
     }
 
-    /// <summary>A rule moved to "not selected" and saved is stored (不被选中) and shown there again when the form is
-    /// reopened; moved back, it is selected again.</summary>
-    void RulesAreSwitchedOffAndOn(Func<Form> open, string table)
+    /// <summary>A rule of the table chosen through the radio buttons (each one seen) moved to "not selected" and saved is
+    /// stored (不被选中) and shown there again when the form is reopened; moved back, it is selected again.</summary>
+    void RulesAreSwitchedOffAndOn(Func<Form> open, string table, string name, params string[] choose)
     {
-        Sql("insert into " + table + " (表名, 校验规则, 校验信息, 不被选中) values ('HJ4', 'HJ4001 < 0', '规则一', 0)", true);
-        Sql("insert into " + table + " (表名, 校验规则, 校验信息, 不被选中) values ('HJ4', 'HJ4002 < 0', '规则二', 0)", true);
+        Sql("insert into " + table + " (表名, 校验规则, 校验信息, 不被选中) values ('" + name + "', 'HJ4001 < 0', '规则一', 0)", true);
+        Sql("insert into " + table + " (表名, 校验规则, 校验信息, 不被选中) values ('" + name + "', 'HJ4002 < 0', '规则二', 0)", true);
         Func<string> stored = () => string.Join(",", Sql("select 校验信息, 不被选中 from " + table + " order by 序号", true).Rows.Cast<DataRow>().Select(r => r[0] + "=" + Convert.ToBoolean(r[1])));
+        Func<Form> chosen = () =>
+        {
+            Form f = Open(open());
+            foreach (string rb in choose) { Assert.True(C<Control>(f, rb).Visible, rb); Click(f, rb); }
+            return f;
+        };
 
-        Form frm = Open(open());
-        Click(frm, "rbHJ4");
+        Form frm = chosen();
         C<ListBox>(frm, "listBox2").SelectedIndex = 0;
         Click(frm, "btn多条移除");
         Assert.Contains("成功", Click(frm, "btn确定"));
         Assert.Equal("规则一=True,规则二=False", stored());
 
-        frm = Open(open());
-        Click(frm, "rbHJ4");
+        frm = chosen();
         Assert.Equal("规则一", ((DataRowView)C<ListBox>(frm, "listBox1").Items.Cast<object>().Single())["校验信息"]);
         Click(frm, "btn全部增加");
         Click(frm, "btn确定");
@@ -106,10 +110,11 @@ public class RegionRulesCheckTests : IDisposable
     }
 
     [Fact]
-    public void LogicRulesAreSwitchedOffAndOn() { RulesAreSwitchedOffAndOn(() => new Frm设置校验规则(), "HHERR"); }
+    public void LogicRulesAreSwitchedOffAndOn() { RulesAreSwitchedOffAndOn(() => new Frm设置校验规则(), "HHERR", "HJ4", "rbHJ4"); }
 
+    /// <summary>Through the summary tables (综表校验 hides the base tables' box).</summary>
     [Fact]
-    public void ReasonablenessRulesAreSwitchedOffAndOn() { RulesAreSwitchedOffAndOn(() => new Frm逻辑合理性校验规则设置(), "HHERR_REASON"); }
+    public void ReasonablenessRulesAreSwitchedOffAndOn() { RulesAreSwitchedOffAndOn(() => new Frm逻辑合理性校验规则设置(), "HHERR_REASON", "HZ1K", "rb综表校验", "rbHZ1K"); }
 
     /// <summary>The working region 130100 with its county 130102; one reasonableness rule per table.</summary>
     Frm逻辑校验_合理校验_ Check(params string[] rules)
@@ -161,13 +166,20 @@ public class RegionRulesCheckTests : IDisposable
         Frm逻辑校验_合理校验_ frm = Check("HZ1K|HZ1K01 < 0|化学需氧量为负");
         Sql("insert into HZ1K (HJ1001, HC101, HZ001, HZ002, HZ003, HZ1K01) values (2008, '130100', '1', '1', '原表', 1)");
         Sql("insert into HZ1K (HJ1001, HC101, HZ001, HZ002, HZ003, HZ1K01) values (2008, '130102', '1', '1', '原表', -1)");
+        Func<string> heads = () => string.Join(",", C<DataGridView>(frm, "dataGridView1").Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).Select(c => c.HeaderText));
+        Assert.Equal("", Result(frm));   // a base-table check first, in the same window
         Click(frm, "rb综表校验");
         C<RadioButton>(frm, "rbHZ1K").Checked = true;
         Assert.Equal("环年综快表|130102|长安区|按原表汇总|原表|化学需氧量为负|2008,130102,1,1", Result(frm));
+        Assert.Equal("序号,表名,地区代码,汇总方式,加和方式,出错信息", heads());
 
         Grid(frm, "OnCellClick", 0);
         Grid(frm, "OnCellDoubleClick", 0);
         Assert.Equal("-1", C<TextBox>(mdi.MdiChildren.OfType<FrmHZ1K>().Single(), "HZ1K01").Text);
+
+        Click(frm, "rb基表校验");
+        Assert.Equal("", Result(frm));
+        Assert.Equal("序号,表名,企业代码,企业名称,出错信息", heads());
     }
 
     /// <summary>"year,code,HJ3001,region" (the reasonableness check) opens that project; "name,code,region" (the
