@@ -70,4 +70,29 @@ public class StartTests
         Assert.Equal(expected, AppConfig.GxConString);
         Assert.Equal(expected, ConfigureAppConfig.GetAppSettingsKeyValue("AccessStr"));
     }
+
+    [Fact]
+    public void CancelledDataSourceEndsTheProgramAfterTheWarning()
+    {
+        string config = Path.Combine(TestEnv.Root, "bin", "ALVIREXDataValidation.exe.config");
+        File.WriteAllText(config, File.ReadAllText(config).Replace("环境统计.mdb", "不存在.mdb"));
+        string warning = null;
+        using (Timer timer = new Timer { Interval = 50 })
+        {
+            timer.Tick += delegate
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                    if (f is FrmAccess)
+                        ((FrmAccess)f).button取消.PerformClick();
+                    else if (f.GetType().Name == "MessageBoxForm")
+                    {
+                        warning = TestEnv.MessageText(f);
+                        f.DialogResult = DialogResult.OK;
+                    }
+            };
+            timer.Start();
+            Application.Run(new MdiForm());    // 与 AppConfig.Main 一样启动
+        }
+        Assert.Contains("请设置环境数据源", warning);
+    }
 }

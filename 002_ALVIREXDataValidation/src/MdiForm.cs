@@ -20,7 +20,10 @@ namespace ALVIREX.DataValidation
         private void MdiForm_Load(object sender, EventArgs e)
         {
             if (AppConfig.GxConString == null)    // 没有设置环境数据源，程序已退出
+            {
+                this.WindowState = FormWindowState.Normal;    // Mono：本窗体已被Application.Exit释放，最大化时Application.Run还要取其句柄
                 return;
+            }
             升级数据库();
             getInit();
         }
