@@ -164,4 +164,22 @@ public class FrmHJ4HZH2Tests : IDisposable
         Click(frm, "删除");
         Assert.Empty(Sql("select * from HZH2").Rows);
     }
+
+    [Fact]
+    public void HZH2ShowsEachSavedRegionsOwnKeyFigures()
+    {
+        Sql("insert into HC11 (HC101, HC102) values ('110101', '东城区')");
+        foreach (string[] r in new[] { new[] { "110101", "2000" }, new[] { "110105", "1000" } })
+        {
+            Sql("insert into HZH1 (HJ1001, HC101, HZ001, HZ002, HZ003, HZH1008) values (2008, '" + r[0] + "', '1', '1', '原表', " + r[1] + ")");
+            Sql("insert into HZH2 (HJ1001, HC101, HZ001, HZ002, HZ003, HZH2034) values (2008, '" + r[0] + "', '1', '1', '原表', " + r[1] + ")");
+        }
+        FrmHZH2 frm = Open(new FrmHZH2());
+        TreeView tree = Find<TreeView>(frm, "treeView1");
+        Control key = Find<Control>(frm, "textBox重点工业用水量");
+        tree.SelectedNode = tree.Nodes[0].Nodes.Cast<TreeNode>().Single(n => n.Text == "东城区");
+        Assert.Equal("2000", key.Text);
+        tree.SelectedNode = tree.Nodes[0].Nodes.Cast<TreeNode>().Single(n => n.Text == "朝阳区");
+        Assert.Equal("1000", key.Text);
+    }
 }

@@ -57,13 +57,12 @@ namespace ALVIREX.DataValidation.UI.数据录入
             // add.
             HZH2状态 = 录入状态.浏览;
             //如果是添加，首先查询汇总表中是否有数据
+            int num = FillHZH1(HJ1001, HC101);    // every selection shows this region's HZH1 figures
 
             if (this.hZH2DataSet.HZH2.Rows.Count == 0)  //如果空则添加  但不提交数据库
             {
                 // Any nonzero result allows a new row to be prefilled. Zero sends the user to the
                 // message branch.
-                int num = FillHZH1(HJ1001, HC101);
-
                 if (num != 0)
                 {
                     // After AddNew the bound controls point at the new row, so the text
