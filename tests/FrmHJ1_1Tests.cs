@@ -133,6 +133,35 @@ public class FrmHJ1_1Tests : IDisposable
     }
 
     [Fact]
+    public void PageSaveRefusesAnEnterpriseAlreadyEntered()
+    {
+        Seed("11111111-1");
+        FrmHJ1_1 frm = Open();
+        Enter(frm, "11111111-1", "甲厂");
+        foreach (int page in new[] { 0, 1, 2 })
+        {
+            List<string> boxes = Dialogs(() =>
+            {
+                Get<TabControl>(frm, "tabControl1").SelectedIndex = page;
+                Get<Button>(frm, "btn保存").PerformClick();
+            });
+            Assert.Contains("该企业的记录已经存在", boxes.Single(b => b.StartsWith("填写内容错误")));
+        }
+        Assert.Equal(1, Sql("select * from HJ").Rows.Count);
+    }
+
+    [Fact]
+    public void PageSaveRefusesAnEditedEnterpriseWithoutName()
+    {
+        Seed("11111111-1");
+        FrmHJ1_1 frm = Open();
+        Get<Control>(frm, "hJ1003TextBox").Text = "";
+        List<string> boxes = Dialogs(() => Get<Button>(frm, "btn保存").PerformClick());
+        Assert.Contains("【企业详细名称】不能为空", boxes.Single(b => b.StartsWith("填写内容错误")));
+        Assert.Equal("企业11111111-1", Sql("select HJ1003 from HJ").Rows[0][0]);
+    }
+
+    [Fact]
     public void NavigatingShowsEachEnterpriseWithItsHJ1_1Row()
     {
         Seed("11111111-1", "22222222-2");

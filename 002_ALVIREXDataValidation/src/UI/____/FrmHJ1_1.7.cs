@@ -36,12 +36,12 @@ namespace ALVIREX.DataValidation.UI.数据录入
                 if (HJ1_1状态 == ALVIREX.DataValidation.BusinessRules.录入状态.正常)
                 {
                     m_HJ1_1Data.HJ1002 = strHJ1002;
-                    strMessageOthers = m_HJ1_1Data.CheckKeys();
+                    strMessageKey用户新增重复 = m_HJ1_1Data.CheckKeys();
                 }
                 else if (this.HJ1_1状态 == ALVIREX.DataValidation.BusinessRules.录入状态.添加)
                 {
                     m_HJ1_1Data.HJ1002 = strHJ1002;
-                    m_HJ1_1Data.Id_Key = this.hJ1001TextBox.Text.Trim() + "|" + strHJ1002;
+                    m_HJ1_1Data.Id_Key = this.hJ1001TextBox.Text.Trim() + "|" + strHJ1002 + "|" + str用户;
                     strMessageKey用户新增重复 = m_HJ1_1Data.CheckKeys_新纪录保存();
                 }
                 strMessageOthers = m_HJ1_1Data.CheckOthers第一页(); 
@@ -182,7 +182,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
                 else if (this.HJ1_1状态 == ALVIREX.DataValidation.BusinessRules.录入状态.添加)
                 {
                     m_HJ1_1Data.HJ1002 = strHJ1002;
-                    m_HJ1_1Data.Id_Key = this.hJ1001TextBox.Text.Trim() + "|" + strHJ1002;
+                    m_HJ1_1Data.Id_Key = this.hJ1001TextBox.Text.Trim() + "|" + strHJ1002 + "|" + str用户;
                     strMessageKey用户新增重复 = m_HJ1_1Data.CheckKeys_新纪录保存();
                 }
                 strMessageOthers = m_HJ1_1Data.CheckOthers第二页();
@@ -309,7 +309,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
                 else if (this.HJ1_1状态 == ALVIREX.DataValidation.BusinessRules.录入状态.添加)
                 {
                     m_HJ1_1Data.HJ1002 = strHJ1002;
-                    m_HJ1_1Data.Id_Key = this.hJ1001TextBox.Text.Trim() + "|" + strHJ1002;
+                    m_HJ1_1Data.Id_Key = this.hJ1001TextBox.Text.Trim() + "|" + strHJ1002 + "|" + str用户;
                     strMessageKey用户新增重复 = m_HJ1_1Data.CheckKeys_新纪录保存();
                 }
                 strMessageOthers = m_HJ1_1Data.CheckOthers第三页();
