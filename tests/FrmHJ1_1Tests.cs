@@ -251,6 +251,27 @@ public class FrmHJ1_1Tests : IDisposable
     }
 
     [Fact]
+    public void FrmHJ3FlagsAProjectAlreadyEnteredOnLeavingItsName()
+    {
+        Seed("11111111-1");
+        Sql("insert into HJ3 (HJ1001, HJ1002, HC101, HJ3001, HCG01) values (2008, '11111111-1', '110101', '脱硫工程', '1')");
+        FrmHJ1_1 frm = Open();
+        Get<Button>(frm, "btnHJ3").PerformClick();
+        FrmHJ3 hj3 = (FrmHJ3)frm.MdiParent.MdiChildren.Single(f => f is FrmHJ3);
+        hj3.hJ3BindingNavigator.Items.Cast<ToolStripItem>().First(i => i.Text == "添加").PerformClick();
+        Control name = Get<Control>(hj3, "hJ3001TextBox");
+        List<string> boxes = Dialogs(() =>
+        {
+            name.Focus();
+            name.Text = "脱硫工程";
+            name.Parent.SelectNextControl(name, true, true, true, true);
+            Application.DoEvents();
+        });
+        Assert.Contains(boxes, b => b.Contains("污染治理项目名称为：脱硫工程的记录已经存在"));
+        Dialogs(() => hj3.Close());   // closing takes the focus off the name again: its box shows again
+    }
+
+    [Fact]
     public void FrmHJ2ShowsTheEnterprisesHJ2Records()
     {
         Seed("11111111-1");

@@ -118,6 +118,17 @@ public class FrmHJ4HZH2Tests : IDisposable
         Assert.Equal("11111111-1", Sql("select HJ1002 from HJ4").Rows.Cast<DataRow>().Single()[0]);
     }
 
+    [Fact]
+    public void HJ4CodeOfAPlantAlreadyEnteredIsFlaggedOnLeaving()
+    {
+        Sql("insert into HJ4 (HJ1001, HJ1002, HJ1003, HC101) values (2008, '11111111-1', '甲厂', '110105')");
+        FrmHJ4 frm = Open(new FrmHJ4());
+        Click(frm, "添加");
+        Find<ComboBox>(frm, "hC101ComboBox").SelectedValue = "110105";
+        Type(Find<Control>(frm, "hJ1002TextBox"), "11111111-1");
+        Assert.Contains("企业法人代码为：11111111-1的记录已经存在", shown.Last());
+    }
+
     FrmHZH2 OpenHZH2At朝阳区()
     {
         Sql("insert into HZH1 (HJ1001, HC101, HZ001, HZ002, HZ003, HZH1008, HZH1009) values (2008, '110105', '1', '1', '原表', 100, 60)");

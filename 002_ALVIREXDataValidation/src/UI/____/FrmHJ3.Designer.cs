@@ -2011,7 +2011,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             if (hj3001治理项目名称改动后 != this.hj3001治理项目名称改动前)
             {
                 m_HJ3Data.Id_Key = this.hJ1001TextBox.Text.Trim() + "|" +
-                     this.hJ1002TextBox.Text.Trim() + "|" + this.hJ3001TextBox.Text.Trim();
+                     this.hJ1002TextBox.Text.Trim() + "|" + this.hJ3001TextBox.Text.Trim() + "|" + HC101;
                 string strMessage = m_HJ3Data.CheckId_Key();
                 if (strMessage != string.Empty)
                 {
@@ -2065,7 +2065,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             else if (HJ3状态 == 录入状态.添加)
             {
                 m_HJ3Data.Id_Key = this.hJ1001TextBox.Text.Trim() + "|" +
-                     this.hJ1002TextBox.Text.Trim() + "|" + this.hJ3001TextBox.Text.Trim();
+                     this.hJ1002TextBox.Text.Trim() + "|" + this.hJ3001TextBox.Text.Trim() + "|" + HC101;
                 string strMessage = m_HJ3Data.CheckId_Key();
                 if (strMessage != string.Empty)
                 {

@@ -334,7 +334,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
 
                 if (hj1002改动后 != hj1002改动前 || HJ4状态 == 录入状态.添加)
                 {
-                    m_HJ4Data.Id_Key = hJ1001TextBox.Text.Trim() + "|" + hj1002str;
+                    m_HJ4Data.Id_Key = hJ1001TextBox.Text.Trim() + "|" + hj1002str + "|" + hC101ComboBox.SelectedValue;
 
                     string ErrorString1 = m_HJ4Data.CheckId_Key();
 
