@@ -133,6 +133,35 @@ public class FrmHJ1_1Tests : IDisposable
     }
 
     [Fact]
+    public void PageSaveRefusesAnEnterpriseAlreadyEntered()
+    {
+        Seed("11111111-1");
+        FrmHJ1_1 frm = Open();
+        Enter(frm, "11111111-1", "甲厂");
+        foreach (int page in new[] { 0, 1, 2 })
+        {
+            List<string> boxes = Dialogs(() =>
+            {
+                Get<TabControl>(frm, "tabControl1").SelectedIndex = page;
+                Get<Button>(frm, "btn保存").PerformClick();
+            });
+            Assert.Contains("该企业的记录已经存在", boxes.Single(b => b.StartsWith("填写内容错误")));
+        }
+        Assert.Equal(1, Sql("select * from HJ").Rows.Count);
+    }
+
+    [Fact]
+    public void PageSaveRefusesAnEditedEnterpriseWithoutName()
+    {
+        Seed("11111111-1");
+        FrmHJ1_1 frm = Open();
+        Get<Control>(frm, "hJ1003TextBox").Text = "";
+        List<string> boxes = Dialogs(() => Get<Button>(frm, "btn保存").PerformClick());
+        Assert.Contains("【企业详细名称】不能为空", boxes.Single(b => b.StartsWith("填写内容错误")));
+        Assert.Equal("企业11111111-1", Sql("select HJ1003 from HJ").Rows[0][0]);
+    }
+
+    [Fact]
     public void NavigatingShowsEachEnterpriseWithItsHJ1_1Row()
     {
         Seed("11111111-1", "22222222-2");
@@ -219,6 +248,27 @@ public class FrmHJ1_1Tests : IDisposable
 
         Dialogs(() => hj3.hJ3BindingNavigator.Items.Cast<ToolStripItem>().First(i => i.Text == "删除").PerformClick());
         Assert.Equal(0, Sql("select * from HJ3").Rows.Count);
+    }
+
+    [Fact]
+    public void FrmHJ3FlagsAProjectAlreadyEnteredOnLeavingItsName()
+    {
+        Seed("11111111-1");
+        Sql("insert into HJ3 (HJ1001, HJ1002, HC101, HJ3001, HCG01) values (2008, '11111111-1', '110101', '脱硫工程', '1')");
+        FrmHJ1_1 frm = Open();
+        Get<Button>(frm, "btnHJ3").PerformClick();
+        FrmHJ3 hj3 = (FrmHJ3)frm.MdiParent.MdiChildren.Single(f => f is FrmHJ3);
+        hj3.hJ3BindingNavigator.Items.Cast<ToolStripItem>().First(i => i.Text == "添加").PerformClick();
+        Control name = Get<Control>(hj3, "hJ3001TextBox");
+        List<string> boxes = Dialogs(() =>
+        {
+            name.Focus();
+            name.Text = "脱硫工程";
+            name.Parent.SelectNextControl(name, true, true, true, true);
+            Application.DoEvents();
+        });
+        Assert.Contains(boxes, b => b.Contains("污染治理项目名称为：脱硫工程的记录已经存在"));
+        Dialogs(() => hj3.Close());   // closing takes the focus off the name again: its box shows again
     }
 
     [Fact]
