@@ -50,7 +50,7 @@ namespace ALVIREX.DataValidation.DataAccess
         }
 
         //转换代码表
-        public static DataTable Convert代码(string sqlwherre)
+        public static DataTable Convert代码(string sqlwherre, params object[] values)
         {
             OleDbConnection con = new OleDbConnection();
             con.ConnectionString = _conString;
@@ -58,6 +58,8 @@ namespace ALVIREX.DataValidation.DataAccess
             try
             {
                 OleDbDataAdapter adapt = new OleDbDataAdapter(sqlwherre, con);
+                foreach (object value in values)
+                    adapt.SelectCommand.Parameters.AddWithValue("?", value);
                 DataTable dt = new DataTable();
                 adapt.Fill(dt);
                 return dt;
@@ -86,22 +88,7 @@ namespace ALVIREX.DataValidation.DataAccess
                 + "LEFT JOIN HZ6 ON (HZ1.HC101 = HZ6.HC101) AND (HZ1.HZ002 = HZ6.HZ002) AND (HZ1.HZ001 = HZ6.HZ001) AND (HZ1.HJ1001 = HZ6.HJ1001) "
                 + WhereClause;
 
-            OleDbConnection con = new OleDbConnection();
-            con.ConnectionString = _conString;
-            con.Open();
-            try
-            {
-                OleDbDataAdapter adapt = new OleDbDataAdapter(sql, con);
-                foreach (object value in values)
-                    adapt.SelectCommand.Parameters.AddWithValue("?", value);
-                DataTable dt = new DataTable();
-                adapt.Fill(dt);
-                return dt;
-            }
-            finally
-            {
-                con.Close();
-            }
+            return Convert代码(sql, values);
         }
 
         //一个综表所选指标的各行政区数据
@@ -112,22 +99,7 @@ namespace ALVIREX.DataValidation.DataAccess
                 + "FROM " + tablename + " INNER JOIN HC11 ON " + tablename + ".HC101 = HC11.hc101 "
                 + WhereClause;
 
-            OleDbConnection con = new OleDbConnection();
-            con.ConnectionString = _conString;
-            con.Open();
-            try
-            {
-                OleDbDataAdapter adapt = new OleDbDataAdapter(sql, con);
-                foreach (object value in values)
-                    adapt.SelectCommand.Parameters.AddWithValue("?", value);
-                DataTable dt = new DataTable();
-                adapt.Fill(dt);
-                return dt;
-            }
-            finally
-            {
-                con.Close();
-            }
+            return Convert代码(sql, values);
         }
 
     }
