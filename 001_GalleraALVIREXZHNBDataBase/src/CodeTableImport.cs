@@ -270,7 +270,8 @@ namespace Gallera.ALVIREX.ZHNB.DataBase
         public static void ReadHHERR_REASON()
         {
             string DataBaseDir = System.Windows.Forms.Application.StartupPath;
-            string path = DataBaseDir.Replace("bin", "Data\\环境统计代码表模版.mdb");
+            int binIndex = DataBaseDir.LastIndexOf("bin");
+            string path = binIndex < 0 ? DataBaseDir : DataBaseDir.Substring(0, binIndex) + "Data\\环境统计代码表模版.mdb" + DataBaseDir.Substring(binIndex + 3);
             sql = "INSERT INTO HHERR_REASON SELECT HHERR_REASON.*  FROM [;Database="+path+"].HHERR_REASON;";
             Adapter.SelectCommand.CommandText = sql;
             Adapter.SelectCommand.ExecuteNonQuery();
@@ -506,9 +507,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase
         {
             sql = "UPDATE " + tableName + " SET HC401 = TRIM(HC401)+'0' WHERE HC401 is not null and len(TRIM(HC401))=5";
             Adapter.SelectCommand.CommandText = sql;
-            DataTable posTable1 = new DataTable();
-            Adapter.Fill(posTable1);
-            return posTable1.Rows.Count;
+            return Adapter.SelectCommand.ExecuteNonQuery();
         }
         #endregion
 
@@ -525,8 +524,14 @@ namespace Gallera.ALVIREX.ZHNB.DataBase
         {
             Adapter.SelectCommand.CommandText = "refreshHZH2";
             Adapter.SelectCommand.CommandType = CommandType.StoredProcedure;
-            Adapter.SelectCommand.ExecuteNonQuery();
-            Adapter.SelectCommand.CommandType = CommandType.Text;
+            try
+            {
+                Adapter.SelectCommand.ExecuteNonQuery();
+            }
+            finally
+            {
+                Adapter.SelectCommand.CommandType = CommandType.Text;
+            }
         }
         #endregion
         
