@@ -4,6 +4,8 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ3DataSetTableAdapters {
         public void 省SummaryData2(string WhereClause, int HJ1001, string HZ001, string CodeTableName, string CodeTableField1, string CodeTableField2)
         {
             Connection.Open();
+            try
+            {
             string sql;
             string Func = GetField(HJ1001);
             int limitnum = 2;
@@ -21,7 +23,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ3DataSetTableAdapters {
                 sql = @"INSERT INTO HZ2 select * from (SELECT HJ1001, HC101, '" + HZ001 + @"' AS HZ001, " + CodeTableName + @"." + CodeTableField1 + @" as HZ002," + CodeTableField2 + @" AS HZ003," + Func + @" FROM  ViewHJ3," + CodeTableName + appented + @" GROUP BY HJ1001, HC101," + CodeTableName + "." + CodeTableField1 + "," + CodeTableField2
                     + @" union SELECT HJ1001, HC101, '" + HZ001 + @"' AS HZ001, '" + OtherHS + @"' AS HZ002,'其它行业' AS HZ003," + Func + @" FROM  ViewHJ3 " + appented2 + @" GROUP BY HJ1001, HC101 " //对于省其它全部放到其它行业里
                     + @"union SELECT HJ1001,left(HC101,4)+'01' as HC101, '" + HZ001 + @"' AS HZ001, " + CodeTableName + @"." + CodeTableField1 + @" as HZ002," + CodeTableField2 + @" AS HZ003," + Func + @" FROM  ViewHJ3, " + CodeTableName + appented + @" And mid(HC101,5,1) in ('0','1') and left(HC101,2) not in ('11','12','31','50')  and mid(HC101,3,2)<'21' GROUP BY HJ1001, left(HC101,4)," + CodeTableName + "." + CodeTableField1 + "," + CodeTableField2 //对于县市编码按市来统计，且对于为详细数据专门做了一行
-                    + @" union  SELECT HJ1001, left(HC101,4)+'01' as HC101, '" + HZ001 + @"' AS HZ001, '" + OtherHS + @"' AS HZ002,'其它行业' AS HZ003," + Func + @" FROM  ViewHJ3 " + appented2 + @" And mid(HC101,5,1) in ('0','1') and left(HC101,2) not in ('11','12','31','50') and mid(HC101,3,2)<'21' GROUP BY HJ1001, HC101)"; //对于省其它全部放到其它行业里
+                    + @" union  SELECT HJ1001, left(HC101,4)+'01' as HC101, '" + HZ001 + @"' AS HZ001, '" + OtherHS + @"' AS HZ002,'其它行业' AS HZ003," + Func + @" FROM  ViewHJ3 " + appented2 + @" And mid(HC101,5,1) in ('0','1') and left(HC101,2) not in ('11','12','31','50') and mid(HC101,3,2)<'21' GROUP BY HJ1001, left(HC101,4))"; //对于省其它全部放到其它行业里
                 Adapter.SelectCommand.CommandText = sql;
                 Adapter.SelectCommand.ExecuteNonQuery();
 
@@ -48,11 +50,17 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ3DataSetTableAdapters {
                 Adapter.SelectCommand.CommandText = sql;
                 Adapter.SelectCommand.ExecuteNonQuery();
             }
-            Connection.Close();
+            }
+            finally
+            {
+                Connection.Close();
+            }
         }
         public void 市SummaryData1(string WhereClause, string HZ001, string CodeTableName, string CodeTableField1, string CodeTableField2)
         {
             Connection.Open();
+            try
+            {
             string sql;
             int limitnum = 2;
             string OtherHS = "99";
@@ -89,7 +97,11 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ3DataSetTableAdapters {
                 Adapter.SelectCommand.CommandText = sql;
                 Adapter.SelectCommand.ExecuteNonQuery();
             }
-            Connection.Close();
+            }
+            finally
+            {
+                Connection.Close();
+            }
         }
 
 
@@ -97,6 +109,8 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ3DataSetTableAdapters {
         public void 市SummaryData2(string WhereClause, int HJ1001, string HZ001, string CodeTableName, string CodeTableField1, string CodeTableField2)
         {
             Connection.Open();
+            try
+            {
             string sql;
             string Func = GetField(HJ1001);//根据人数求和求均均人均，算出相应的值
             int limitnum = 2;
@@ -114,7 +128,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ3DataSetTableAdapters {
                     + @" GROUP BY HJ1001, HC101," + CodeTableName + "." + CodeTableField1 + "," + CodeTableField2
                     + @" union SELECT HJ1001, HC101, '" + HZ001 + @"' AS HZ001, '" + OtherHS + @"' AS HZ002,'其它行业' AS HZ003," + Func + @" FROM  ViewHJ3 " + appented2 + @" GROUP BY HJ1001, HC101 " //对于省其它全部放到其它行业里
                     + @"union SELECT HJ1001,left(HC101,4)+'01' as HC101, '" + HZ001 + @"' AS HZ001, " + CodeTableName + @"." + CodeTableField1 + @" as HZ002," + CodeTableField2 + @" AS HZ003," + Func + @" FROM  ViewHJ3, " + CodeTableName + appented + @" And mid(HC101,5,1) in ('0','1') and left(HC101,2) not in ('11','12','31','50')  and mid(HC101,3,2)<'21' GROUP BY HJ1001, left(HC101,4)," + CodeTableName + "." + CodeTableField1 + "," + CodeTableField2 //对于县市编码按市来统计，且对于为详细数据专门做了一行
-                    + @" union  SELECT HJ1001, left(HC101,4)+'01' as HC101, '" + HZ001 + @"' AS HZ001, '" + OtherHS + @"' AS HZ002,'其它行业' AS HZ003," + Func + @" FROM  ViewHJ3 " + appented2 + @" And mid(HC101,5,1) in ('0','1') and left(HC101,2) not in ('11','12','31','50') and mid(HC101,3,2)<'21' GROUP BY HJ1001, HC101)"; //对于直辖市编码按市来统计
+                    + @" union  SELECT HJ1001, left(HC101,4)+'01' as HC101, '" + HZ001 + @"' AS HZ001, '" + OtherHS + @"' AS HZ002,'其它行业' AS HZ003," + Func + @" FROM  ViewHJ3 " + appented2 + @" And mid(HC101,5,1) in ('0','1') and left(HC101,2) not in ('11','12','31','50') and mid(HC101,3,2)<'21' GROUP BY HJ1001, left(HC101,4))"; //对于直辖市编码按市来统计
                 Adapter.SelectCommand.CommandText = sql;
                 Adapter.SelectCommand.ExecuteNonQuery();
                 sql = @"INSERT INTO HZ2 select * from (SELECT HJ1001,left(HC101,4)+'00' as HC101, '" + HZ001 + @"' AS HZ001, " + CodeTableName + @"." + CodeTableField1 + @" as HZ002," + CodeTableField2 + @" AS HZ003," + Func + @" FROM  ViewHJ3, " + CodeTableName + appented + @" GROUP BY HJ1001, left(HC101,4)," + CodeTableName + "." + CodeTableField1 + "," + CodeTableField2 //将4位编码按市汇总，市=4位下所有编码
@@ -131,7 +145,11 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ3DataSetTableAdapters {
                 Adapter.SelectCommand.CommandText = sql;
                 Adapter.SelectCommand.ExecuteNonQuery();
             }
-            Connection.Close();
+            }
+            finally
+            {
+                Connection.Close();
+            }
         }
 
 
@@ -140,6 +158,8 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ3DataSetTableAdapters {
         public void 辖区SummaryData1(string WhereClause, string HZ001, string CodeTableName, string CodeTableField1, string CodeTableField2)
         {
             Connection.Open();
+            try
+            {
             string sql;
             int limitnum = 2;
             string OtherHS = "99";
@@ -172,7 +192,11 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ3DataSetTableAdapters {
                 Adapter.SelectCommand.CommandText = sql;
                 Adapter.SelectCommand.ExecuteNonQuery();
             }
-            Connection.Close();
+            }
+            finally
+            {
+                Connection.Close();
+            }
         }
         
     }
