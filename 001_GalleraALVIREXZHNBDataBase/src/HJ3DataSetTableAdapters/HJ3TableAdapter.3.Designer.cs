@@ -8,6 +8,8 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ3DataSetTableAdapters {
                 string CodeTableName, string CodeTableField1, string CodeTableField2)
         {
             this.Connection.Open();
+            try
+            {
             string SQL;
             string HZStrSQL;
             HZStrSQL = GetField(HJ1001);
@@ -52,7 +54,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ3DataSetTableAdapters {
                     + HZStrSQL + " FROM  ViewHJ3 " + lowerAlready
                     + " And mid(HC101,5,1) in ('0','1') and "
                     + "left(HC101,2) not in ('11','12','31','50') and mid(HC101,3,2)<'21'"
-                    + " GROUP BY HJ1001, HC101)";
+                    + " GROUP BY HJ1001, left(HC101,4))";
                 Adapter.SelectCommand.CommandText = SQL;
                 Adapter.SelectCommand.ExecuteNonQuery();
             }
@@ -73,7 +75,11 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ3DataSetTableAdapters {
                 Adapter.SelectCommand.CommandText = SQL;
                 Adapter.SelectCommand.ExecuteNonQuery();
             }
-            this.Connection.Close();
+            }
+            finally
+            {
+                this.Connection.Close();
+            }
         }
 
         //县区
@@ -87,6 +93,8 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ3DataSetTableAdapters {
             string lowerAlready;
 
             this.Connection.Open();
+            try
+            {
             string SQL;
             if (HZ001 == "5")
             {
@@ -124,7 +132,11 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ3DataSetTableAdapters {
                 Adapter.SelectCommand.CommandText = SQL;
                 Adapter.SelectCommand.ExecuteNonQuery();
             }
-            this.Connection.Close();
+            }
+            finally
+            {
+                this.Connection.Close();
+            }
         }
 
         //县区
@@ -133,6 +145,8 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ3DataSetTableAdapters {
                 string HZ001, string CodeTableName, string CodeTableField1, string CodeTableField2)
         {
             this.Connection.Open();
+            try
+            {
             string SQL;
             string HZStrSQL;
             HZStrSQL = GetField(HJ1001);
@@ -180,7 +194,11 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ3DataSetTableAdapters {
                 Adapter.SelectCommand.CommandText = SQL;
                 Adapter.SelectCommand.ExecuteNonQuery();
             }
-            this.Connection.Close();
+            }
+            finally
+            {
+                this.Connection.Close();
+            }
         }
 
         //省
@@ -189,6 +207,8 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ3DataSetTableAdapters {
             string HZ002, string HZ003,int i)
         {
             this.Connection.Open();
+            try
+            {
             string SQL;
 
             SQL = "INSERT INTO tempHZ2 SELECT * FROM ("
@@ -214,7 +234,11 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ3DataSetTableAdapters {
 
             Adapter.SelectCommand.CommandText = SQL;
             Adapter.SelectCommand.ExecuteNonQuery();
-            this.Connection.Close();
+            }
+            finally
+            {
+                this.Connection.Close();
+            }
         }
 
         //省
@@ -223,6 +247,8 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ3DataSetTableAdapters {
             string HZ002, string HZ003,int i)
         {
             this.Connection.Open();
+            try
+            {
             string SQL;
             string HZStrSQL = GetField(HJ1001);
 
@@ -242,7 +268,11 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ3DataSetTableAdapters {
                     + ")";
             Adapter.SelectCommand.CommandText = SQL;
             Adapter.SelectCommand.ExecuteNonQuery();
-            this.Connection.Close();
+            }
+            finally
+            {
+                this.Connection.Close();
+            }
         }
 
         //市
@@ -251,6 +281,8 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ3DataSetTableAdapters {
             string HZ002, string HZ003,int i)
         {
             this.Connection.Open();
+            try
+            {
             string SQL;
 
             SQL = "INSERT INTO tempHZ2 SELECT * FROM ("
@@ -272,7 +304,11 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ3DataSetTableAdapters {
 
             Adapter.SelectCommand.CommandText = SQL;
             Adapter.SelectCommand.ExecuteNonQuery();
-            this.Connection.Close();
+            }
+            finally
+            {
+                this.Connection.Close();
+            }
 
         }
 
@@ -282,6 +318,8 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ3DataSetTableAdapters {
             string HZ002, string HZ003,int i)
         {
             this.Connection.Open();
+            try
+            {
             string SQL;
             string HZStrSQL = GetField(HJ1001);
 
@@ -298,7 +336,11 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ3DataSetTableAdapters {
                     + ")";
             Adapter.SelectCommand.CommandText = SQL;
             Adapter.SelectCommand.ExecuteNonQuery();
-            this.Connection.Close();
+            }
+            finally
+            {
+                this.Connection.Close();
+            }
         }
 
         //辖区
@@ -307,6 +349,8 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ3DataSetTableAdapters {
             string HZ002, string HZ003,int i)
         {
             this.Connection.Open();
+            try
+            {
             string SQL;
 
             SQL = "INSERT INTO tempHZ2 SELECT * FROM ("
@@ -325,7 +369,11 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ3DataSetTableAdapters {
 
             Adapter.SelectCommand.CommandText = SQL;
             Adapter.SelectCommand.ExecuteNonQuery();
-            this.Connection.Close();
+            }
+            finally
+            {
+                this.Connection.Close();
+            }
         }
 
         //辖区
@@ -334,6 +382,8 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ3DataSetTableAdapters {
             string HZ002, string HZ003,int i)
         {
             this.Connection.Open();
+            try
+            {
             string SQL;
             string HZStrSQL = GetField(HJ1001);
 
@@ -346,7 +396,11 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ3DataSetTableAdapters {
                     + " and mid(HC101,3,2)<'21' GROUP BY HJ1001,left(HC101,4))";
             Adapter.SelectCommand.CommandText = SQL;
             Adapter.SelectCommand.ExecuteNonQuery();
-            this.Connection.Close();
+            }
+            finally
+            {
+                this.Connection.Close();
+            }
         }
 
         //县区
@@ -355,6 +409,8 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ3DataSetTableAdapters {
             string HZ002, string HZ003,int i)
         {
             this.Connection.Open();
+            try
+            {
             string SQL;
 
             SQL = "INSERT INTO tempHZ2 SELECT HJ1001, HC101, '" + HZ001 + "' AS HZ001,'" + HZ002 + "' AS HZ002,'" + HZ003 + "' AS HZ003, "
@@ -364,7 +420,11 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ3DataSetTableAdapters {
 
             Adapter.SelectCommand.CommandText = SQL;
             Adapter.SelectCommand.ExecuteNonQuery();
-            this.Connection.Close();
+            }
+            finally
+            {
+                this.Connection.Close();
+            }
         }
 
         //县区
@@ -373,6 +433,8 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ3DataSetTableAdapters {
             string HZ002, string HZ003,int i)
         {
             this.Connection.Open();
+            try
+            {
             string SQL;
             string HZStrSQL = GetField(HJ1001);
 
@@ -380,7 +442,11 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ3DataSetTableAdapters {
                     + " And mid(ViewHJ3.hc401,'" + i + "',1)='1' GROUP BY HJ1001,HC101";
             Adapter.SelectCommand.CommandText = SQL;
             Adapter.SelectCommand.ExecuteNonQuery();
-            this.Connection.Close();
+            }
+            finally
+            {
+                this.Connection.Close();
+            }
         }
     }
 }
