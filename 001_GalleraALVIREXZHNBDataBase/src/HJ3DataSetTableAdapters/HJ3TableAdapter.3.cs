@@ -111,14 +111,16 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ3DataSetTableAdapters
             hj1001 = EscapeSqlLiteral(hj1001);
 
             string commandStr;
+            string regionWhere;
              if (digit == "2")
             {
-                commandStr = WhereClause + " And Left(ViewHJ3." + CodeTableField1 + ",2)=" + CodeTableName + "." + CodeTableField1;
+                regionWhere = WhereClause + " And Left(ViewHJ3." + CodeTableField1 + ",2)=" + CodeTableName + "." + CodeTableField1;
+                commandStr = regionWhere + " And " + CodeTableName + "." + CodeTableField1 + "=HZOUT." + CodeTableField1;
                 commandStr = "SELECT HJ1001,'" + hc101 + "' AS HC101,'" + HZ001 + "' AS HZ001," +
-                    CodeTableName + "." + CodeTableField1 + " AS HZ002," + CodeTableField2 + " AS HZ003," +
+                    CodeTableName + "." + CodeTableField1 + " AS HZ002," + CodeTableName + "." + CodeTableField2 + " AS HZ003," +
 
                 //企业总数(无排污权交易源)
-                     " (select count(HJ1002) from (SELECT distinct(HJ1002) from ViewHJ3, " + CodeTableName + commandStr+" )) AS HZ201," +
+                     " (select count(HJ1002) from (SELECT distinct HJ1002, " + CodeTableName + "." + CodeTableField1 + " AS HZF from ViewHJ3, " + CodeTableName + regionWhere + " ) where HZF=HZOUT." + CodeTableField1 + ") AS HZ201," +
 
                 //企业总数
                                  " (select count(HJ3001) from ViewHJ3 ," + CodeTableName + commandStr +
@@ -249,19 +251,20 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ3DataSetTableAdapters
                                  "(select sum(IIF(HJ3011 is null ,null,CDbl((HJ3011)))) from ViewHJ3 ," + CodeTableName + commandStr +
                           "   and HCG01 = '4') AS HZ239 " +
 
-                          " FROM ViewHJ3 ," + CodeTableName + commandStr +
-                          " GROUP BY HJ1001,"+CodeTableName+"."+CodeTableField1+","+CodeTableField2+
+                          " FROM ViewHJ3 ," + CodeTableName + ", " + CodeTableName + " AS HZOUT" + commandStr +
+                          " GROUP BY HJ1001,"+CodeTableName+"."+CodeTableField1+","+CodeTableName+"."+CodeTableField2+",HZOUT."+CodeTableField1+
                           " having  len(TRIM(" + CodeTableName + "." + CodeTableField1 + ")) <> 4 ";
             }
             else
             {
-                commandStr = WhereClause + " And ViewHJ3." + CodeTableField1 + "=" + CodeTableName + "." + CodeTableField1 + " And len(ViewHJ3." + CodeTableField1+ ")=4";
+                regionWhere = WhereClause + " And ViewHJ3." + CodeTableField1 + "=" + CodeTableName + "." + CodeTableField1 + " And len(ViewHJ3." + CodeTableField1+ ")=4";
+                commandStr = regionWhere + " And " + CodeTableName + "." + CodeTableField1 + "=HZOUT." + CodeTableField1;
 
                 commandStr = "SELECT HJ1001,'" + hc101 + "' AS HC101,'" + HZ001 + "' AS HZ001," +
-                     CodeTableName + "." + CodeTableField1 + " AS HZ002," + CodeTableField2 + " AS HZ003," +
+                     CodeTableName + "." + CodeTableField1 + " AS HZ002," + CodeTableName + "." + CodeTableField2 + " AS HZ003," +
 
                                  //企业总数(无排污权交易源)
-                     "(select count(HJ1002) from (SELECT distinct(HJ1002) from ViewHJ3, " + CodeTableName + commandStr + " )) AS HZ201," +
+                     "(select count(HJ1002) from (SELECT distinct HJ1002, " + CodeTableName + "." + CodeTableField1 + " AS HZF from ViewHJ3, " + CodeTableName + regionWhere + " ) where HZF=HZOUT." + CodeTableField1 + ") AS HZ201," +
                                  " (select count(HJ3001) from ViewHJ3 ," + CodeTableName + commandStr +
                           " and (Year(HJ3002)='" + hj1001 + "' Or (Year(HJ3002)<'" + hj1001 + "' and (Year(HJ3003) >= '" + hj1001 + "'or HJ3003 is null)))) AS HZ202," +
 
@@ -389,8 +392,8 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ3DataSetTableAdapters
                                  "(select sum(IIF(HJ3011 is null ,null,CDbl((HJ3011)))) from ViewHJ3 ," + CodeTableName + commandStr +
                           " and HCG01 = '4') AS HZ239" +
 
-                          " FROM ViewHJ3," + CodeTableName + commandStr +
-                          " GROUP BY HJ1001, "+CodeTableName+"."+CodeTableField1+","+CodeTableField2;
+                          " FROM ViewHJ3," + CodeTableName + ", " + CodeTableName + " AS HZOUT" + commandStr +
+                          " GROUP BY HJ1001, "+CodeTableName+"."+CodeTableField1+","+CodeTableName+"."+CodeTableField2+",HZOUT."+CodeTableField1;
             }
             this.CommandCollection[0].CommandText = commandStr;
             this.Adapter.SelectCommand = this.CommandCollection[0];
