@@ -5,6 +5,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ3DataSetTableAdapters {
         ///</summary>
         public void 省SummaryData1(string WhereClause, string HZ001, int i) {
             this.Connection.Open();
+            try {
             HZ001 = (HZ001 ?? "").Replace("'", "''");
             switch (i) {
                 case 2:
@@ -33,11 +34,14 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ3DataSetTableAdapters {
                 "HJ1001,HC101,left(HC71.hc701," + i + ") as HZ002,HC71.HC702 as HZ003 from ViewHJ3,HC71" + WhereClause + " ) GROUP BY HJ1001, left(HC101,2),HZ002,HZ003)";
             this.Adapter.SelectCommand.CommandText = sSql;
             this.Adapter.SelectCommand.ExecuteNonQuery();
-            this.Connection.Close();
+            } finally {
+                this.Connection.Close();
+            }
         }
 
         public void 省SummaryData2(string WhereClause, int HJ1001, string HZ001, int i) {
             this.Connection.Open();
+            try {
             HZ001 = (HZ001 ?? "").Replace("'", "''");
             string strField = GetField(HJ1001);
             switch (i) {
@@ -61,7 +65,9 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ3DataSetTableAdapters {
                    " union SELECT HJ1001,left(HC101,2)+\'0000\' as HC101, \'" + HZ001 + "\' AS HZ001, left(HC71.hc701," + i + ") as HZ002,HC71.hc702 AS HZ003," + strField + " FROM  ViewHJ3,HC71 " + WhereClause + " GROUP BY HJ1001, left(HC101,2),left(HC71.hc701," + i + "),HC71.hc702)";
             this.Adapter.SelectCommand.CommandText = sSql;
             this.Adapter.SelectCommand.ExecuteNonQuery();
-            this.Connection.Close();
+            } finally {
+                this.Connection.Close();
+            }
         }
 
         /// <summary>
@@ -69,6 +75,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ3DataSetTableAdapters {
         ///</summary>
         public void 市SummaryData1(string WhereClause, string HZ001, int i) {
             this.Connection.Open();
+            try {
             HZ001 = (HZ001 ?? "").Replace("'", "''");
             switch (i) {
                 case 2:
@@ -95,11 +102,14 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ3DataSetTableAdapters {
                  "HJ1001,HC101,left(HC71.hc701," + i + ") as HZ002,HC71.HC702 as HZ003 from ViewHJ3,HC71" + WhereClause + " ) GROUP BY HJ1001, left(HC101,4),HZ002,HZ003)";
             this.Adapter.SelectCommand.CommandText = sSql;
             this.Adapter.SelectCommand.ExecuteNonQuery();
-            this.Connection.Close();
+            } finally {
+                this.Connection.Close();
+            }
         }
 
         public void 市SummaryData2(string WhereClause, int HJ1001, string HZ001, int i) {
             this.Connection.Open();
+            try {
             HZ001 = (HZ001 ?? "").Replace("'", "''");
             string strField = GetField(HJ1001);
             switch (i) {
@@ -122,13 +132,16 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ3DataSetTableAdapters {
                    "union SELECT HJ1001,left(HC101,4)+\'00\' as HC101, \'" + HZ001 + "\' AS HZ001, left(HC71.hc701," + i + ") as HZ002,HC71.hc702 AS HZ003," + strField + " FROM  ViewHJ3,HC71 " + WhereClause + " GROUP BY HJ1001, left(HC101,4),left(HC71.hc701," + i + "),HC71.hc702)";
             this.Adapter.SelectCommand.CommandText = sSql;
             this.Adapter.SelectCommand.ExecuteNonQuery();
-            this.Connection.Close();
+            } finally {
+                this.Connection.Close();
+            }
         }
         /// <summary>
         ///Performs an UPDATE, INSERT, or DELETE statement.
         ///</summary>
         public void 辖区SummaryData1(string WhereClause, string HZ001, int i) {
             this.Connection.Open();
+            try {
             HZ001 = (HZ001 ?? "").Replace("'", "''");
             switch (i) {
                 case 2:
@@ -154,11 +167,14 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ3DataSetTableAdapters {
                 " And mid(HC101,5,1) in (\'0\',\'1\') and left(HC101,2) not in (\'11\',\'12\',\'31\',\'50\')  and mid(HC101,3,2)<\'21\') GROUP BY HJ1001, left(HC101,4),HZ002,HZ003) ";
             this.Adapter.SelectCommand.CommandText = sSql;
             this.Adapter.SelectCommand.ExecuteNonQuery();
-            this.Connection.Close();
+            } finally {
+                this.Connection.Close();
+            }
         }
 
         public void 辖区SummaryData2(string WhereClause, int HJ1001, string HZ001, int i) {
             this.Connection.Open();
+            try {
             HZ001 = (HZ001 ?? "").Replace("'", "''");
             string strField = GetField(HJ1001);
             switch (i) {
@@ -180,7 +196,9 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ3DataSetTableAdapters {
                    "union SELECT HJ1001,left(HC101,4)+\'01\' as HC101, \'" + HZ001 + "\' AS HZ001, left(HC71.hc701," + i + ") as HZ002,HC71.hc702 AS HZ003, " + strField + " FROM  ViewHJ3,HC71 " + WhereClause + " And mid(HC101,5,1) in (\'0\',\'1\') and left(HC101,2) not in (\'11\',\'12\',\'31\',\'50\')  and mid(HC101,3,2)<\'21\' GROUP BY HJ1001, left(HC101,4),left(HC71.hc701," + i + "),HC71.hc702)";
             this.Adapter.SelectCommand.CommandText = sSql;
             this.Adapter.SelectCommand.ExecuteNonQuery();
-            this.Connection.Close();
+            } finally {
+                this.Connection.Close();
+            }
         }
 
         /// <summary>
@@ -188,6 +206,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ3DataSetTableAdapters {
         ///</summary>
         public void 县区SummaryData1(string WhereClause, string HZ001, int i) {
             this.Connection.Open();
+            try {
             HZ001 = (HZ001 ?? "").Replace("'", "''");
             switch (i) {
                 case 2:
@@ -209,11 +228,14 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ3DataSetTableAdapters {
                 ")  GROUP BY HJ1001, HC101,HZ002,HZ003";
             this.Adapter.SelectCommand.CommandText = sSql;
             this.Adapter.SelectCommand.ExecuteNonQuery();
-            this.Connection.Close();
+            } finally {
+                this.Connection.Close();
+            }
         }
 
         public void 县区SummaryData2(string WhereClause, int HJ1001, string HZ001, int i) {
             this.Connection.Open();
+            try {
             HZ001 = (HZ001 ?? "").Replace("'", "''");
             string strField = GetField(HJ1001);
             switch (i) {
@@ -233,11 +255,14 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ3DataSetTableAdapters {
             string sSql = "insert into HZ2 SELECT HJ1001, HC101, \'" + HZ001 + "\' AS HZ001, left(HC71.hc701," + i + ") as HZ002,HC71.hc702 AS HZ003," + strField + " FROM  ViewHJ3,HC71 " + WhereClause + " GROUP BY HJ1001, HC101,left(HC71.hc701," + i + "),HC71.HC702";
             this.Adapter.SelectCommand.CommandText = sSql;
             this.Adapter.SelectCommand.ExecuteNonQuery();
-            this.Connection.Close();
+            } finally {
+                this.Connection.Close();
+            }
         }
 
         public void 省SummaryData1(string WhereClause, string HZ001, string CodeTableName, string CodeTableField1, string CodeTableField2) {
             this.Connection.Open();
+            try {
             string sSql;
             if (HZ001 == "5") {
                 int n = 2;
@@ -295,7 +320,9 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ3DataSetTableAdapters {
                 this.Adapter.SelectCommand.CommandText = sSql;
                 this.Adapter.SelectCommand.ExecuteNonQuery();
             }
-            this.Connection.Close();
+            } finally {
+                this.Connection.Close();
+            }
         }
     }
 }
