@@ -90,7 +90,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ3DataSetTableAdapters
             }
             else
             {
-                sqlstring = "SELECT DISTINCT HJ1001, HJ1002, HC101, HJ3001, HCG01, HJ3002, HJ3003, Round(HJ3.HJ3004,2) as HJ3004, Round(HJ3.HJ3005,2) as HJ3005, Round(HJ3.HJ3006,2) as HJ3006, Round(HJ3.HJ3007,2) as HJ3007, Round(HJ3.HJ3008,2) as HJ3008, Round(HJ3.HJ3009,2) as HJ3009, Round(HJ3.HJ3010,2) as HJ3010, HJ3011 from ViewHJ3 " + WhereClause;
+                sqlstring = "SELECT DISTINCT HJ1001, HJ1002, HC101, HJ3001, HCG01, HJ3002, HJ3003, Round(ViewHJ3.HJ3004,2) as HJ3004, Round(ViewHJ3.HJ3005,2) as HJ3005, Round(ViewHJ3.HJ3006,2) as HJ3006, Round(ViewHJ3.HJ3007,2) as HJ3007, Round(ViewHJ3.HJ3008,2) as HJ3008, Round(ViewHJ3.HJ3009,2) as HJ3009, Round(ViewHJ3.HJ3010,2) as HJ3010, HJ3011 from ViewHJ3 " + WhereClause;
             }
             this.CommandCollection[0].CommandText = sqlstring;
             this.Adapter.SelectCommand = this.CommandCollection[0];
@@ -169,7 +169,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ3DataSetTableAdapters
         {
             System.Data.DataTable dataTable = new System.Data.DataTable();
             string sqlstring;
-            sqlstring = "SELECT distinct HJ3.HJ1002 ,HJ.HJ1002 + '|'+ HJ.HJ1003 AS  HJ1003  FROM   HJ , HJ3 where HJ.HJ1001=HJ3.HJ1001 AND HJ.HJ1002=HJ3.HJ1002, HC71 " + WhereClause;
+            sqlstring = "SELECT distinct HJ3.HJ1002 ,HJ.HJ1002 + '|'+ HJ.HJ1003 AS  HJ1003  FROM   HJ , HJ3 where HJ.HJ1001=HJ3.HJ1001 AND HJ.HJ1002=HJ3.HJ1002 " + WhereClause;
             this.CommandCollection[0].CommandText = sqlstring;
             this.Adapter.SelectCommand = this.CommandCollection[0];
             if ((this.ClearBeforeFill == true))
@@ -199,7 +199,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ3DataSetTableAdapters
         {
             System.Data.DataTable dataTable = new System.Data.DataTable();
             string sqlstring;
-            sqlstring = "SELECT, HC71 " + WhereClause;
+            sqlstring = "SELECT " + WhereClause;
             this.CommandCollection[0].CommandText = sqlstring;
             this.Adapter.SelectCommand = this.CommandCollection[0];
             if ((this.ClearBeforeFill == true))
@@ -221,7 +221,16 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ3DataSetTableAdapters
             {
                 dataTable.Clear();
             }
-            int returnValue = this.Adapter.Fill(dataTable);
+            int returnValue;
+            Connection.Open();
+            try
+            {
+                returnValue = this.Adapter.SelectCommand.ExecuteNonQuery();
+            }
+            finally
+            {
+                Connection.Close();
+            }
             return returnValue;
         }
 
@@ -261,12 +270,18 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ3DataSetTableAdapters
         public void UpdateHZ2()
         {
             Connection.Open();
+            try
+            {
             string sqlstring;
             sqlstring = "UPDATE HZ2 INNER JOIN tempHZ2 ON (tempHZ2.HZ002=HZ2.HZ002) AND (tempHZ2.HZ001=HZ2.HZ001) AND (tempHZ2.HC101=HZ2.HC101) AND (tempHZ2.HJ1001=HZ2.HJ1001) SET HZ2.HZ201 = tempHZ2.HZ201";
             this.CommandCollection[0].CommandText = sqlstring;
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.ExecuteNonQuery();
-            Connection.Close();
+            }
+            finally
+            {
+                Connection.Close();
+            }
         }
 
         private string GetField(int HJ1001)
@@ -279,6 +294,8 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ3DataSetTableAdapters
         public void 省SummaryData1(string WhereClause, string HZ001, string HZ002, string HZ003)
         {
             Connection.Open();
+            try
+            {
             string sqlstring;
             sqlstring = "INSERT INTO tempHZ2 SELECT * FROM (SELECT HJ1001, HC101, '" + HZ001 + "' AS HZ001, '" + HZ002 + "' AS HZ002, '" + HZ003 + "' AS HZ003, count(HJ1002) AS HZ201 FROM (SELECT distinct(HJ1002),HJ1001,HC101 from ViewHJ3 " + WhereClause + ")  GROUP BY HJ1001, HC101 union SELECT HJ1001, left(HC101,4)+'01' as HC101, '" + HZ001 + "' AS HZ001, '" + HZ002 + "' AS HZ002, '" + HZ003 + "' AS HZ003, count(HJ1002) AS HZ201 FROM (SELECT distinct(HJ1002),HJ1001,HC101 from ViewHJ3 " + WhereClause + " And mid(HC101,5,1) in ('0','1') and left(HC101,2) not in ('11','12','31','50') and mid(HC101,3,2)<'21')  GROUP BY HJ1001, left(HC101,4))";
             this.Adapter.SelectCommand.CommandText = sqlstring;
@@ -287,12 +304,18 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ3DataSetTableAdapters
 
             this.Adapter.SelectCommand.CommandText = sqlstring;
             this.Adapter.SelectCommand.ExecuteNonQuery();
-            Connection.Close();
+            }
+            finally
+            {
+                Connection.Close();
+            }
         }
 
         public void 市SummaryData1(string WhereClause, string HZ001, string HZ002, string HZ003)
         {
             Connection.Open();
+            try
+            {
             string sqlstring;
             sqlstring = "INSERT INTO tempHZ2 SELECT * FROM (SELECT HJ1001, HC101, '" + HZ001 + "' AS HZ001, '" + HZ002 + "' AS HZ002, '" + HZ003 + "' AS HZ003, count(HJ1002) AS HZ201 FROM (SELECT distinct(HJ1002),HJ1001,HC101 from ViewHJ3 " +
                 WhereClause + ")  GROUP BY HJ1001, HC101 union SELECT HJ1001, left(HC101,4)+'01' as HC101, '" + HZ001 + "' AS HZ001, '" + HZ002 + "' AS HZ002, '" + HZ003 + "' AS HZ003, count(HJ1002) AS HZ201 FROM (SELECT distinct(HJ1002),HJ1001,HC101 from ViewHJ3 " + WhereClause +
@@ -302,29 +325,45 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ3DataSetTableAdapters
             sqlstring = "INSERT INTO tempHZ2 SELECT * FROM (SELECT HJ1001,left(HC101,4)+'00' as HC101, '" + HZ001 + "' AS HZ001, '" + HZ002 + "' AS HZ002, '" + HZ003 + "' AS HZ003, count(HJ1002) AS HZ201 FROM (SELECT distinct(HJ1002),HJ1001,HC101 from ViewHJ3 " + WhereClause + ")  GROUP BY HJ1001, left(HC101,4))";
             this.Adapter.SelectCommand.CommandText = sqlstring;
             this.Adapter.SelectCommand.ExecuteNonQuery();
-            Connection.Close();
+            }
+            finally
+            {
+                Connection.Close();
+            }
         }
 
         public void 辖区SummaryData1(string WhereClause, string HZ001, string HZ002, string HZ003)
         {
             Connection.Open();
+            try
+            {
             string sqlstring;
             sqlstring = "INSERT INTO tempHZ2 SELECT * FROM (SELECT HJ1001, HC101, '" + HZ001 + "' AS HZ001, '" + HZ002 + "' AS HZ002, '" + HZ003 + "' AS HZ003, count(HJ1002) AS HZ201 FROM (SELECT distinct(HJ1002),HJ1001,HC101 from ViewHJ3 " +
                 WhereClause + ")  GROUP BY HJ1001, HC101 union SELECT HJ1001, left(HC101,4)+'01' as HC101, '" + HZ001 + "' AS HZ001, '" + HZ002 + "' AS HZ002, '" + HZ003 + "' AS HZ003, count(HJ1002) AS HZ201 FROM (SELECT distinct(HJ1002),HJ1001,HC101 from ViewHJ3 " + WhereClause +
                 " And mid(HC101,5,1) in ('0','1') and left(HC101,2) not in ('11','12','31','50') and mid(HC101,3,2)<'21')  GROUP BY HJ1001, left(HC101,4))";
             this.Adapter.SelectCommand.CommandText = sqlstring;
             this.Adapter.SelectCommand.ExecuteNonQuery();
-            Connection.Close();
+            }
+            finally
+            {
+                Connection.Close();
+            }
         }
 
         public void 县区SummaryData1(string WhereClause, string HZ001, string HZ002, string HZ003)
         {
             Connection.Open();
+            try
+            {
             string sqlstring;
             sqlstring = "INSERT INTO tempHZ2 SELECT HJ1001, HC101, '" + HZ001 + "' AS HZ001, '" + HZ002 + "' AS HZ002, '" + HZ003 + "' AS HZ003, count(HJ1002) AS HZ201 FROM (SELECT distinct(HJ1002),HJ1001,HC101 from ViewHJ3 " + WhereClause + ")  GROUP BY HJ1001, HC101";
             this.Adapter.SelectCommand.CommandText = sqlstring;
             this.Adapter.SelectCommand.ExecuteNonQuery();
-            Connection.Close();
+            }
+            finally
+            {
+                Connection.Close();
+            }
         }
 
         public void 省SummaryData2(string WhereClause, int HJ1001, string HZ001, string HZ002, string HZ003)
@@ -333,6 +372,8 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ3DataSetTableAdapters
 
             Field = GetField(HJ1001);
             Connection.Open();
+            try
+            {
             string sqlstring;
             sqlstring = "INSERT INTO HZ2 select * from (SELECT HJ1001, HC101, '" + HZ001 + "' AS HZ001, '" + HZ002 + "' AS HZ002, '" + HZ003 + "' AS HZ003," + Field +
                 " FROM  ViewHJ3 " + WhereClause + " GROUP BY HJ1001, HC101  union SELECT HJ1001, left(HC101,4)+'01' as HC101, '" + HZ001 + "' AS HZ001, '" + HZ002 + "' AS HZ002, '" + HZ003 + "' AS HZ003," + Field +
@@ -344,7 +385,11 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ3DataSetTableAdapters
                 " FROM  ViewHJ3 " + WhereClause + " GROUP BY HJ1001, left(HC101,2))";
             this.Adapter.SelectCommand.CommandText = sqlstring;
             this.Adapter.SelectCommand.ExecuteNonQuery();
-            Connection.Close();
+            }
+            finally
+            {
+                Connection.Close();
+            }
         }
 
         public void 市SummaryData2(string WhereClause, int HJ1001, string HZ001, string HZ002, string HZ003)
@@ -354,6 +399,8 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ3DataSetTableAdapters
             Field = GetField(HJ1001);
 
             Connection.Open();
+            try
+            {
             string sqlstring;
             sqlstring = "INSERT INTO HZ2 select * from (SELECT HJ1001, HC101, '" + HZ001 + "' AS HZ001, '" + HZ002 + "' AS HZ002, '" + HZ003 + "' AS HZ003," + Field +
                 " FROM  ViewHJ3 " + WhereClause + " GROUP BY HJ1001, HC101  union SELECT HJ1001, left(HC101,4)+'01' as HC101, '" + HZ001 + "' AS HZ001, '" + HZ002 + "' AS HZ002, '" + HZ003 + "' AS HZ003," + Field +
@@ -364,7 +411,11 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ3DataSetTableAdapters
                 " FROM  ViewHJ3 " + WhereClause + " GROUP BY HJ1001, left(HC101,4)) ";
             this.Adapter.SelectCommand.CommandText = sqlstring;
             this.Adapter.SelectCommand.ExecuteNonQuery();
-            Connection.Close();
+            }
+            finally
+            {
+                Connection.Close();
+            }
         }
 
         public void 辖区SummaryData2(string WhereClause, int HJ1001, string HZ001, string HZ002, string HZ003)
@@ -374,13 +425,19 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ3DataSetTableAdapters
             Field = GetField(HJ1001);
 
             Connection.Open();
+            try
+            {
             string sqlstring;
             sqlstring = "INSERT INTO HZ2 select * from (SELECT HJ1001, HC101, '" + HZ001 + "' AS HZ001, '" + HZ002 + "' AS HZ002, '" + HZ003 + "' AS HZ003," + Field +
                 " FROM  ViewHJ3 " + WhereClause + " GROUP BY HJ1001, HC101  union SELECT HJ1001, left(HC101,4)+'01' as HC101, '" + HZ001 + "' AS HZ001, '" + HZ002 + "' AS HZ002, '" + HZ003 + "' AS HZ003," + Field +
                 " FROM  ViewHJ3 " + WhereClause + " And mid(HC101,5,1) in ('0','1') and left(HC101,2) not in ('11','12','31','50') and mid(HC101,3,2)<'21' GROUP BY HJ1001, left(HC101,4))";
             this.Adapter.SelectCommand.CommandText = sqlstring;
             this.Adapter.SelectCommand.ExecuteNonQuery();
-            Connection.Close();
+            }
+            finally
+            {
+                Connection.Close();
+            }
         }
 
         public void 县区SummaryData2(string WhereClause, int HJ1001, string HZ001, string HZ002, string HZ003)
@@ -389,11 +446,17 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ3DataSetTableAdapters
 
             Field = GetField(HJ1001);
             Connection.Open();
+            try
+            {
             string sqlstring;
             sqlstring = "INSERT INTO HZ2 SELECT HJ1001, HC101, '" + HZ001 + "' AS HZ001, '" + HZ002 + "' AS HZ002, '" + HZ003 + "' AS HZ003," + Field + " FROM  ViewHJ3 " + WhereClause + " GROUP BY HJ1001, HC101 ";
             this.Adapter.SelectCommand.CommandText = sqlstring;
             this.Adapter.SelectCommand.ExecuteNonQuery();
-            Connection.Close();
+            }
+            finally
+            {
+                Connection.Close();
+            }
         }
 	}
 }
