@@ -188,7 +188,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ5DataSetTableAdapters {
             return value == null ? null : value.Replace("'", "''");
         }
 
-        private string Getfield(string WhereClause, string HJ1001)
+        private string Getfield(string WhereClause, string HJ1001, string HZ414WhereClause)
         {
             HJ1001 = EscapeSqlLiteral(HJ1001);
             string field1 = "(select count(HJ1002) from HJ5 " + WhereClause + " and HC901 = '1' ) AS HZ401";
@@ -204,9 +204,9 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ5DataSetTableAdapters {
             string field11 = ",(select sum(IIF(HJ5014 is null ,null,CDbl(HJ5014))) from HJ5 " + WhereClause + " and HC901 = '3' ) AS HZ411";
             string field12 = ", (select sum(IIF(HJ5014 is null ,null,CDbl(HJ5014))) from HJ5 " + WhereClause + " and HC901 = '3'  and Year(HJ5012) = '" + HJ1001 + "') AS HZ412";
             string field13 = ",sum(HJ5016) AS HZ413";
-            string field14 = ", (SELECT sum(IIF(HJ1074 is null ,0,CDbl(HJ1074)))*0.0001  FROM ViewHJ1_1" + WhereClause + ") AS HZ414_1";
-            string field15 = ", (SELECT sum(IIF(HJ1_2033 is null ,0,CDbl(HJ1_2033)))*0.0001  FROM ViewHJ1_2 " + WhereClause + " and HCI01 <> '8'" + "and HJ1_21000 = '合计') AS HZ414_2";
-            string field16 = ",(SELECT sum(IIF(HZH2007 is null ,0,CDbl(HZH2007)))  FROM HZH2 " + WhereClause + ") AS HZ414_3";
+            string field14 = ", (SELECT sum(IIF(HJ1074 is null ,0,CDbl(HJ1074)))*0.0001  FROM ViewHJ1_1" + HZ414WhereClause + ") AS HZ414_1";
+            string field15 = ", (SELECT sum(IIF(HJ1_2033 is null ,0,CDbl(HJ1_2033)))*0.0001  FROM ViewHJ1_2 " + HZ414WhereClause + " and HCI01 <> '8'" + "and HJ1_21000 = '合计') AS HZ414_2";
+            string field16 = ",(SELECT sum(IIF(HZH2007 is null ,0,CDbl(HZH2007)))  FROM HZH2 " + HZ414WhereClause + ") AS HZ414_3";
             string field17 = ",sum(HJ5017) AS HZ415";
             string field18 = ", sum((HJ5018-HJ5019)*HJ5016/100) AS HZ417";
             string field19 = ", sum((HJ5020-HJ5021)*HJ5016/100) AS HZ419";
@@ -260,11 +260,17 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ5DataSetTableAdapters {
         public void UpdateHZ4()
         {
             this.Connection.Open();
+            try
+            {
             string sqlupdateHZ4 = @"UPDATE HZ4 INNER JOIN tempHZ4_2 ON (HZ4.HZ002=tempHZ4_2.HZ002) AND (HZ4.HZ001=tempHZ4_2.HZ001) AND (HZ4.HC101=tempHZ4_2.HC101) AND (HZ4.HJ1001=tempHZ4_2.HJ1001) SET HZ4.HZ414 = tempHZ4_2.HZ414";
             this.CommandCollection[0].CommandText = sqlupdateHZ4;
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.ExecuteNonQuery();
-            this.Connection.Close();
+            }
+            finally
+            {
+                this.Connection.Close();
+            }
         }
 
         public void 省SummaryData(string WhereClause, int HJ1001, string HZ001, string HZ002, string HZ003)
@@ -274,6 +280,8 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ5DataSetTableAdapters {
             HZ003 = EscapeSqlLiteral(HZ003);
             string field = this.GetField(HJ1001);
             this.Connection.Open();
+            try
+            {
             string sql = @"INSERT INTO HZ4 select * from (SELECT HJ1001, HC101, '" + HZ001 + "' AS HZ001, '" + HZ002 + "' AS HZ002, '" + HZ003 + "' AS HZ003," + field + " FROM  HJ5 " + WhereClause + " GROUP BY HJ1001, HC101 " +
                 @" union SELECT HJ1001, left(HC101,4)+'01' as HC101, '" + HZ001 + "' AS HZ001, '" + HZ002 + "' AS HZ002, '" + HZ003 + "' AS HZ003," + field + " FROM  HJ5 " + WhereClause + @" And mid(HC101,5,1) in ('0','1') and left(HC101,2) not in ('11','12','31','50') and mid(HC101,3,2)<'21' GROUP BY HJ1001, left(HC101,4))";
             this.Adapter.SelectCommand.CommandText = sql;
@@ -283,7 +291,11 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ5DataSetTableAdapters {
                 @" union SELECT HJ1001, left(HC101,2)+'0000' as HC101, '" + HZ001 + "' AS HZ001, '" + HZ002 + "' AS HZ002, '" + HZ003 + "' AS HZ003," + field + " FROM  HJ5 " + WhereClause + " GROUP BY HJ1001, left(HC101,2))";
             this.Adapter.SelectCommand.CommandText = sql;
             this.Adapter.SelectCommand.ExecuteNonQuery();
-            this.Connection.Close();
+            }
+            finally
+            {
+                this.Connection.Close();
+            }
         }
     }
 }
