@@ -7,6 +7,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ5DataSetTableAdapters {
                 string CodeTalbe = "";
                 CodeTalbe = WhereClause1 + " And ViewHJ1_1." + CodeTableField1 + "=" + CodeTableName + "." + CodeTableField1 + "";
                 this.Connection.Open();
+                try {
                 cmdtext = "insert into tempHZ4_1 SELECT HJ1001,HC101,'" + EscapeSqlText(HZ001) + "' AS HZ001," + CodeTableName + "." + CodeTableField1 + " AS HZ002," + CodeTableField2 + " AS HZ003,sum(IIF(HJ1074 is null ,0,CDbl(HJ1074)))*0.0001 as HZ414 "
                      + " FROM ViewHJ1_1, " + CodeTableName + CodeTalbe
                      + " group by HJ1001,HC101," + CodeTableName + "." + CodeTableField1 + "," + CodeTableField2 + "";
@@ -20,7 +21,9 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ5DataSetTableAdapters {
                 this.CommandCollection[0].CommandText = cmdtext;
                 this.Adapter.SelectCommand = this.CommandCollection[0];
                 this.Adapter.SelectCommand.ExecuteNonQuery();
-                this.Connection.Close();
+                } finally {
+                    this.Connection.Close();
+                }
             }
             
         }
@@ -30,7 +33,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ5DataSetTableAdapters {
                          + ",sum(HZ413) as HZ413,IIF(HZ414_1 is null ,0,HZ414_1)+IIF(HZ414_2 is null,0,HZ414_2)+IIF(HZ414_3 is null,0,HZ414_3) as HZ414,sum(HZ415) as HZ415,sum(HZ417) as HZ417,sum(HZ419) as HZ419,sum(HZ420) as HZ420"
                          + ",sum(HZ421) as HZ421,sum(HZ422) as HZ422,sum(HZ423) as HZ423,sum(HZ424) as HZ424,sum(HZ425) as HZ425,sum(HZ426) as HZ426,sum(HZ427)as HZ427"
                          + " from (SELECT  HJ1001,'" + EscapeSqlText(hc101) + "' AS HC101" + ",'" + EscapeSqlText(HZ001) + "' AS HZ001" + ",'" + EscapeSqlText(HZ002) + "' AS HZ002" + ",'" + EscapeSqlText(HZ003) + "' AS HZ003,"
-                         + Getfield(WhereClause,HJ1001)
+                         + Getfield(WhereClause,HJ1001,WhereClause)
                          + "FROM HJ5 " + WhereClause
                          + " GROUP BY HJ1001,HJ1002) GROUP BY HJ1001,HC101,HZ001,HZ002,HZ003,HZ401,HZ402,HZ403,HZ404,HZ405,HZ406,HZ407,HZ408,HZ409,HZ410,HZ411,HZ412,HZ414_1,HZ414_2,HZ414_3 ";
             this.CommandCollection[0].CommandText = cmdtext;
@@ -47,7 +50,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ5DataSetTableAdapters {
 
             string cmdtext="select HJ1001,HC101,HZ001,HZ002,HZ003,HZ401,HZ402,HZ403,HZ404,HZ405,HZ406,HZ407,HZ408,HZ409,HZ410,HZ411,HZ412,"
                          + "sum(HZ413) as HZ413,IIF(HZ414_1 is null ,0,HZ414_1)+IIF(HZ414_2 is null,0,HZ414_2)+IIF(HZ414_3 is null,0,HZ414_3)as HZ414,sum(HZ415) as HZ415,sum(HZ417) as HZ417,sum(HZ419) as HZ419,sum(HZ420) as HZ420,sum(HZ421) as HZ421,"
-                         + "sum(HZ422) as HZ422,sum(HZ423) as HZ423,sum(HZ424) as HZ424,sum(HZ425) as HZ425,sum(HZ426) as HZ426,sum(HZ427)as HZ427 from (SELECT HJ1001,'" + EscapeSqlText(hc101) + "' AS HC101,'" + EscapeSqlText(HZ001) + "' AS HZ001,left(HC71.hc701," + i + ") AS HZ002,HZ002 AS HZ003," + Getfield(WhereClause,HJ1001) + "FROM HJ5, HC71 "
+                         + "sum(HZ422) as HZ422,sum(HZ423) as HZ423,sum(HZ424) as HZ424,sum(HZ425) as HZ425,sum(HZ426) as HZ426,sum(HZ427)as HZ427 from (SELECT HJ1001,'" + EscapeSqlText(hc101) + "' AS HC101,'" + EscapeSqlText(HZ001) + "' AS HZ001,left(HC71.hc701," + i + ") AS HZ002,HZ002 AS HZ003," + Getfield(WhereClause + " And left(HJ5.HC701," + i + ")=left(HC71.HC701," + i + ")",HJ1001,WhereClause) + "FROM HJ5, HC71 "
                          + WhereClause + " And left(HJ5.HC701," + i + ")=left(HC71.HC701," + i +") "
                          + " GROUP BY HJ1001,HJ1002,left(HC71.hc701,"+i+")) GROUP BY HJ1001,HC101,HZ001,HZ002,HZ003,HZ401,HZ402,HZ403,HZ404,HZ405,HZ406,HZ407,HZ408,HZ409,HZ410,HZ411,HZ412,HZ414_1,HZ414_2,HZ414_3 ";
             this.CommandCollection[0].CommandText = cmdtext;
@@ -66,7 +69,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ5DataSetTableAdapters {
             CodeTalbe = WhereClause + " And HJ5." + CodeTableField1 + "=" + CodeTableName + "." + CodeTableField1 + "";
             cmdtext="select HJ1001,HC101,HZ001,HZ002,HZ003,HZ401,HZ402,HZ403,HZ404,HZ405,HZ406,HZ407,HZ408,HZ409,HZ410,HZ411,HZ412,"
                       + "sum(HZ413) as HZ413,IIF(HZ414_1 is null ,0,HZ414_1)+IIF(HZ414_2 is null,0,HZ414_2)+IIF(HZ414_3 is null,0,HZ414_3)as HZ414,sum(HZ415) as HZ415,sum(HZ417) as HZ417,sum(HZ419) as HZ419,sum(HZ420) as HZ420,sum(HZ421) as HZ421,"
-                      + "sum(HZ422) as HZ422,sum(HZ423) as HZ423,sum(HZ424) as HZ424,sum(HZ425) as HZ425,sum(HZ426) as HZ426,sum(HZ427)as HZ427 from (SELECT HJ1001,'" + EscapeSqlText(hc101) + "' AS HC101,'" + EscapeSqlText(HZ001) + "' AS HZ001," + CodeTableName + "." + CodeTableField1 + " AS HZ002," + CodeTableField2 + " AS HZ003, " + Getfield(WhereClause,HJ1001) + " FROM HJ5, " + CodeTableName +
+                      + "sum(HZ422) as HZ422,sum(HZ423) as HZ423,sum(HZ424) as HZ424,sum(HZ425) as HZ425,sum(HZ426) as HZ426,sum(HZ427)as HZ427 from (SELECT HJ1001,'" + EscapeSqlText(hc101) + "' AS HC101,'" + EscapeSqlText(HZ001) + "' AS HZ001," + CodeTableName + "." + CodeTableField1 + " AS HZ002," + CodeTableField2 + " AS HZ003, " + Getfield(CodeTalbe,HJ1001,WhereClause) + " FROM HJ5, " + CodeTableName +
                          CodeTalbe +
                          " GROUP BY HJ1001,HJ1002," + CodeTableName + "." + CodeTableField1 + "," + CodeTableField2 + ") GROUP BY HJ1001,HC101,HZ001,HZ002,HZ003,HZ401,HZ402,HZ403,HZ404,HZ405,HZ406,HZ407,HZ408,HZ409,HZ410,HZ411,HZ412,HZ414_1,HZ414_2,HZ414_3 ";
             this.CommandCollection[0].CommandText = cmdtext;
