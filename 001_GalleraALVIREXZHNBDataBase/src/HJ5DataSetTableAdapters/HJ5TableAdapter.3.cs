@@ -10,6 +10,8 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ5DataSetTableAdapters
         {
             HZ001 = EscapeSqlLiteral(HZ001);
             this.Connection.Open();
+            try
+            {
             string commandtext;
             string tempstr;
             tempstr = GetField(HJ1001);
@@ -54,7 +56,11 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ5DataSetTableAdapters
             CommandCollection[0].CommandText = commandtext;
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.ExecuteNonQuery();
-            this.Connection.Close();
+            }
+            finally
+            {
+                this.Connection.Close();
+            }
         }
 
         public void 县区SummaryData(string WhereClause, int HJ1001, string HZ001, string HZ002, string HZ003)
@@ -66,12 +72,18 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ5DataSetTableAdapters
             string tempstr;
             tempstr = GetField(HJ1001);
             this.Connection.Open();
+            try
+            {
             commandtext = @"INSERT INTO HZ4 SELECT HJ1001, HC101, '" + HZ001 + "' AS HZ001, '" + HZ002 + "' AS HZ002, '" + HZ003 + "' AS HZ003," + tempstr +
                 @" FROM  HJ5 " + WhereClause +
             " GROUP BY HJ1001, HC101 ";
             this.Adapter.SelectCommand.CommandText = commandtext;
             this.Adapter.SelectCommand.ExecuteNonQuery();
-            this.Connection.Close();
+            }
+            finally
+            {
+                this.Connection.Close();
+            }
         }
 
         public void 市SummaryData(string WhereClause, int HJ1001, string HZ001, string HZ002, string HZ003)
@@ -83,6 +95,8 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ5DataSetTableAdapters
             string tempstr;
             tempstr = GetField(HJ1001);
             this.Connection.Open();
+            try
+            {
             commandtext = @"INSERT INTO HZ4 select * from (SELECT HJ1001, HC101, '" + HZ001 + "' AS HZ001, '" + HZ002 + "' AS HZ002, '" + HZ003 + "' AS HZ003," + tempstr +
                 @" FROM  HJ5 " + WhereClause +
             " GROUP BY HJ1001, HC101  union SELECT HJ1001, left(HC101,4)+'01' as HC101, '" + HZ001 + "' AS HZ001, '" + HZ002 + "' AS HZ002, '" + HZ003 + "' AS HZ003," + tempstr +
@@ -96,7 +110,11 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ5DataSetTableAdapters
             " GROUP BY HJ1001, left(HC101,4)) ";
             this.Adapter.SelectCommand.CommandText = commandtext;
             this.Adapter.SelectCommand.ExecuteNonQuery();
-            this.Connection.Close();
+            }
+            finally
+            {
+                this.Connection.Close();
+            }
         }
 
         public void 辖区SummaryData(string WhereClause, int HJ1001, string HZ001, string HZ002, string HZ003)
@@ -108,6 +126,8 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ5DataSetTableAdapters
             string tempstr;
             tempstr = GetField(HJ1001);
             this.Connection.Open();
+            try
+            {
             commandtext = @"INSERT INTO HZ4 select * from (SELECT HJ1001, HC101, '" + HZ001 + "' AS HZ001, '" + HZ002 + "' AS HZ002, '" + HZ003 + "' AS HZ003," + tempstr +
                 @" FROM  HJ5 " + WhereClause +
             " GROUP BY HJ1001, HC101  union SELECT HJ1001, left(HC101,4)+'01' as HC101, '" + HZ001 + "' AS HZ001, '" + HZ002 + "' AS HZ002, '" + HZ003 + "' AS HZ003," + tempstr +
@@ -116,7 +136,11 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ5DataSetTableAdapters
 
             this.Adapter.SelectCommand.CommandText = commandtext;
             this.Adapter.SelectCommand.ExecuteNonQuery();
-            this.Connection.Close();
+            }
+            finally
+            {
+                this.Connection.Close();
+            }
         }
 
         public void 省SummaryDataHZ414(string WhereClause, string HZ001, string HZ002, string HZ003)
@@ -125,6 +149,8 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ5DataSetTableAdapters
             HZ002 = EscapeSqlLiteral(HZ002);
             HZ003 = EscapeSqlLiteral(HZ003);
             Connection.Open();
+            try
+            {
             string commandtext;
             commandtext = @"insert into tempHZ4_1 select * from (SELECT HJ1001,HC101,'"
                 + HZ001 +
@@ -243,7 +269,11 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ5DataSetTableAdapters
             CommandCollection[0].CommandText = commandtext;
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.ExecuteNonQuery();
-            Connection.Close();
+            }
+            finally
+            {
+                Connection.Close();
+            }
         }
 
         public void 市SummaryDataHZ414(string WhereClause, string HZ001, string HZ002, string HZ003)
@@ -252,6 +282,8 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ5DataSetTableAdapters
             HZ002 = EscapeSqlLiteral(HZ002);
             HZ003 = EscapeSqlLiteral(HZ003);
             Connection.Open();
+            try
+            {
             string commandtext;
             commandtext = @"insert into tempHZ4_1 select * from (SELECT HJ1001,HC101,'"
                 + HZ001 +
@@ -343,7 +375,11 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ5DataSetTableAdapters
             CommandCollection[0].CommandText = commandtext;
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.ExecuteNonQuery();
-            Connection.Close();
+            }
+            finally
+            {
+                Connection.Close();
+            }
         }
 
         public void 辖区SummaryDataHZ414(string WhereClause, string HZ001, string HZ002, string HZ003)
@@ -352,6 +388,8 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ5DataSetTableAdapters
             HZ002 = EscapeSqlLiteral(HZ002);
             HZ003 = EscapeSqlLiteral(HZ003);
             Connection.Open();
+            try
+            {
             string commandtext;
             commandtext = @"insert into tempHZ4_1 select * from (SELECT HJ1001,HC101,'"
                 + HZ001 +
@@ -416,7 +454,11 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ5DataSetTableAdapters
             CommandCollection[0].CommandText = commandtext;
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.ExecuteNonQuery();
-            Connection.Close();
+            }
+            finally
+            {
+                Connection.Close();
+            }
         }
 
         public void 县区SummaryDataHZ414(string WhereClause, string HZ001, string HZ002, string HZ003)
@@ -425,6 +467,8 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ5DataSetTableAdapters
             HZ002 = EscapeSqlLiteral(HZ002);
             HZ003 = EscapeSqlLiteral(HZ003);
             Connection.Open();
+            try
+            {
             string commandtext;
             commandtext = @"insert into tempHZ4_1 SELECT HJ1001,HC101,'"
                 + HZ001 +
@@ -462,7 +506,11 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ5DataSetTableAdapters
             CommandCollection[0].CommandText = commandtext;
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.ExecuteNonQuery();
-            Connection.Close();
+            }
+            finally
+            {
+                Connection.Close();
+            }
         }
     }
 }
