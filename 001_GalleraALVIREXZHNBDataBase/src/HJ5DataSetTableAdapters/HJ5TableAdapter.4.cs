@@ -7,6 +7,8 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ5DataSetTableAdapters
 			string sqlField = GetField(HJ1001);
 			WhereClause = WhereClause + " And HJ5." + CodeTableField1 + "=" + CodeTableName + "." + CodeTableField1;
 			Connection.Open();
+			try
+			{
 			//HZ002：区域代码,HZ003：区域名称
 			string sqlCmd_1 = "INSERT INTO HZ4 select * from (SELECT HJ1001, HC101, '" + HZ001 + "' AS HZ001, " + CodeTableName + "." + CodeTableField1 + " AS HZ002," + CodeTableField2 + " AS HZ003,"
 			+ sqlField + " FROM  HJ5, " + CodeTableName + WhereClause + " GROUP BY HJ1001, HC101," + CodeTableName + "." + CodeTableField1 + "," + CodeTableField2
@@ -16,7 +18,11 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ5DataSetTableAdapters
 			+ ")";
 			this.Adapter.SelectCommand.CommandText = sqlCmd_1;
 			this.Adapter.SelectCommand.ExecuteNonQuery();
-			Connection.Close();
+			}
+			finally
+			{
+				Connection.Close();
+			}
 		}
 
 		public void 辖区SummaryDataHZ414(string WhereClause1, string HZ001, string CodeTableName, string CodeTableField1, string CodeTableField2)
@@ -28,6 +34,8 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ5DataSetTableAdapters
                 string sqlWhereClause = string.Empty;
                 sqlWhereClause = WhereClause1 + " And ViewHJ1_1." + CodeTableField1 + "=" + CodeTableName + "." + CodeTableField1;
                 Connection.Open();
+                try
+                {
                 //以区域代码为维度
                 string sqlCmd1 = "insert into tempHZ4_1 select * from (SELECT HJ1001,HC101,'" + HZ001 + "' AS HZ001," + CodeTableName + "." + CodeTableField1 + " AS HZ002," + CodeTableField2 + " AS HZ003,"
                          + "sum(IIF(HJ1074 is null ,0,CDbl(HJ1074)))*0.0001 as HZ414 " +
@@ -62,7 +70,11 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ5DataSetTableAdapters
                 this.Adapter.SelectCommand = CommandCollection[0];
                 this.Adapter.SelectCommand.ExecuteNonQuery();
 
-                Connection.Close();
+                }
+                finally
+                {
+                    Connection.Close();
+                }
             }
 		}
 
@@ -71,6 +83,8 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ5DataSetTableAdapters
 			string sqlField = GetField(HJ1001);
 			WhereClause = WhereClause + " And HJ5." + CodeTableField1 + "=" + CodeTableName + "." + CodeTableField1;
 			Connection.Open();
+			try
+			{
 			/*
 			HZ002：区域代码
 			HZ003：区域名称
@@ -93,7 +107,11 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ5DataSetTableAdapters
 			+ sqlField + " FROM  HJ5, " + CodeTableName + WhereClause + " GROUP BY HJ1001, left(HC101,2)," + CodeTableName + "." + CodeTableField1 + "," + CodeTableField2 + ")";
 			this.Adapter.SelectCommand.CommandText = sqlCmd_2;
 			this.Adapter.SelectCommand.ExecuteNonQuery();
-			Connection.Close();
+			}
+			finally
+			{
+				Connection.Close();
+			}
 		}
 
 		public void 省SummaryDataHZ414(string WhereClause1, string HZ001, string CodeTableName, string CodeTableField1, string CodeTableField2)
@@ -126,6 +144,8 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ5DataSetTableAdapters
                         "sum(IIF(HJ1074 is null ,0,CDbl(HJ1074)))*0.0001 as HZ414 " +
                         " FROM ViewHJ1_1, " + CodeTableName + sqlWhereClause +
                         " group by HJ1001,left(HC101,2)," + CodeTableName + "." + CodeTableField1 + "," + CodeTableField2 + ")";
+                try
+                {
                 CommandCollection[0].CommandText = sqlCmd1;
                 this.Adapter.SelectCommand = CommandCollection[0];
                 this.Adapter.SelectCommand.ExecuteNonQuery();
@@ -157,7 +177,11 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ5DataSetTableAdapters
                 this.Adapter.SelectCommand = CommandCollection[0];
                 this.Adapter.SelectCommand.ExecuteNonQuery();
 
-                Connection.Close();
+                }
+                finally
+                {
+                    Connection.Close();
+                }
             }
 		}
 
@@ -166,6 +190,8 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ5DataSetTableAdapters
 			string sqlField = GetField(HJ1001);
 			WhereClause = WhereClause + " And HJ5." + CodeTableField1 + "=" + CodeTableName + "." + CodeTableField1;
 			Connection.Open();
+			try
+			{
 			//HZ002：区域代码,HZ003：区域名称,汇总到 左4位 乡镇
 			string sqlCmd_1 = "INSERT INTO HZ4 select * from (SELECT HJ1001, HC101, '" + HZ001 + "' AS HZ001, " + CodeTableName + "." + CodeTableField1 + " AS HZ002," + CodeTableField2 + " AS HZ003,"
 			+ sqlField + " FROM  HJ5, " + CodeTableName + WhereClause + " GROUP BY HJ1001, HC101," + CodeTableName + "." + CodeTableField1 + "," + CodeTableField2
@@ -181,7 +207,11 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ5DataSetTableAdapters
 			+ sqlField + " FROM  HJ5, " + CodeTableName + WhereClause + " GROUP BY HJ1001, left(HC101,4)," + CodeTableName + "." + CodeTableField1 + "," + CodeTableField2 + ")";
 			this.Adapter.SelectCommand.CommandText = sqlCmd_2;
 			this.Adapter.SelectCommand.ExecuteNonQuery();
-			Connection.Close();
+			}
+			finally
+			{
+				Connection.Close();
+			}
 		}
 
 		public void 市SummaryDataHZ414(string WhereClause1, string HZ001, string CodeTableName, string CodeTableField1, string CodeTableField2)
@@ -193,6 +223,8 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ5DataSetTableAdapters
                 string sqlWhereClause = string.Empty;
                 sqlWhereClause = WhereClause1 + " And ViewHJ1_1." + CodeTableField1 + "=" + CodeTableName + "." + CodeTableField1;
                 Connection.Open();
+                try
+                {
                 //以区域代码为维度
                 string sqlCmd1 = "insert into tempHZ4_1 select * from (SELECT HJ1001,HC101,'" + HZ001 + "' AS HZ001," + CodeTableName + "." + CodeTableField1 + " AS HZ002," + CodeTableField2 + " AS HZ003,"
                          + "sum(IIF(HJ1074 is null ,0,CDbl(HJ1074)))*0.0001 as HZ414 " +
@@ -234,7 +266,11 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ5DataSetTableAdapters
                 this.Adapter.SelectCommand = CommandCollection[0];
                 this.Adapter.SelectCommand.ExecuteNonQuery();
 
-                Connection.Close();
+                }
+                finally
+                {
+                    Connection.Close();
+                }
             }
 		}
 
@@ -243,13 +279,19 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ5DataSetTableAdapters
 			string sqlField = GetField(HJ1001);
 			WhereClause = WhereClause + " And HJ5." + CodeTableField1 + "=" + CodeTableName + "." + CodeTableField1;
 			Connection.Open();
+			try
+			{
 			//HJ1010 年度 HC501表名缩写 HC504区域代码 HC505区域名称
 			//HZ002：区域代码,HZ003：区域名称
 			string sqlCmd_1 = "INSERT INTO HZ4 SELECT HJ1001, HC101, '" + HZ001 + "' AS HZ001, " + CodeTableName + "." + CodeTableField1 + " AS HZ002," + CodeTableField2 + " AS HZ003,"
 			+ sqlField + " FROM  HJ5, " + CodeTableName + WhereClause + " GROUP BY HJ1001, HC101," + CodeTableName + "." + CodeTableField1 + "," + CodeTableField2;
 			this.Adapter.SelectCommand.CommandText = sqlCmd_1;
 			this.Adapter.SelectCommand.ExecuteNonQuery();
-			Connection.Close();
+			}
+			finally
+			{
+				Connection.Close();
+			}
 		}
 	}
 }
