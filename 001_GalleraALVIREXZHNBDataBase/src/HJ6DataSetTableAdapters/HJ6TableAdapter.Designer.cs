@@ -83,6 +83,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ6DataSetTableAdapters {
         
         public void 省SummaryData(string WhereClause, string HZ001, string CodeTableName, string CodeTableField1, string CodeTableField2,object m) {
             this.Connection.Open();
+            try {
 
 
             string CommandText = "INSERT INTO HZ5 SELECT * FROM (SELECT HJ1001, HC101,'" + HZ001 + "' AS HZ001," + CodeTableName + "." + CodeTableField1 + " AS HZ002," + CodeTableField2 + " AS HZ003, " + field + " FROM HJ6, " + CodeTableName + WhereClause + " and HJ6010 = " + CodeTableName + "." + CodeTableField1 + " GROUP BY HJ1001,HC101," + CodeTableName + "." + CodeTableField1 + "," + CodeTableField2 +
@@ -98,11 +99,14 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ6DataSetTableAdapters {
 
             Adapter.SelectCommand.CommandText = CommandText1;
             Adapter.SelectCommand.ExecuteNonQuery();
-            this.Connection.Close();
+            } finally {
+                this.Connection.Close();
+            }
         }
 
         public void 市SummaryData(string WhereClause, string HZ001, string CodeTableName, string CodeTableField1, string CodeTableField2,object m) {
             this.Connection.Open();
+            try {
 
             string CommandText = "INSERT INTO HZ5 SELECT * FROM (SELECT HJ1001, HC101,'" + HZ001 + "' AS HZ001," + CodeTableName + "." + CodeTableField1 + " AS HZ002," + CodeTableField2 + " AS HZ003, " + field + " FROM HJ6, " + CodeTableName + WhereClause + " and HJ6010 = " + CodeTableName + "." + CodeTableField1 + " GROUP BY HJ1001,HC101," + CodeTableName + "." + CodeTableField1 + "," + CodeTableField2 +
             " union SELECT HJ1001, left(HC101,4)+'01' as HC101,'" + HZ001 + "' AS HZ001," + CodeTableName + "." + CodeTableField1 + " AS HZ002," + CodeTableField2 + " AS HZ003, " + field + " FROM HJ6, " + CodeTableName + WhereClause + " and HJ6010 = " + CodeTableName + "." + CodeTableField1 + " And mid(HC101,5,1) in ('0','1') and left(HC101,2) not in ('11','12','31','50')  and mid(HC101,3,2)<'21' GROUP BY HJ1001,left(HC101,4)," + CodeTableName + "." + CodeTableField1 + "," + CodeTableField2 +
@@ -116,12 +120,15 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ6DataSetTableAdapters {
 
             Adapter.SelectCommand.CommandText = CommandText1;
             Adapter.SelectCommand.ExecuteNonQuery();
-            this.Connection.Close();
+            } finally {
+                this.Connection.Close();
+            }
         }
 
 
         public void 辖区SummaryData(string WhereClause, string HZ001, string CodeTableName, string CodeTableField1, string CodeTableField2,object m) {
             this.Connection.Open();
+            try {
 
 
             string CommandText = "INSERT INTO HZ5 SELECT * FROM (SELECT HJ1001, HC101,'" + HZ001 + "' AS HZ001," + CodeTableName + "." + CodeTableField1 + " AS HZ002," + CodeTableField2 + " AS HZ003, " + field + " FROM HJ6, " + CodeTableName + WhereClause + " and HJ6010 = " + CodeTableName + "." + CodeTableField1 + " GROUP BY HJ1001,HC101," + CodeTableName + "." + CodeTableField1 + "," + CodeTableField2 +
@@ -131,19 +138,24 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ6DataSetTableAdapters {
 
             Adapter.SelectCommand.CommandText = CommandText;
             Adapter.SelectCommand.ExecuteNonQuery();
-            this.Connection.Close();
+            } finally {
+                this.Connection.Close();
+            }
         }
 
 
         public void 县区SummaryData(string WhereClause, string HZ001, string CodeTableName, string CodeTableField1, string CodeTableField2,object m) {
             this.Connection.Open();
+            try {
 
             string CommandText = "INSERT INTO HZ5 SELECT HJ1001, HC101,'" + HZ001 + "' AS HZ001," + CodeTableName + "." + CodeTableField1 + " AS HZ002," + CodeTableField2 + " AS HZ003, " + field + " FROM HJ6, " + CodeTableName + WhereClause + " and HJ6010 = " + CodeTableName + "." + CodeTableField1 + " GROUP BY HJ1001,HC101," + CodeTableName + "." + CodeTableField1 + "," + CodeTableField2;
 
 
             Adapter.SelectCommand.CommandText = CommandText;
             Adapter.SelectCommand.ExecuteNonQuery();
-            this.Connection.Close();
+            } finally {
+                this.Connection.Close();
+            }
         }
 
         public System.Data.DataTable SummaryData(string WhereClause,  string HZ001, string CodeTableName, string CodeTableField1, string CodeTableField2,string hc101) {
