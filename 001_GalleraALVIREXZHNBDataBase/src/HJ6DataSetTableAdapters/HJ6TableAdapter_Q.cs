@@ -197,7 +197,16 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ6DataSetTableAdapters {
             {
                 dataTable.Clear();
             }
-            int returnValue = this.Adapter.Fill(dataTable);
+            this.Connection.Open();
+            int returnValue;
+            try
+            {
+                returnValue = this.Adapter.SelectCommand.ExecuteNonQuery();
+            }
+            finally
+            {
+                this.Connection.Close();
+            }
             return returnValue;
         }
 
@@ -239,40 +248,52 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ6DataSetTableAdapters {
 
         public void 省SummaryData(string WhereClause,string HZ001, string HZ002, string HZ003) {
             this.Connection.Open();
+            try {
             string sql = "INSERT INTO HZ5 SELECT * FROM (SELECT HJ1001,HC101,'" + Quote(HZ001) + "' AS HZ001,'" + Quote(HZ002) + "' AS HZ002,'" + Quote(HZ003) + "' AS HZ003,"+field+"FROM HJ6 " + WhereClause + " GROUP BY HJ1001,HC101 union SELECT HJ1001,left(HC101,4)+'01' as HC101,'" + Quote(HZ001) + "' AS HZ001,'" + Quote(HZ002) + "' AS HZ002,'" + Quote(HZ003) + "' AS HZ003,"+field+"FROM HJ6 " + WhereClause + " And mid(HC101,5,1) in ('0','1') and left(HC101,2) not in ('11','12','31','50') and mid(HC101,3,2)<'21' GROUP BY HJ1001,left(HC101,4))";
             this.Adapter.SelectCommand.CommandText = sql;
             this.Adapter.SelectCommand.ExecuteNonQuery();
             sql = "INSERT INTO HZ5 SELECT * FROM (SELECT HJ1001,left(HC101,4)+'00' AS HC101,'" + Quote(HZ001) + "' AS HZ001,'" + Quote(HZ002) + "' AS HZ002,'" + Quote(HZ003) + "' AS HZ003,"+field+"FROM HJ6 " + WhereClause + " GROUP BY HJ1001, left(HC101,4)union SELECT HJ1001,left(HC101,2)+'0000' AS HC101,'" + Quote(HZ001) + "' AS HZ001,'" + Quote(HZ002) + "' AS HZ002,'" + Quote(HZ003) + "' AS HZ003,"+field+"FROM HJ6 " + WhereClause + " GROUP BY HJ1001, left(HC101,2))";
             this.Adapter.SelectCommand.CommandText = sql;
             this.Adapter.SelectCommand.ExecuteNonQuery();
+            } finally {
             this.Connection.Close();
+            }
         }
 
         public void 市SummaryData(string WhereClause, string HZ001, string HZ002, string HZ003) {
             this.Connection.Open();
+            try {
             string sql = "INSERT INTO HZ5 SELECT * FROM (SELECT HJ1001,HC101,'" + Quote(HZ001) + "' AS HZ001,'" + Quote(HZ002) + "' AS HZ002,'" + Quote(HZ003) + "' AS HZ003,"+field+"FROM HJ6 " + WhereClause + " GROUP BY HJ1001,HC101 union SELECT HJ1001,left(HC101,4)+'01' as HC101,'" + Quote(HZ001) + "' AS HZ001,'" + Quote(HZ002) + "' AS HZ002,'" + Quote(HZ003) + "' AS HZ003,"+field+"FROM HJ6 " + WhereClause + " And mid(HC101,5,1) in ('0','1') and left(HC101,2) not in ('11','12','31','50') and mid(HC101,3,2)<'21' GROUP BY HJ1001,left(HC101,4))";
             this.Adapter.SelectCommand.CommandText = sql;
             this.Adapter.SelectCommand.ExecuteNonQuery();
             sql = "INSERT INTO HZ5 SELECT * FROM (SELECT HJ1001,left(HC101,4)+'00' AS HC101,'" + Quote(HZ001) + "' AS HZ001,'" + Quote(HZ002) + "' AS HZ002,'" + Quote(HZ003) + "' AS HZ003,"+field+"FROM HJ6 " + WhereClause + " GROUP BY HJ1001, left(HC101,4))";
             this.Adapter.SelectCommand.CommandText = sql;
             this.Adapter.SelectCommand.ExecuteNonQuery();
+            } finally {
             this.Connection.Close();
+            }
         }
 
         public void 辖区SummaryData(string WhereClause, string HZ001, string HZ002, string HZ003) {
             this.Connection.Open();
+            try {
             string sql = "INSERT INTO HZ5 SELECT * FROM (SELECT HJ1001,HC101,'" + Quote(HZ001) + "' AS HZ001,'" + Quote(HZ002) + "' AS HZ002,'" + Quote(HZ003) + "' AS HZ003,"+field+"FROM HJ6 " + WhereClause + " GROUP BY HJ1001,HC101 union SELECT HJ1001,left(HC101,4)+'01' as HC101,'" + Quote(HZ001) + "' AS HZ001,'" + Quote(HZ002) + "' AS HZ002,'" + Quote(HZ003) + "' AS HZ003,"+field+"FROM HJ6 " + WhereClause + " And mid(HC101,5,1) in ('0','1') and left(HC101,2) not in ('11','12','31','50') and mid(HC101,3,2)<'21' GROUP BY HJ1001,left(HC101,4))";
             this.Adapter.SelectCommand.CommandText = sql;
             this.Adapter.SelectCommand.ExecuteNonQuery();
+            } finally {
             this.Connection.Close();
+            }
         }
 
         public void 县区SummaryData(string WhereClause, string HZ001, string HZ002, string HZ003) {
             this.Connection.Open();
+            try {
             string sql = "INSERT INTO HZ5 SELECT HJ1001,HC101,'" + Quote(HZ001) + "' AS HZ001,'" + Quote(HZ002) + "' AS HZ002,'" + Quote(HZ003) + "' AS HZ003,"+field+"FROM HJ6 " + WhereClause + " GROUP BY HJ1001,HC101";
             this.Adapter.SelectCommand.CommandText = sql;
             this.Adapter.SelectCommand.ExecuteNonQuery();
+            } finally {
             this.Connection.Close();
+            }
         }
 
         /// <summary>
@@ -294,6 +315,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ6DataSetTableAdapters {
         public void 市SummaryData(string WhereClause, string HZ001, int i)
         {
             this.Connection.Open();
+            try {
             switch (i)
             {
                 case 2: WhereClause += " and left(HJ6.HC701,2)=HC71.HC701"; break;
@@ -309,12 +331,15 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ6DataSetTableAdapters {
             sql = "INSERT INTO HZ5 SELECT * FROM (SELECT HJ1001,left(HC101,4)+'00' as HC101,'" + Quote(HZ001) + "' AS HZ001,left(HC71.hc701," + i + ") AS HZ002, HC71.HC702 AS HZ003,"+field+"FROM HJ6, HC71 " + WhereClause + " GROUP BY HJ1001,left(HC101,4),left(HC71.hc701," + i + "), HC71.HC702)";
             this.Adapter.SelectCommand.CommandText = sql;
             this.Adapter.SelectCommand.ExecuteNonQuery();
+            } finally {
             this.Connection.Close();
+            }
         }
 
 	    public void 省SummaryData(string WhereClause, string HZ001, int i)
         {
             this.Connection.Open();
+            try {
             switch (i)
             {
                 case 2: WhereClause += " and left(HJ6.HC701,2)=HC71.HC701"; break;
@@ -330,11 +355,14 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ6DataSetTableAdapters {
             sql = "INSERT INTO HZ5 SELECT * FROM (SELECT HJ1001,left(HC101,4)+'00' as HC101,'" + Quote(HZ001) + "' AS HZ001,left(HC71.hc701," + i + ") AS HZ002,HC71.HC702 AS HZ003,"+field+"FROM HJ6, HC71 " + WhereClause + " GROUP BY HJ1001,left(HC101,4),left(HC71.hc701," + i + "),HC71.HC702 union  SELECT HJ1001,left(HC101,2)+'0000' as HC101,'" + Quote(HZ001) + "' AS HZ001,left(HC71.hc701," + i + ") AS HZ002,HC71.HC702 AS HZ003,"+field+"FROM HJ6, HC71 " + WhereClause + " GROUP BY HJ1001,left(HC101,2),left(HC71.hc701," + i + "),HC71.HC702)";
             this.Adapter.SelectCommand.CommandText = sql;
             this.Adapter.SelectCommand.ExecuteNonQuery();
+            } finally {
             this.Connection.Close();
+            }
         }
 
         public void 辖区SummaryData(string WhereClause, string HZ001, int i) {
             this.Connection.Open();
+            try {
             switch (i) {
                 case 2: WhereClause += " and left(HJ6.HC701,2)=HC71.HC701"; break;
                 case 4: WhereClause += " and  left(HJ6.HC701,4)+'000000'=HC71.HC701"; break;
@@ -346,11 +374,14 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ6DataSetTableAdapters {
             string sql = "INSERT INTO HZ5 SELECT * FROM (SELECT HJ1001,HC101,'" + Quote(HZ001) + "' AS HZ001,left(HC71.hc701," + i + ") AS HZ002,HC71.HC702 AS HZ003,"+field+" FROM HJ6, HC71 " + WhereClause + " GROUP BY HJ1001,HC101,left(HC71.hc701," + i + "), HC71.HC702  union SELECT HJ1001,left(HC101,4)+'01' as HC101,'" + Quote(HZ001) + "' AS HZ001,left(HC71.hc701," + i + ") AS HZ002,HC71.HC702 AS HZ003,"+field+" FROM HJ6, HC71 " + WhereClause + " and mid(HC101,5,1) in ('0','1') and left(HC101,2) not in ('11','12','31','50')  and mid(HC101,3,2)<'21' GROUP BY HJ1001,left(HC101,4),left(HC71.hc701," + i + "), HC71.HC702)";
             this.Adapter.SelectCommand.CommandText = sql;
             this.Adapter.SelectCommand.ExecuteNonQuery();
+            } finally {
             this.Connection.Close();
+            }
         }
 
         public void 县区SummaryData(string WhereClause, string HZ001, int i) {
             this.Connection.Open();
+            try {
             switch (i) {
                 case 2: WhereClause += " and left(HJ6.HC701,2)=HC71.HC701"; break;
                 case 4: WhereClause += " and  left(HJ6.HC701,4)+'000000'=HC71.HC701"; break;
@@ -362,7 +393,9 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ6DataSetTableAdapters {
             string sql = "INSERT INTO HZ5 SELECT HJ1001,HC101,'" + Quote(HZ001) + "' AS HZ001,left(HC71.hc701," + i + ") AS HZ002,HC71.HC702 AS HZ003,"+field+" FROM HJ6, HC71 " + WhereClause + " GROUP BY HJ1001,HC101,left(HC71.hc701," + i + "), HC71.HC702";
             this.Adapter.SelectCommand.CommandText = sql;
             this.Adapter.SelectCommand.ExecuteNonQuery();
+            } finally {
             this.Connection.Close();
+            }
         }
 
         /// <summary>
