@@ -60,8 +60,12 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HSH1DataSetTableAdapters {
                 {
                     this.Connection.Open();
                 }
-            this.Adapter.SelectCommand.ExecuteNonQuery();
-            this.Connection.Close();
+            try {
+                this.Adapter.SelectCommand.ExecuteNonQuery();
+            }
+            finally {
+                this.Connection.Close();
+            }
         }
     }
 }
