@@ -5,6 +5,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ1DataSetTableAdapters {
             string sqlText = string.Empty;
 
             this.Connection.Open();
+            try {
 
             if (HZ001.Trim() == "F") {
                 WhereClause = WhereClause + " and HZ1.HC101 =HC108.HC101 and "
@@ -123,13 +124,16 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ1DataSetTableAdapters {
 
 
 
+            } finally {
             this.Connection.Close();
+            }
 
         }
 
         public void 市SpecialSummaryData(string hc101, string HZ001, string hC11Field, string HZ003, string WhereClause) {
 
             this.Connection.Open();
+            try {
 
             WhereClause = WhereClause + "  and Left(HC11.hc101,4) = left(HZ1.HC101,4) and  HC11." + hC11Field + " = -1";
             //进行市级汇总
@@ -144,10 +148,13 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ1DataSetTableAdapters {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.ExecuteNonQuery();
 
+            } finally {
             this.Connection.Close();
+            }
         }
         public void 省SpecialSummaryData(string hc101, string HZ001, string hC11Field, string HZ003, string WhereClause) {
             this.Connection.Open();
+            try {
             WhereClause = WhereClause + "  and Left(HC11.hc101,4) = left(HZ1.HC101,4) and  HC11." + hC11Field + " = -1";
             //进行市级汇总
             System.String tempStartSql = @"insert into HZ1 select * from (SELECT HJ1001, left(HC11.HC101,4)+'00' as HC101, '" + HZ001 + @"' AS HZ001,  HC11.";
@@ -162,12 +169,15 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ1DataSetTableAdapters {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.ExecuteNonQuery();
 
+            } finally {
             this.Connection.Close();
+            }
         }
         public void 国SpecialSummaryData(string hc101, string HZ001, string hC11Field, string HZ003, string WhereClause) {
 
 
             this.Connection.Open();
+            try {
             WhereClause = WhereClause + " and Left(HC11.hc101,4) = left(HZ1.HC101,4) and  HC11." + hC11Field + " = -1";
             //进行市级汇总
             System.String tempStartSql = @"insert into HZ1 SELECT HJ1001, left(HC11.HC101,4)+'00' as HC101, '" + HZ001 + @"' AS HZ001,  HC11.";
@@ -190,33 +200,42 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ1DataSetTableAdapters {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.ExecuteNonQuery();
 
+            } finally {
             this.Connection.Close();
+            }
 
         }
         //直辖市重点城市的特殊情况 2006-1-26
         public void 直辖市重点城市SpecialSummaryData(int HJ1001) {
             this.Connection.Open();
+            try {
             string sqlText = "insert into HZ1 SELECT HJ1001, left(HC11.HC101,2)+'0000' AS HC101, 'C' AS HZ001, HC11.hc103 AS HZ002, '重点城市' AS HZ003,"
                 + field
                 + " FROM HZ1, HC11 WHERE left(HZ1.HC101,2) in ('12','11','31','50') and HJ1001 =" + HJ1001 + "  and Left(HC11.hc101,4) = left(HZ1.HC101,4) and  HC11.hc103 = -1 And HZ001='1' GROUP BY HJ1001, left(HC11.HC101,2), HC11.hc103";
             this.CommandCollection[0].CommandText = sqlText;
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.ExecuteNonQuery();
+            } finally {
             this.Connection.Close();
+            }
         }
         //全国重点城市参加全国统计 2006-1-26
         public void 国家重点城市SpecialSummaryData(int HJ1001) {
             this.Connection.Open();
+            try {
             string sqlText = "insert into HZ1 select HJ1001, '100000' as HC101, 'C' AS HZ001,  '-1' AS HZ002, '重点城市' AS HZ003," + field
                 + " FROM HZ1 where right(HZ1.HC101,4)='0000' and HJ1001 =" + HJ1001 + " And HZ001='C' GROUP BY HJ1001";
             this.CommandCollection[0].CommandText = sqlText;
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.ExecuteNonQuery();
+            } finally {
             this.Connection.Close();
+            }
         }
         //==酸雨城市(市级)汇总数据算法===============================================================
         public void 市SpecialSummaryData(string hc101, string HZ001, string hC11Field, string WhereClause) {
             this.Connection.Open();
+            try {
             WhereClause = WhereClause + " and HZ1.HC101 =HC11.HC101 And HC11." + hC11Field + " in ('1','2')";
             //进行市级汇总
             System.String tempStartSql = @"insert into HZ1 select * from (SELECT HJ1001, HC11.HC101 as HC101, '" + @HZ001 + @"' AS HZ001, HC11.";
@@ -242,13 +261,16 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ1DataSetTableAdapters {
 
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.ExecuteNonQuery();
+            } finally {
             this.Connection.Close();
+            }
         }
 
         //==酸雨城市(省级)汇总数据算法===============================================================
         public void 省SpecialSummaryData(string hc101, string HZ001, string hC11Field, string WhereClause) {
 
             this.Connection.Open();
+            try {
             WhereClause = WhereClause + " and HZ1.HC101 =HC11.HC101 And HC11." + hC11Field + " in ('1','2')";
             //进行市级汇总
             System.String tempStartSql = @"insert into HZ1 select * from (SELECT HJ1001, HC11.HC101 as HC101, '" + @HZ001 + @"' AS HZ001, HC11.";
@@ -275,7 +297,9 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ1DataSetTableAdapters {
 
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.ExecuteNonQuery();
+            } finally {
             this.Connection.Close();
+            }
         }
 
 
@@ -283,6 +307,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ1DataSetTableAdapters {
         public void 国SpecialSummaryData(string hc101, string HZ001, string hC11Field, string WhereClause) {
 
             this.Connection.Open();
+            try {
             WhereClause = WhereClause + " and HZ1.HC101 =HC11.HC101 And HC11." + hC11Field + " in ('1','2')";
             //进行市级汇总
             System.String tempStartSql = @"insert into HZ1 select * from (SELECT HJ1001, HC11.HC101 as HC101, '" + @HZ001 + @"' AS HZ001, HC11.";
@@ -319,7 +344,9 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ1DataSetTableAdapters {
 
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.ExecuteNonQuery();
+            } finally {
             this.Connection.Close();
+            }
         }
 
 
@@ -328,6 +355,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ1DataSetTableAdapters {
         /// </summary>
         public void TempToHZ1() {
             this.Connection.Open();
+            try {
             string sqlText = "insert into HZ1 SELECT HJ1001, HC101 ,HZ001, HZ002, HZ003,"
                         + field
                         + "FROM tempHZ1 GROUP BY HJ1001,HC101,HZ001,HZ002, HZ003";
@@ -342,13 +370,16 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ1DataSetTableAdapters {
             this.CommandCollection[0].CommandText = sqlText;
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.ExecuteNonQuery();
+            } finally {
             this.Connection.Close();
+            }
         }
         /// <summary>
         /// 用于tempHZ1到HZ1国家级的汇总数据
         /// </summary>
         public void TempToHZ1国家() {
             this.Connection.Open();
+            try {
             string sqlText = "insert into HZ1 SELECT HJ1001, '100000'as HC101 ,HZ001, HZ002, HZ003,"
                         + field
                         + "FROM tempHZ1 where HC101 like '%0000' GROUP BY HJ1001,HZ001,HZ002, HZ003";
@@ -363,7 +394,9 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ1DataSetTableAdapters {
             this.CommandCollection[0].CommandText = sqlText;
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.ExecuteNonQuery();
+            } finally {
             this.Connection.Close();
+            }
         }
     }
 }
