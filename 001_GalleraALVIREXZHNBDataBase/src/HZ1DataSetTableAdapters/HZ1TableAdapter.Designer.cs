@@ -112,7 +112,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ1DataSetTableAdapters {
         public System.Data.DataTable Fill_总量控制(string WhereClause)
         {
             System.Data.DataTable dataTable = new System.Data.DataTable();
-            string selectString = @"SELECT HC101,HZ001,HZ002,HZ1048,HZ1049,HZ1071,HZ1077,HZ1080 FROM HZ1" + WhereClause;
+            string selectString = @"SELECT HC101,HZ001,HZ002,HZ1048,HZ1049,HZ1071,HZ1077,HZ1080 FROM HZ1 " + WhereClause;
             this.CommandCollection[0].CommandText = selectString;
             this.Adapter.SelectCommand = this.CommandCollection[0];
 
