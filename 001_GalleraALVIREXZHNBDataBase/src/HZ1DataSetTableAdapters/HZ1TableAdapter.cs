@@ -90,6 +90,8 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ1DataSetTableAdapters {
         {
             string cmd = string.Empty;
             Connection.Open();
+            try
+            {
             if (HZ001.Trim() == "F")
             {
                 //降水质量
@@ -147,7 +149,11 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ1DataSetTableAdapters {
                 this.Adapter.SelectCommand = this.CommandCollection[0];
                 Adapter.SelectCommand.ExecuteNonQuery();
             }
+            }
+            finally
+            {
             Connection.Close();
+            }
             
         }
 
@@ -157,6 +163,8 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ1DataSetTableAdapters {
         public void 省SpecialSummaryData(string hc101, string HZ001, string hC11Field, string tableName, string TableField1, string TableField2, string WhereClause) {
             string cmd = string.Empty;
             Connection.Open();
+            try
+            {
             if (HZ001.Trim() == "F")
             {
                 WhereClause = WhereClause + " and HZ1.HC101 =HC108.HC101 and IIf(len(TRIM(" + tableName + "." + TableField1 + "))>2," + tableName + "." + TableField1 + "=HC108." + hC11Field + ",left(" + tableName + "." + TableField1 + ",2)=left(HC108." + hC11Field + ",2))";
@@ -229,7 +237,11 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ1DataSetTableAdapters {
                 this.Adapter.SelectCommand = this.CommandCollection[0];
                 Adapter.SelectCommand.ExecuteNonQuery();
             }
+            }
+            finally
+            {
             Connection.Close();
+            }
 
         }
     }
