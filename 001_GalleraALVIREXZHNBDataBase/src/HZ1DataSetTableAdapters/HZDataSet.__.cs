@@ -8,7 +8,19 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ1DataSetTableAdapters {
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
-            int Return1 = this.Adapter.Fill(dataTable);
+            int Return1;
+            bool _opened = this.Connection.State != System.Data.ConnectionState.Open;
+            if (_opened) {
+                this.Connection.Open();
+            }
+            try {
+                Return1 = this.Adapter.SelectCommand.ExecuteNonQuery();
+            }
+            finally {
+                if (_opened) {
+                    this.Connection.Close();
+                }
+            }
             return Return1;
         }
 
@@ -18,12 +30,18 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ1DataSetTableAdapters {
             {
                 this.Connection.Open();
             }
+            try
+            {
             string _sql = "DELETE FROM HZ1 " + whereClause;
             this.CommandCollection[0].CommandText = _sql;
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.ExecuteNonQuery();
 
-            this.Connection.Close();
+            }
+            finally
+            {
+                this.Connection.Close();
+            }
         }
         public void Delete()
         {
@@ -31,12 +49,18 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ1DataSetTableAdapters {
             {
                 this.Connection.Open();
             }
+            try
+            {
             string _sql = "DELETE FROM tempHZ1";
             this.CommandCollection[0].CommandText = _sql;
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.ExecuteNonQuery();
 
-            this.Connection.Close();
+            }
+            finally
+            {
+                this.Connection.Close();
+            }
         }
            
         public System.Data.DataTable FillAsChinese(string WhereClause)
