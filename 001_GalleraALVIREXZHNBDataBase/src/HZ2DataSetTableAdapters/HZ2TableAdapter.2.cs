@@ -15,22 +15,28 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ2DataSetTableAdapters {
                 this.Connection.Open();
             }
 
+            try {
             string cmdStr = "DELETE FROM HZ2" + whereClause;
             this.CommandCollection[0].CommandText = cmdStr;
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.ExecuteNonQuery();
+            } finally {
             this.Connection.Close();
+            }
         }
         public void Delete() {
             if ((this.Connection.State == global::System.Data.ConnectionState.Open) == false) {
                 this.Connection.Open();
             }
 
+            try {
             string cmdStr = "DELETE FROM tempHZ2" ;
             this.CommandCollection[0].CommandText = cmdStr;
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.ExecuteNonQuery();
+            } finally {
             this.Connection.Close();
+            }
         }
         public int Fill(HZ2DataSet.HZ2DataTable dataTable, string WhereClause) {
             string cmdStr = "SELECT * FROM HZ2" + WhereClause;
@@ -98,6 +104,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ2DataSetTableAdapters {
 
         public void TempToHZ2国家(string HZ001) {
             Connection.Open(); 
+            try {
             string cmdStr = "insert into HZ2 "+
             "SELECT  HJ1001,"+
             "'100000'as HC101,"+
@@ -125,9 +132,11 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ2DataSetTableAdapters {
             this.CommandCollection[0].CommandText = cmdStr;
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.ExecuteNonQuery();
+            } finally {
             this.CommandCollection[0].Parameters.Clear();
 
             Connection.Close(); 
+            }
         }
         public global::System.Data.DataTable SummaryData(global::System.Data.DataTable dataTable,string WhereClause,string hc101) {
             string cmdStr ="SELECT HJ1001," + hc101 + " as HC101 " + ",HZ001, HZ002,HZ003, sum(HZ201) as HZ201," +
@@ -159,6 +168,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ2DataSetTableAdapters {
         {
             string cmdStr = string.Empty;
             Connection.Open(); 
+            try {
            if (HZ001.Trim() == "F")
            {
                WhereClause = WhereClause + " and HZ2.HC101 =HC108.HC101 and IIf(len(TRIM(" + tableName + "."  + TableField1 + "))>2," + tableName + "." + TableField1 + "=HC108." + hC11Field + ",left(" + tableName + "." + TableField1 + ",2)=left(HC108." + hC11Field + ",2))";
@@ -197,7 +207,9 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ2DataSetTableAdapters {
                this.Adapter.SelectCommand = this.CommandCollection[0];
                this.Adapter.SelectCommand.ExecuteNonQuery();
            }
+            } finally {
            Connection.Close();
+            }
         }
     }
 }
