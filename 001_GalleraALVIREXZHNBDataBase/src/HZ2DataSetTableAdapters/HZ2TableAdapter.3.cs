@@ -7,6 +7,8 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ2DataSetTableAdapters {
         {
             string sql = string.Empty;
             Connection.Open();
+            try
+            {
 
 
             if (HZ001.Trim() == "F")
@@ -41,7 +43,11 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ2DataSetTableAdapters {
 
 
             }
-            Connection.Close();
+            }
+            finally
+            {
+                Connection.Close();
+            }
         }
 
 
@@ -50,6 +56,8 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ2DataSetTableAdapters {
 
             string sql = string.Empty;
             Connection.Open();
+            try
+            {
 
             if (HZ001.Trim() == "F")
             {
@@ -102,7 +110,11 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ2DataSetTableAdapters {
 
 
             }
-            Connection.Close();
+            }
+            finally
+            {
+                Connection.Close();
+            }
         }
 
 
@@ -114,13 +126,19 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ2DataSetTableAdapters {
         {
             string sql = string.Empty;
             Connection.Open();
+            try
+            {
             WhereClause = WhereClause + "  and Left(HC11.hc101,4) = left(HZ2.HC101,4) and  HC11." + hC11Field + " = -1";
             sql = "insert into HZ2 " +
       "SELECT HJ1001, left(HC11.HC101,4)+'00' as HC101, '" + HZ001 + "' AS HZ001,  HC11." + hC11Field + " AS HZ002, '" + HZ003 + "' AS HZ003," + Sfield + "FROM HZ2, HC11 " + WhereClause + " And HZ001='1' GROUP BY HJ1001,left(HC11.HC101,4),HC11." + hC11Field;
             (this.CommandCollection[0]).CommandText = sql;
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.ExecuteNonQuery();
-            Connection.Close();
+            }
+            finally
+            {
+                Connection.Close();
+            }
         }
 
 
@@ -133,6 +151,8 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ2DataSetTableAdapters {
         {
             string sql = string.Empty;
             Connection.Open();
+            try
+            {
             WhereClause = WhereClause + "  and Left(HC11.hc101,4) = left(HZ2.HC101,4) and  HC11." + hC11Field + " = -1";
             sql = "insert into HZ2 select * from (" +
      "SELECT HJ1001, left(HC11.HC101,4)+'00' as HC101, '" + HZ001 + "' AS HZ001,  HC11." + hC11Field + " AS HZ002, '" + HZ003 + "' AS HZ003," + Sfield + "FROM HZ2, HC11 " + WhereClause + " And HZ001='1' GROUP BY HJ1001,left(HC11.HC101,4),HC11." + hC11Field +
@@ -142,7 +162,11 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ2DataSetTableAdapters {
             (this.CommandCollection[0]).CommandText = sql;
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.ExecuteNonQuery();
-            Connection.Close();
+            }
+            finally
+            {
+                Connection.Close();
+            }
         }
 
 
@@ -154,6 +178,8 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ2DataSetTableAdapters {
         {
             string sql = string.Empty;
             Connection.Open();
+            try
+            {
             WhereClause = WhereClause + " and Left(HC11.hc101,4) = left(HZ2.HC101,4) and  HC11." + hC11Sfield + " = -1";
             sql = "insert into HZ2 SELECT HJ1001, left(HC11.HC101,4)+'00' as HC101, '" + HZ001 + "' AS HZ001,  HC11." + hC11Sfield + " AS HZ002, '" + HZ003 + "' AS HZ003," + Sfield + "FROM HZ2, HC11 " + WhereClause + " And HZ001='1' GROUP BY HJ1001,left(HC11.HC101,4),HC11." + hC11Sfield;
             (CommandCollection[0]).CommandText = sql;
@@ -163,7 +189,11 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ2DataSetTableAdapters {
             (CommandCollection[0]).CommandText = sql;
             Adapter.SelectCommand = CommandCollection[0];
             Adapter.SelectCommand.ExecuteNonQuery();
-            Connection.Close();
+            }
+            finally
+            {
+                Connection.Close();
+            }
         }
 
 
@@ -178,6 +208,8 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ2DataSetTableAdapters {
 
             string sql = string.Empty;
             Connection.Open();
+            try
+            {
 
             sql = "insert into HZ2 SELECT HJ1001, left(HC11.HC101,2)+'0000' AS HC101, 'C' AS HZ001, HC11.hc103 AS HZ002, '重点城市' AS HZ003," + Sfield + " FROM HZ2, HC11 WHERE left(HZ2.HC101,2) in ('12','11','31','50') and HJ1001 =" + HJ1001 + "  and Left(HC11.hc101,4) = left(HZ2.HC101,4) and  HC11.hc103 = -1 And HZ001='1' GROUP BY HJ1001, left(HC11.HC101,2), HC11.hc103";
 
@@ -185,7 +217,11 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ2DataSetTableAdapters {
             Adapter.SelectCommand = CommandCollection[0];
             Adapter.SelectCommand.ExecuteNonQuery();
 
-            Connection.Close();
+            }
+            finally
+            {
+                Connection.Close();
+            }
         }
 
         /// <summary>
@@ -196,6 +232,8 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ2DataSetTableAdapters {
 
             string sql = string.Empty;
             Connection.Open();
+            try
+            {
 
             sql = "insert into HZ2 select HJ1001, '100000' as HC101, 'C' AS HZ001,  '-1' AS HZ002, '重点城市' AS HZ003," + Sfield + " FROM HZ2 where right(HZ2.HC101,4)='0000' and HJ1001 =" + HJ1001 + " And HZ001='C' GROUP BY HJ1001";
 
@@ -203,7 +241,11 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ2DataSetTableAdapters {
             Adapter.SelectCommand = CommandCollection[0];
             Adapter.SelectCommand.ExecuteNonQuery();
 
-            Connection.Close();
+            }
+            finally
+            {
+                Connection.Close();
+            }
         }
 
 
@@ -220,6 +262,8 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ2DataSetTableAdapters {
             string sql = string.Empty;
             Connection.Open();
 
+            try
+            {
             WhereClause = WhereClause + " and HZ2.HC101 =HC11.HC101 And HC11." + hC11Field + " in ('1','2')";
 
             sql = "insert into HZ2 select * from (SELECT HJ1001, HC11.HC101 as HC101, '" + HZ001 + "' AS HZ001, HC11." + hC11Field + " AS HZ002, IIf(HC11." + hC11Field + "= '1','SO2','酸雨') AS HZ003," + Sfield + "FROM HZ2, HC11" + WhereClause + " And HZ001='1' GROUP BY HJ1001,HC11.HC101,HC11." + hC11Field +
@@ -229,7 +273,11 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ2DataSetTableAdapters {
             (this.CommandCollection[0]).CommandText = sql;
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.ExecuteNonQuery();
-            Connection.Close();
+            }
+            finally
+            {
+                Connection.Close();
+            }
         }
 
 
