@@ -15,6 +15,8 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ2DataSetTableAdapters {
         {
             string sql = string.Empty;
             this.Connection.Open();
+            try
+            {
             WhereClause = WhereClause + " and HZ2.HC101 =HC11.HC101 And HC11." + hC11Field + " in ('1','2')";
             sql = "insert into HZ2 select * from (SELECT HJ1001, HC11.HC101 as HC101, '" + HZ001 + "' AS HZ001, HC11." + hC11Field + " AS HZ002, IIf(HC11." + hC11Field + "= '1','SO2','酸雨') AS HZ003," + Sfield + "FROM HZ2, HC11" + WhereClause + " And HZ001='1' GROUP BY HJ1001,HC11.HC101,HC11." + hC11Field + ",HZ002,HZ003 " +
                "union SELECT HJ1001, left(HC11.HC101,4)+'01' as HC101, '" + HZ001 + "' AS HZ001, HC11." + hC11Field + " AS HZ002, IIf(HC11." + hC11Field + "= '1','SO2','酸雨') AS HZ003," + Sfield + "FROM HZ2, HC11" + WhereClause + " And mid(HC11.HC101,5,1) in ('0','1') and left(HC11.HC101,2) not in ('11','12','31','50') and mid(HC11.HC101,3,2)<'21' And HZ001='1' GROUP BY HJ1001,left(HC11.HC101,4),HC11." + hC11Field + " " +
@@ -26,7 +28,11 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ2DataSetTableAdapters {
 
             this.Adapter.SelectCommand.ExecuteNonQuery();
 
-            this.Connection.Close();
+            }
+            finally
+            {
+                this.Connection.Close();
+            }
         }
         /// <summary>
         /// 国家级特殊汇总的数据，酸雨，二氧化硫
@@ -39,6 +45,8 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ2DataSetTableAdapters {
         {
             string sql = string.Empty;
             this.Connection.Open();
+            try
+            {
             WhereClause = WhereClause + " and HZ2.HC101 =HC11.HC101 And HC11." + hC11Field + " in ('1','2')";
             sql = "insert into HZ2 select * from (SELECT HJ1001, HC11.HC101 as HC101, '" + HZ001 + "' AS HZ001, HC11." + hC11Field + " AS HZ002, IIf(HC11." + hC11Field + "= '1','SO2','酸雨') AS HZ003," + Sfield + "FROM HZ2, HC11" + WhereClause + " And HZ001='1' GROUP BY HJ1001,HC11.HC101,HC11." + hC11Field + ",HZ002,HZ003 " +
                 "union SELECT HJ1001, left(HC11.HC101,4)+'01' as HC101, '" + HZ001 + "' AS HZ001, HC11." + hC11Field + " AS HZ002, IIf(HC11." + hC11Field + "= '1','SO2','酸雨') AS HZ003," + Sfield + "FROM HZ2, HC11" + WhereClause + " And mid(HC11.HC101,5,1) in ('0','1') and left(HC11.HC101,2) not in ('11','12','31','50') and mid(HC11.HC101,3,2)<'21' And HZ001='1' GROUP BY HJ1001,left(HC11.HC101,4),HC11." + hC11Field + " " +
@@ -55,7 +63,11 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ2DataSetTableAdapters {
 
             this.Adapter.SelectCommand.ExecuteNonQuery();
 
-            this.Connection.Close();
+            }
+            finally
+            {
+                this.Connection.Close();
+            }
         }
 
         /// <summary>
@@ -152,7 +164,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ2DataSetTableAdapters {
             {
                 dataTable.Clear();
             }
-            int num = this.Adapter.Fill(dataTable);
+            int num = TableAdapterCommands.ExecuteCommand(this.CommandCollection[0]);
             return num;
         }
         public DataTable FillAsChinese(string WhereClause)
