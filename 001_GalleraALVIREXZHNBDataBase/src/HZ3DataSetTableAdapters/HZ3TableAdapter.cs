@@ -41,11 +41,17 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ3DataSetTableAdapters
             {
                 Connection.Open();
             }
+            try
+            {
             string sql = "DELETE FROM HZ3" + whereClause;
             CommandCollection[0].CommandText = sql;
             Adapter.SelectCommand = CommandCollection[0];
             Adapter.SelectCommand.ExecuteNonQuery();
-            Connection.Close();
+            }
+            finally
+            {
+                Connection.Close();
+            }
 
         }
 
@@ -59,11 +65,17 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ3DataSetTableAdapters
             {
                 Connection.Open();
             }
+            try
+            {
             string sql = "DELETE FROM tempHZ3";
             CommandCollection[0].CommandText = sql;
             Adapter.SelectCommand = CommandCollection[0];
             Adapter.SelectCommand.ExecuteNonQuery();
-            Connection.Close();
+            }
+            finally
+            {
+                Connection.Close();
+            }
 
         }
 
@@ -79,6 +91,8 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ3DataSetTableAdapters
         public void TempToHZ3国家(string HZ001)
         {
             Connection.Open();
+            try
+            {
             string sql = "insert into HZ3 SELECT  HJ1001,'100000'as HC101,HZ001, HZ002,HZ003,sum(HZ301) as HZ301," + field +
                          "FROM HZ3 where HC101 like '%0000' and HZ001 = ? GROUP BY HJ1001,HZ001, HZ002, HZ003";
             Adapter.SelectCommand = CreateCommand(sql, HZ001);
@@ -89,7 +103,11 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ3DataSetTableAdapters
             Adapter.SelectCommand = CreateCommand(sql, HZ001);
             Adapter.SelectCommand.ExecuteNonQuery();
 
-            Connection.Close();
+            }
+            finally
+            {
+                Connection.Close();
+            }
         }
 
 
@@ -199,8 +217,8 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ3DataSetTableAdapters
             string sql = "SELECT HJ1001," + hc101 +
                          " as HC101 ,HZ001, HZ002,HZ003, sum(HZ301) as HZ301, sum(HZ302) as HZ302,sum(HZ303) as HZ303, sum(HZ304) as HZ304, sum(HZ305) as HZ305, sum(HZ306) as HZ306,sum(HZ307) as HZ307, sum(HZ308) as HZ308, sum(HZ309) as HZ309, sum(HZ310) as HZ310,sum(HZ311) as HZ311, sum(HZ312) as HZ312, sum(HZ313) as HZ313, sum(HZ314) as HZ314,sum(HZ315) as HZ315, sum(HZ316) as HZ316, sum(HZ317) as HZ317, sum(HZ318) as HZ318 FROM HZ3  " +
                          WhereClause + " GROUP BY HJ1001 ,HZ001, HZ002,HZ003";
-            _commandCollection[0].CommandText = sql;
-            Adapter.SelectCommand = _commandCollection[0];
+            CommandCollection[0].CommandText = sql;
+            Adapter.SelectCommand = CommandCollection[0];
 
             if (this.ClearBeforeFill == true)
             {
@@ -225,6 +243,8 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ3DataSetTableAdapters
         {
             string sql = string.Empty;//生成修改数据的SQl
             Connection.Open();
+            try
+            {
             if (HZ001.Trim() == "F")
             {
                 WhereClause = WhereClause + " and HZ3.HC101 =HC11.HC101 and IIf(len(TRIM(" + tableName + "." + TableField1 +
@@ -252,7 +272,11 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ3DataSetTableAdapters
 
             Adapter.SelectCommand = CreateCommand(sql, HZ001, HZ001, HZ001);
             Adapter.SelectCommand.ExecuteNonQuery();
-            Connection.Close();
+            }
+            finally
+            {
+                Connection.Close();
+            }
         }
         /// <summary>
         /// 对指数表第2行下的某个区域的调查表数据进行省级按C11的values列1或-1汇总
@@ -270,11 +294,14 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ3DataSetTableAdapters
             string sql = string.Empty;//生成修改数据的SQl
             string str = null;
             Connection.Open();
+            try
+            {
             if (HZ001.Trim() == "F")
             {
                 WhereClause = WhereClause + " and HZ3.HC101 =HC11.HC101 and IIf(len(TRIM(" + tableName + "." + TableField1 +
                               "))>2," + tableName + "." + TableField1 + "=HC11." + hC11Field + ",left(" + tableName + "." +
                               TableField1 + ",2)=left(HC11." + hC11Field + ",2))";
+                str = WhereClause;
             }
             else
             {
@@ -302,7 +329,11 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ3DataSetTableAdapters
 
             Adapter.SelectCommand = CreateCommand(sql, HZ001, HZ001, HZ001, HZ001);
             Adapter.SelectCommand.ExecuteNonQuery();
-            Connection.Close();
+            }
+            finally
+            {
+                Connection.Close();
+            }
         }
         /// <summary>
         /// 对指数表第2行下的某个区域的调查表数据进行国级按按C11的values列1或-1汇总
@@ -319,6 +350,8 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ3DataSetTableAdapters
         {
             string sql = string.Empty;//生成修改数据的SQl
             Connection.Open();
+            try
+            {
             if (HZ001.Trim() == "F")
             {
                 WhereClause = WhereClause + " and HZ3.HC101 =HC11.HC101 and IIf(len(TRIM(" + tableName + "." + TableField1 +
@@ -359,7 +392,11 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ3DataSetTableAdapters
             Adapter.SelectCommand = CreateCommand(sql, HZ001, HZ001);
             Adapter.SelectCommand.ExecuteNonQuery();
 
-            Connection.Close();
+            }
+            finally
+            {
+                Connection.Close();
+            }
         }
 
         /// <summary>
@@ -374,13 +411,19 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ3DataSetTableAdapters
         {
             string sql = string.Empty;//生成修改数据的SQl
             Connection.Open();
+            try
+            {
             WhereClause = WhereClause + " and Left(HC11.hc101,4) = left(HZ3.HC101,4) and  HC11." + hC11Field + " = -1";
             sql = "insert into HZ3 SELECT HJ1001, left(HC11.HC101,4)+'00' as HC101, ? AS HZ001,  HC11." +
                   hC11Field + " AS HZ002, ? AS HZ003," + Sfield + "FROM HZ3, HC11 " + WhereClause +
                   " And HZ001='1' GROUP BY HJ1001,left(HC11.HC101,4),HC11." + hC11Field + "";
             Adapter.SelectCommand = CreateCommand(sql, HZ001, HZ003);
             Adapter.SelectCommand.ExecuteNonQuery();
-            Connection.Close();
+            }
+            finally
+            {
+                Connection.Close();
+            }
         }
 
         /// <summary>
@@ -395,6 +438,8 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ3DataSetTableAdapters
         {
             string sql = string.Empty;//生成修改数据的SQl
             Connection.Open();
+            try
+            {
             WhereClause = WhereClause + " and Left(HC11.hc101,4) = left(HZ3.HC101,4) and  HC11." + hC11Field + " = -1";
             sql = "insert into HZ3 select * from (SELECT HJ1001, left(HC11.HC101,4)+'00' as HC101, ? AS HZ001,  HC11." +
                   hC11Field + " AS HZ002, ? AS HZ003," + Sfield + "FROM HZ3, HC11 " +
@@ -404,7 +449,11 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ3DataSetTableAdapters
                   " And HZ001='1' GROUP BY HJ1001,left(HC11.HC101,2),HC11." + hC11Field + ")";
             Adapter.SelectCommand = CreateCommand(sql, HZ001, HZ003, HZ001, HZ003);
             Adapter.SelectCommand.ExecuteNonQuery();
-            Connection.Close();
+            }
+            finally
+            {
+                Connection.Close();
+            }
         }
         /// <summary>
         /// 对指数表第2行下的某个区域的调查表数据进行国级按HC11的values列1或-1汇总
@@ -418,6 +467,8 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ3DataSetTableAdapters
         {
             string sql = string.Empty;//生成修改数据的SQl
             Connection.Open();
+            try
+            {
             WhereClause = WhereClause + " and Left(HC11.hc101,4) = left(HZ3.HC101,4) and  HC11." + hC11Sfield + " = -1";
             sql = "insert into HZ3 SELECT HJ1001, left(HC11.HC101,4)+'00' as HC101, ? AS HZ001,  HC11." +
                   hC11Sfield + " AS HZ002, ? AS HZ003," + Sfield + "FROM HZ3, HC11 " + WhereClause +
@@ -430,7 +481,11 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ3DataSetTableAdapters
                   " And HZ001='1' GROUP BY HJ1001,left(HC11.HC101,2),HC11." + hC11Sfield + "";
             Adapter.SelectCommand = CreateCommand(sql, HZ001, HZ003);
             Adapter.SelectCommand.ExecuteNonQuery();
-            Connection.Close();
+            }
+            finally
+            {
+                Connection.Close();
+            }
         }
         /// <summary>
         /// 对可以进行指标计算的市（除去直辖市）进行指标重点城市汇总并储存在HZ3表中
@@ -440,13 +495,19 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ3DataSetTableAdapters
         {
             string sql = string.Empty;//生成修改数据的SQl
             Connection.Open();
+            try
+            {
             sql = "insert into HZ3 SELECT HJ1001, left(HC11.HC101,2)+'0000' AS HC101, 'C' AS HZ001, HC11.hc103 AS HZ002, '重点城市' AS HZ003," + Sfield +
                   " FROM HZ3, HC11 WHERE left(HZ3.HC101,2) in ('12','11','31','50') and HJ1001 =" + HJ1001 +
                   "  and Left(HC11.hc101,4) = left(HZ3.HC101,4) and  HC11.hc103 = -1 And HZ001='1' GROUP BY HJ1001, left(HC11.HC101,2), HC11.hc103";
             CommandCollection[0].CommandText = sql;
             Adapter.SelectCommand = CommandCollection[0];
             Adapter.SelectCommand.ExecuteNonQuery();
-            Connection.Close();
+            }
+            finally
+            {
+                Connection.Close();
+            }
         }
 
         /// <summary>
@@ -458,13 +519,19 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ3DataSetTableAdapters
         {
             string sql = string.Empty;//生成修改数据的SQl
             Connection.Open();
+            try
+            {
             sql = "insert into HZ3 select HJ1001, '100000' as HC101, 'C' AS HZ001,  '-1' AS HZ002, '重点城市' AS HZ003," +
                   Sfield + " FROM HZ3 where right(HZ3.HC101,4)='0000' and HJ1001 =" + HJ1001 +
                   " And HZ001='C' GROUP BY HJ1001";
             CommandCollection[0].CommandText = sql;
             Adapter.SelectCommand = CommandCollection[0];
             Adapter.SelectCommand.ExecuteNonQuery();
-            Connection.Close();
+            }
+            finally
+            {
+                Connection.Close();
+            }
         }
 
         /// <summary>
@@ -538,7 +605,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ3DataSetTableAdapters
             {
                 dataTable.Clear();
             }
-            int returnValue = this.Adapter.Fill(dataTable);
+            int returnValue = ExecuteCommand(CommandCollection[0]);
             return returnValue;
         }
         /// <summary>
