@@ -43,6 +43,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ4DataSetTableAdapters {
             string info = string.Empty;
             HZ001 = EscapeLiteral(HZ001);
             Connection.Open();
+            try {
             WhereClause = WhereClause + " and HZ4.HC101 =HC11.HC101 And HC11." + hC11Field + " in ('1','2')";
             info = "insert into HZ4 select * from(SELECT HJ1001, HC11.HC101 as HC101, '" + HZ001 +
                    "' AS HZ001, HC11." + hC11Field + " AS HZ002, IIf(HC11." + hC11Field + "= '1','SO2','酸雨') AS HZ003," + Sfield + "FROM HZ4, HC11" + WhereClause +
@@ -59,7 +60,9 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ4DataSetTableAdapters {
             CommandCollection[0].CommandText = info;
             Adapter.SelectCommand = CommandCollection[0];
             Adapter.SelectCommand.ExecuteNonQuery();
-            Connection.Close();
+            } finally {
+                Connection.Close();
+            }
         }
 
         /// <summary>
@@ -73,6 +76,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ4DataSetTableAdapters {
             string info = string.Empty;
             HZ001 = EscapeLiteral(HZ001);
             Connection.Open();
+            try {
             
             WhereClause = WhereClause + " and HZ4.HC101 =HC11.HC101 And HC11." + hC11Field + " in ('1','2')";
             info = "insert into HZ4 select * from(SELECT HJ1001, HC11.HC101 as HC101, '" + HZ001 +
@@ -97,7 +101,9 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ4DataSetTableAdapters {
             Adapter.SelectCommand = CommandCollection[0];
 
             Adapter.SelectCommand.ExecuteNonQuery();
-            Connection.Close();
+            } finally {
+                Connection.Close();
+            }
         }
 
 
@@ -108,7 +114,18 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ4DataSetTableAdapters {
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
-            int returnValue = Adapter.Fill(dataTable);
+            bool wasClosed = Connection.State == ConnectionState.Closed;
+            if (wasClosed) {
+                Connection.Open();
+            }
+            int returnValue;
+            try {
+                returnValue = Adapter.SelectCommand.ExecuteNonQuery();
+            } finally {
+                if (wasClosed) {
+                    Connection.Close();
+                }
+            }
             return returnValue;
         }
        
