@@ -8,6 +8,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ4DataSetTableAdapters {
         public void 省SpecialSummaryData(string hc101,string HZ001, string hC11Field, string tableName, string TableField1, string TableField2, string WhereClause) {
             string sql = string.Empty;
             this.Connection.Open();
+            try {
             if (HZ001.Trim().Equals("F"))
             {
                 WhereClause += " and HZ4.HC101 =HC108.HC101 and IIf(len(TRIM(" + tableName + "." + TableField1 + "))>2," + tableName + "." + TableField1 + "=HC108." + hC11Field + ",left(" + tableName + "." + TableField1 + ",2)=left(HC108." + hC11Field + ",2))";
@@ -49,13 +50,16 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ4DataSetTableAdapters {
                 this.Adapter.SelectCommand = this.CommandCollection[0];
                 this.Adapter.SelectCommand.ExecuteNonQuery();
             }
-            this.Connection.Close();
+            } finally {
+                this.Connection.Close();
+            }
         }
 
         public void 国SpecialSummaryData(string hc101, string HZ001, string hC11Field, string tableName, string TableField1, string TableField2, string WhereClause)
         {
             string sql = string.Empty;
             this.Connection.Open();
+            try {
             if (HZ001.Trim().Equals("F"))
             {
                 WhereClause += " and HZ4.HC101 =HC108.HC101 and IIf(len(TRIM(" + tableName + "." + TableField1 + "))>2," + tableName + "." + TableField1 + "=HC108." + hC11Field + ",left(" + tableName + "." + TableField1 + ",2)=left(HC108." + hC11Field + ",2))";
@@ -108,25 +112,31 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ4DataSetTableAdapters {
                 this.Adapter.SelectCommand = this.CommandCollection[0];
                 this.Adapter.SelectCommand.ExecuteNonQuery();
             }
-            this.Connection.Close();
+            } finally {
+                this.Connection.Close();
+            }
         }
 
         public void 市SpecialSummaryData(string hc101, string HZ001, string hC11Field,string HZ003, string WhereClause) {
             string sql = string.Empty;
             this.Connection.Open();
+            try {
             WhereClause += "  and Left(HC11.hc101,4) = left(HZ4.HC101,4) and  HC11." + hC11Field + " = -1";
             sql = "insert into HZ4 SELECT HJ1001, left(HC11.HC101,4)+'00' as HC101, '" + HZ001 + "' AS HZ001,  HC11." + hC11Field + " AS HZ002, '" + HZ003 + "' AS HZ003,";
             sql += Sfield + "FROM HZ4, HC11 " + WhereClause + " And HZ001='1' GROUP BY HJ1001,left(HC11.HC101,4),HC11." + hC11Field;
             this.CommandCollection[0].CommandText = sql;
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.ExecuteNonQuery();
-            this.Connection.Close();
+            } finally {
+                this.Connection.Close();
+            }
         }
 
         public void 省SpecialSummaryData(string hc101, string HZ001, string hC11Field, string HZ003, string WhereClause)
         {
             string sql = string.Empty;
             this.Connection.Open();
+            try {
             WhereClause += "  and Left(HC11.hc101,4) = left(HZ4.HC101,4) and  HC11." + hC11Field + " = -1";
             sql = "insert into HZ4 select * from(SELECT HJ1001, left(HC11.HC101,4)+'00' as HC101, '" + HZ001 + "' AS HZ001,  HC11." + hC11Field + " AS HZ002, '" + HZ003 + "' AS HZ003,";
             sql += Sfield + "FROM HZ4, HC11 " + WhereClause + " And HZ001='1' GROUP BY HJ1001,left(HC11.HC101,4),HC11." + hC11Field;
@@ -135,13 +145,16 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ4DataSetTableAdapters {
             this.CommandCollection[0].CommandText = sql;
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.ExecuteNonQuery();
-            this.Connection.Close();
+            } finally {
+                this.Connection.Close();
+            }
         }
 
         public void 国SpecialSummaryData(string hc101, string HZ001, string hC11Sfield, string HZ003, string WhereClause)
         {
             string sql = string.Empty;
             this.Connection.Open();
+            try {
             WhereClause += " and Left(HC11.hc101,4) = left(HZ4.HC101,4) and  HC11." + hC11Sfield + " = -1";
             sql = "insert into HZ4 SELECT HJ1001, left(HC11.HC101,4)+'00' as HC101, '" + HZ001 + "' AS HZ001,  HC11." + hC11Sfield + " AS HZ002, '" + HZ003 + "' AS HZ003,";
             sql += Sfield + "FROM HZ4, HC11 " + WhereClause + " And HZ001='1' GROUP BY HJ1001,left(HC11.HC101,4),HC11." + hC11Sfield;
@@ -153,37 +166,46 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ4DataSetTableAdapters {
             this.CommandCollection[0].CommandText = sql;
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.ExecuteNonQuery();
-            this.Connection.Close();
+            } finally {
+                this.Connection.Close();
+            }
         }
 
         public void 直辖市重点城市SpecialSummaryData(int HJ1001)
         {
             string sql = string.Empty;
             this.Connection.Open();
+            try {
             sql = "insert into HZ4 SELECT HJ1001, left(HC11.HC101,2)+'0000' AS HC101, 'C' AS HZ001, HC11.hc103 AS HZ002, '重点城市' AS HZ003,";
             sql += Sfield + " FROM HZ4, HC11 WHERE left(HZ4.HC101,2) in ('12','11','31','50') and HJ1001 =" + HJ1001 + "  and Left(HC11.hc101,4) = left(HZ4.HC101,4) and  HC11.hc103 = -1 And HZ001='1' GROUP BY HJ1001, left(HC11.HC101,2), HC11.hc103";
             this.CommandCollection[0].CommandText = sql;
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.ExecuteNonQuery();
-            this.Connection.Close();
+            } finally {
+                this.Connection.Close();
+            }
         }
 
         public void 国家重点城市SpecialSummaryData(int HJ1001)
         {
             string sql = string.Empty;
             this.Connection.Open();
+            try {
             sql = "insert into HZ4 select HJ1001, '100000' as HC101, 'C' AS HZ001,  '-1' AS HZ002, '重点城市' AS HZ003,";
             sql += Sfield + " FROM HZ4 where right(HZ4.HC101,4)='0000' and HJ1001 =" + HJ1001 + " And HZ001='C' GROUP BY HJ1001";
             this.CommandCollection[0].CommandText = sql;
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.ExecuteNonQuery();
-            this.Connection.Close();
+            } finally {
+                this.Connection.Close();
+            }
         }
 
         public void 市SpecialSummaryData(string hc101, string HZ001, string hC11Field, string WhereClause)
         {
             string sql = string.Empty;
             this.Connection.Open();
+            try {
             WhereClause += " and HZ4.HC101 =HC11.HC101 And HC11." + hC11Field + " in ('1','2')";
             sql = "insert into HZ4 select * from(SELECT HJ1001, HC11.HC101 as HC101, '" + HZ001 + "' AS HZ001, HC11." + hC11Field + " AS HZ002, IIf(HC11." + hC11Field + "= '1','SO2','酸雨') AS HZ003,";
             sql += Sfield + "FROM HZ4, HC11" + WhereClause + " And HZ001='1' GROUP BY HJ1001,HC11.HC101,HC11." + hC11Field + "";
@@ -196,7 +218,9 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ4DataSetTableAdapters {
             this.CommandCollection[0].CommandText = sql;
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.ExecuteNonQuery();
-            this.Connection.Close();
+            } finally {
+                this.Connection.Close();
+            }
         }
     
     
