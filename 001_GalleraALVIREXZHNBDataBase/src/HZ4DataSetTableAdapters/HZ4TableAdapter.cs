@@ -32,6 +32,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ4DataSetTableAdapters {
             if ((this.Connection.State == global::System.Data.ConnectionState.Open) == false) {
                 this.Connection.Open();
             }
+            try {
 
             System.String strDelete;
             //构建SQL语句
@@ -39,7 +40,9 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ4DataSetTableAdapters {
             this.CommandCollection[0].CommandText = strDelete;
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.ExecuteNonQuery();
+            } finally {
             this.Connection.Close();
+            }
         }
 
         /// <summary>
@@ -49,6 +52,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ4DataSetTableAdapters {
             if ((this.Connection.State == global::System.Data.ConnectionState.Open) == false) {
                 this.Connection.Open();
             }
+            try {
             //构建SQL语句
             System.String strDelete;
             strDelete = "DELETE FROM tempHZ4_1";
@@ -60,7 +64,9 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ4DataSetTableAdapters {
             this.CommandCollection[0].CommandText = strDelete;
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.ExecuteNonQuery();
+            } finally {
             this.Connection.Close();
+            }
         }
 
         /// <summary>
@@ -95,7 +101,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ4DataSetTableAdapters {
                                 "Round(HZ4.HZ405,2) AS HZ405, Round(HZ4.HZ406,2) AS HZ406, Round(HZ4.HZ407,2) AS HZ407, " +
                                 "Round(HZ4.HZ408,2) AS HZ408, Round(HZ4.HZ409,2) AS HZ409, Round(HZ4.HZ410,2) AS HZ410, " +
                                 "Round(HZ4.HZ411,2) AS HZ411, Round(HZ4.HZ412,2) AS HZ412, Round(HZ4.HZ413,2) AS HZ413, " +
-                                "Round(HZ4.HZ414,2) AS HZ414, Round(HZ4.HZ415,2) AS HZ415, Round(HZ4.HZ417,2) AS HZ417, " +
+                                "Round(HZ4.HZ414,2) AS HZ414, Round(HZ4.HZ415,2) AS HZ415, Round(HZ4.HZ416,2) AS HZ416, Round(HZ4.HZ417,2) AS HZ417, Round(HZ4.HZ418,2) AS HZ418, " +
                                 "Round(HZ4.HZ419,2) AS HZ419, Round(HZ4.HZ420,2) AS HZ420, Round(HZ4.HZ421,2) AS HZ421, " +
                                 "Round(HZ4.HZ422,2) AS HZ422, Round(HZ4.HZ423,2) AS HZ423, Round(HZ4.HZ424,2) AS HZ424, " +
                                 "Round(HZ4.HZ425,2) AS HZ425, Round(HZ4.HZ426,2) AS HZ426, Round(HZ4.HZ427,2) AS HZ427 " +
@@ -130,7 +136,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ4DataSetTableAdapters {
                 + "Round(HZ4.HZ405,2) AS HZ405, Round(HZ4.HZ406,2) AS HZ406, Round(HZ4.HZ407,2) AS HZ407, "
                 + "Round(HZ4.HZ408,2) AS HZ408, Round(HZ4.HZ409,2) AS HZ409, Round(HZ4.HZ410,2) AS HZ410, "
                 + "Round(HZ4.HZ411,2) AS HZ411, Round(HZ4.HZ412,2) AS HZ412, Round(HZ4.HZ413,2) AS HZ413, "
-                + "Round(HZ4.HZ414,2) AS HZ414, Round(HZ4.HZ415,2) AS HZ415, Round(HZ4.HZ417,2) AS HZ417, "
+                + "Round(HZ4.HZ414,2) AS HZ414, Round(HZ4.HZ415,2) AS HZ415, Round(HZ4.HZ416,2) AS HZ416, Round(HZ4.HZ417,2) AS HZ417, Round(HZ4.HZ418,2) AS HZ418, "
                 + "Round(HZ4.HZ419,2) AS HZ419, Round(HZ4.HZ420,2) AS HZ420, Round(HZ4.HZ421,2) AS HZ421, "
                 + "Round(HZ4.HZ422,2) AS HZ422, Round(HZ4.HZ423,2) AS HZ423, Round(HZ4.HZ424,2) AS HZ424, "
                 + "Round(HZ4.HZ425,2) AS HZ425, Round(HZ4.HZ426,2) AS HZ426, Round(HZ4.HZ427,2) AS HZ427"
@@ -169,6 +175,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ4DataSetTableAdapters {
         public void TempToHZ4_2() {
             System.String strInsert;
             Connection.Open();
+            try {
             strInsert = "insert into tempHZ4_2 "
                                   + "SELECT HJ1001, HC101 ,HZ001, HZ002,HZ003," + field + "FROM tempHZ4_1 "
                                   + "GROUP BY HJ1001,HC101,HZ001, HZ002, HZ003";
@@ -176,7 +183,9 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ4DataSetTableAdapters {
 
             Adapter.SelectCommand = this.CommandCollection[0];
             Adapter.SelectCommand.ExecuteNonQuery();
+            } finally {
             Connection.Close();
+            }
         }
 
         /// <summary>
@@ -185,6 +194,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ4DataSetTableAdapters {
         public void TempToHZ4国家(System.String HZ001) {
             System.String strInsert;
             Connection.Open();
+            try {
             strInsert = "insert into HZ4 " +
                        "SELECT  HJ1001,'100000'as HC101,HZ001, HZ002,HZ003,sum(HZ401) as HZ401," + field + 
                        "FROM HZ4 where HC101 like '%0000' and HZ001 = '" + QuoteValue(HZ001) +  "' " +
@@ -200,7 +210,9 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ4DataSetTableAdapters {
             CommandCollection[0].CommandText = strInsert;
             Adapter.SelectCommand = this.CommandCollection[0];
             Adapter.SelectCommand.ExecuteNonQuery();
+            } finally {
             Connection.Close();
+            }
 
         }
 
@@ -349,6 +361,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ4DataSetTableAdapters {
             System.String selectCommand = System.String.Empty;
             System.String regionTable;
             Connection.Open();
+            try {
             if (HZ001.Trim() == "F")//按区域分总
             {
                 regionTable = "HC108";
@@ -394,7 +407,9 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ4DataSetTableAdapters {
             CommandCollection[0].CommandText = selectCommand;
             Adapter.SelectCommand = this.CommandCollection[0];
             Adapter.SelectCommand.ExecuteNonQuery();
+            } finally {
             Connection.Close();
+            }
         }
     }
 }
