@@ -15,6 +15,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ6DataSetTableAdapters {
                                         string WhereClause) {
             string com = string.Empty;
             Connection.Open();
+            try {
             WhereClause += " and Left(HC11.hc101,4) = left(HZ6.HC101,4) and  HC11." + hC11Field + " = -1";
 
             com = "insert into HZ6 " + @"SELECT HJ1001, left(HC11.HC101,4)+'00' as HC101, '";
@@ -33,19 +34,26 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ6DataSetTableAdapters {
             CommandCollection[0].CommandText = com;
             this.Adapter.SelectCommand = CommandCollection[0];
             this.Adapter.SelectCommand.ExecuteNonQuery();
-            Connection.Close();
+            }
+            finally {
+                Connection.Close();
+            }
         }
 
         public void 直辖市重点城市SpecialSummaryData(int HJ1001) {
 
             string com = string.Empty;
             Connection.Open();
+            try {
             com = " insert into HZ6 " + @"SELECT HJ1001, left(HC11.HC101,2)+'0000' AS HC101, 'C' AS HZ001, HC11.hc103 AS HZ002, '重点城市' AS HZ003,"+field+ @" FROM HZ6, HC11 WHERE left(HZ6.HC101,2) in ('12','11','31','50') and HJ1001 ="
                   + HJ1001 + " " + @" and Left(HC11.hc101,4) = left(HZ6.HC101,4) and  HC11.hc103 = -1 And HZ001='1' " + @" GROUP BY HJ1001, left(HC11.HC101,2), HC11.hc103";
             CommandCollection[0].CommandText = com;
             this.Adapter.SelectCommand = CommandCollection[0];
             this.Adapter.SelectCommand.ExecuteNonQuery();
-            Connection.Close();
+            }
+            finally {
+                Connection.Close();
+            }
         }
 
        
@@ -53,12 +61,16 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ6DataSetTableAdapters {
 
             string com = string.Empty;
             Connection.Open();
+            try {
             com = "insert into HZ6 " + @"select HJ1001, '100000' as HC101, 'C' AS HZ001,  '-1' AS HZ002, '重点城市' AS HZ003,"+field+ @" FROM HZ6 where right(HZ6.HC101,4)='0000' and HJ1001 ="
                   + HJ1001 + " And HZ001='C' " + @" GROUP BY HJ1001";
             CommandCollection[0].CommandText = com;
             this.Adapter.SelectCommand = CommandCollection[0];
             this.Adapter.SelectCommand.ExecuteNonQuery();
-            Connection.Close();
+            }
+            finally {
+                Connection.Close();
+            }
         }
 
        
@@ -66,6 +78,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ6DataSetTableAdapters {
         public void 市SpecialSummaryData(string hc101, string HZ001, string hC11Field, string WhereClause) {
             string com = string.Empty;
             Connection.Open();
+            try {
             WhereClause += " and HZ6.HC101 =HC11.HC101 And HC11." + hC11Field + " in ('1','2')";
 
             com = @"insert into HZ6 select * from ("+@"SELECT HJ1001, HC11.HC101 as HC101, '";
@@ -87,12 +100,16 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ6DataSetTableAdapters {
             CommandCollection[0].CommandText = com;
             this.Adapter.SelectCommand = CommandCollection[0];
             this.Adapter.SelectCommand.ExecuteNonQuery();
-            Connection.Close();
+            }
+            finally {
+                Connection.Close();
+            }
         }
 
         public void 省SpecialSummaryData(string hc101, string HZ001, string hC11Field, string WhereClause) {
             string com = string.Empty;
             Connection.Open();
+            try {
             WhereClause += " and HZ6.HC101 =HC11.HC101 And HC11." + hC11Field + " in ('1','2')";
             com = @"insert into HZ6 select * from ("+@"SELECT HJ1001, HC11.HC101 as HC101, '";
             com = com + HZ001 + "' AS HZ001, HC11." + hC11Field + @" AS HZ002, IIf(HC11.";
@@ -119,7 +136,10 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ6DataSetTableAdapters {
             CommandCollection[0].CommandText = com;
             this.Adapter.SelectCommand = CommandCollection[0];
             this.Adapter.SelectCommand.ExecuteNonQuery();
-            Connection.Close();
+            }
+            finally {
+                Connection.Close();
+            }
         }
 
         public void 国SpecialSummaryData(string hc101, string HZ001, string hC11Field,string WhereClause) {
@@ -127,6 +147,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ6DataSetTableAdapters {
 
             string com = string.Empty;
             Connection.Open();
+            try {
             WhereClause += " and HZ6.HC101 =HC11.HC101 And HC11." + hC11Field + " in ('1','2')";
             
             com = @"insert into HZ6 select * from (" + @"SELECT HJ1001, HC11.HC101 as HC101, '";
@@ -164,7 +185,10 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ6DataSetTableAdapters {
 
             this.Adapter.SelectCommand = CommandCollection[0];
             this.Adapter.SelectCommand.ExecuteNonQuery();
-            Connection.Close();
+            }
+            finally {
+                Connection.Close();
+            }
         }
 
         public DataTable SpecialSummaryData(string hc101, string HZ001, string hC11Field, string tableName,string TableField1, string TableField2, string WhereClause) {
@@ -235,7 +259,19 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ6DataSetTableAdapters {
                 dataTable.Clear();
             }
 
-            int returnValue = this.Adapter.Fill(dataTable);
+            ConnectionState previousConnectionState = this.Adapter.SelectCommand.Connection.State;
+            if ((previousConnectionState & ConnectionState.Open) != ConnectionState.Open) {
+                this.Adapter.SelectCommand.Connection.Open();
+            }
+            int returnValue;
+            try {
+                returnValue = this.Adapter.SelectCommand.ExecuteNonQuery();
+            }
+            finally {
+                if (previousConnectionState == ConnectionState.Closed) {
+                    this.Adapter.SelectCommand.Connection.Close();
+                }
+            }
             return returnValue;
         }
 
