@@ -150,8 +150,12 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ6DataSetTableAdapters {
             string delete3 = "DELETE FROM HZ6" + whereClause;
             this.CommandCollection[0].CommandText = delete3;
             this.Adapter.SelectCommand = this.CommandCollection[0]; 
-            this.Adapter.SelectCommand.ExecuteNonQuery();
-            this.Connection.Close();
+            try {
+                this.Adapter.SelectCommand.ExecuteNonQuery();
+            }
+            finally {
+                this.Connection.Close();
+            }
         }
 
         public global::System.Data.DataTable 省SummaryData(string WhereClause, int HJ1001, string hc101) {
@@ -192,7 +196,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ6DataSetTableAdapters {
             if (sb.Length > 0)
             {
                 sb.Remove(sb.Length - 2, 2);
-                selectStr = "select * from HZ6 where HC101 in (" + sb.ToString() + ")";
+                selectStr = "select * from HZ6 where HC101 in (" + sb.ToString() + ") and HJ1001 = " + HJ1001.ToString() + " And HZ001='1'";
                 this.CommandCollection[0].CommandText = selectStr;
                 this.Adapter.SelectCommand = this.CommandCollection[0];
                 this.Adapter.Fill(tmpdataTable2);
@@ -204,7 +208,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ6DataSetTableAdapters {
            
                 selectStr = @"SELECT HJ1001,left(HC101,4)+'00' AS HC101,HZ001,HZ002,HZ003," + field + " FROM HZ6 "
                             + WhereClause + @" And HZ001='1' and (right(HC101,2) <> '00' and mid(HC101,5,2)<> '01' or (mid(HC101,5,2)= '01' and  mid(HC101,3,2) > 20) or (mid(HC101,5,2)= '01' and  left(HC101,2) in ('11','12','31','50'))) GROUP BY HJ1001, left(HC101,4),HZ001,HZ002,HZ003 union SELECT HJ1001,left(HC101,2)+'0000' AS HC101,HZ001,HZ002,HZ003," + field + " FROM HZ6 "
-                            + WhereClause + @" And HZ001='1' and (right(HC101,2) <> '00' and mid(HC101,5,2)<> '01' or (mid(HC101,5,2)= '01' and  mid(HC101,3,2) > 20) or (mid(HC101,5,2)= '01' and  left(HC101,2) in ('11','12','31','50'))) or HZ6.HC101 in (" + sb.ToString() + ") GROUP BY HJ1001, left(HC101,2),HZ001,HZ002,HZ003";
+                            + WhereClause + @" And HZ001='1' and (right(HC101,2) <> '00' and mid(HC101,5,2)<> '01' or (mid(HC101,5,2)= '01' and  mid(HC101,3,2) > 20) or (mid(HC101,5,2)= '01' and  left(HC101,2) in ('11','12','31','50'))) or (HZ6.HC101 in (" + sb.ToString() + ") and HJ1001 = " + HJ1001.ToString() + " And HZ001='1') GROUP BY HJ1001, left(HC101,2),HZ001,HZ002,HZ003";
             }
             else
             {
