@@ -17,6 +17,8 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZH1DataSetTableAdapters {
             string strCommand = string.Empty;
             string UNIT_LEVEL = null;
             this.Connection.Open();
+            try
+            {
             HZ001 = HZ001.Replace("'", "''");
             if (HZ001.Trim() == "F")
             {
@@ -78,7 +80,11 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZH1DataSetTableAdapters {
                     this.Adapter.SelectCommand.ExecuteNonQuery();
                 }
             }
-            this.Connection.Close();
+            }
+            finally
+            {
+                this.Connection.Close();
+            }
         }
     }
 }
