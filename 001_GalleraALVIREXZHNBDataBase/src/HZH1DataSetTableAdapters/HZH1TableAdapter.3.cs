@@ -12,6 +12,8 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZH1DataSetTableAdapters
         {
             string CmList = string.Empty;
             this.Connection.Open();
+            try
+            {
             if (specialMode == "1")
             {
                 WhereClause = WhereClause + " and Left(HC11.hc101,4) = left(HZH1.HC101,4) and  HC11." + hC11Field + " = -1";
@@ -56,7 +58,11 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZH1DataSetTableAdapters
                 this.Adapter.SelectCommand = this.CommandCollection[0];
                 this.Adapter.SelectCommand.ExecuteNonQuery();
             }
-            this.Connection.Close();
+            }
+            finally
+            {
+                this.Connection.Close();
+            }
         }
 
         /// <summary>
@@ -66,6 +72,8 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZH1DataSetTableAdapters
         {
             string CmList = string.Empty;
             this.Connection.Open();
+            try
+            {
             if (specialMode == "1")
             {
                 CmList = "insert into HZH1 SELECT HJ1001, left(HC11.HC101,2)+'0000' AS HC101, 'C' AS HZ001, "
@@ -90,7 +98,11 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZH1DataSetTableAdapters
                 this.Adapter.SelectCommand = this.CommandCollection[0];
                 this.Adapter.SelectCommand.ExecuteNonQuery();
             }
-            this.Connection.Close();
+            }
+            finally
+            {
+                this.Connection.Close();
+            }
         }
 
         /// <summary>
@@ -100,6 +112,8 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZH1DataSetTableAdapters
         {
             string CmList = string.Empty;
             this.Connection.Open();
+            try
+            {
             if (specialMode == "1")
             {
                 CmList = "insert into HZH1 select HJ1001, '100000' as HC101, 'C' AS HZ001, "
@@ -122,7 +136,11 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZH1DataSetTableAdapters
                 this.Adapter.SelectCommand = this.CommandCollection[0];
                 this.Adapter.SelectCommand.ExecuteNonQuery();
             }
-            this.Connection.Close();
+            }
+            finally
+            {
+                this.Connection.Close();
+            }
         }
 
         /// <summary>
@@ -133,6 +151,8 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZH1DataSetTableAdapters
         {
             string CmList = string.Empty;
             this.Connection.Open();
+            try
+            {
             if (specialMode == "1")
             {
                 WhereClause = WhereClause + " and HZH1.HC101 =HC11.HC101 And HC11." + hC11Field + " in ('1','2')";
@@ -198,7 +218,11 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZH1DataSetTableAdapters
                 this.Adapter.SelectCommand = this.CommandCollection[0];
                 this.Adapter.SelectCommand.ExecuteNonQuery();
             }
-            this.Connection.Close();
+            }
+            finally
+            {
+                this.Connection.Close();
+            }
         }
 
         /// <summary>
@@ -209,6 +233,8 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZH1DataSetTableAdapters
         {
             string CmList = string.Empty;
             this.Connection.Open();
+            try
+            {
             if (specialMode == "1")
             {
                 WhereClause = WhereClause + " and HZH1.HC101 =HC11.HC101 And HC11." + hC11Field + " in ('1','2')";
@@ -287,7 +313,11 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZH1DataSetTableAdapters
                 this.Adapter.SelectCommand = this.CommandCollection[0];
                 this.Adapter.SelectCommand.ExecuteNonQuery();
             }
-            this.Connection.Close();
+            }
+            finally
+            {
+                this.Connection.Close();
+            }
         }
 
         /// <summary>
@@ -298,6 +328,8 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZH1DataSetTableAdapters
         {
             string CmList = string.Empty;
             this.Connection.Open();
+            try
+            {
             if (specialMode == "1")
             {
                 WhereClause = WhereClause + " and HZH1.HC101 =HC11.HC101 And HC11." + hC11Field + " in ('1','2')";
@@ -394,7 +426,11 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZH1DataSetTableAdapters
                 this.Adapter.SelectCommand = this.CommandCollection[0];
                 this.Adapter.SelectCommand.ExecuteNonQuery();
             }
-            this.Connection.Close();
+            }
+            finally
+            {
+                this.Connection.Close();
+            }
         }
     }
 }
