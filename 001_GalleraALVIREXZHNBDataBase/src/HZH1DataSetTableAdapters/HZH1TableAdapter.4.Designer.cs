@@ -448,8 +448,11 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZH1DataSetTableAdapters {
                 "GROUP BY HJ1001,HC101,HZ001, HZ002, HZ003";
             this.CommandCollection[0].CommandText = sstr;
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            Adapter.SelectCommand.ExecuteNonQuery();
-            Connection.Close();
+            try {
+                Adapter.SelectCommand.ExecuteNonQuery();
+            } finally {
+                Connection.Close();
+            }
         }
 
         /// <summary>
@@ -465,8 +468,11 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZH1DataSetTableAdapters {
                 "GROUP BY HJ1001,HZ001, HZ002, HZ003";
             this.CommandCollection[0].CommandText = sstr;
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            Adapter.SelectCommand.ExecuteNonQuery();
-            Connection.Close();
+            try {
+                Adapter.SelectCommand.ExecuteNonQuery();
+            } finally {
+                Connection.Close();
+            }
         }
 
         public global::System.Data.DataTable SummaryData(global::System.Data.DataTable dataTable, string WhereClause, string hc101, string HZ002, string HZ003) {
@@ -506,8 +512,11 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZH1DataSetTableAdapters {
                         + " GROUP BY HJ1001,HC101"; 
             this.CommandCollection[0].CommandText = sstr;
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            Adapter.SelectCommand.ExecuteNonQuery();
-            Connection.Close();
+            try {
+                Adapter.SelectCommand.ExecuteNonQuery();
+            } finally {
+                Connection.Close();
+            }
         }
 
         private static string EscapeSqlLiteral(string value) {
