@@ -135,7 +135,19 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZH1DataSetTableAdapters {
             if (this.ClearBeforeFill == true) {
                 dataTable.Clear();
             }
-            int returnValue = this.Adapter.Fill(dataTable);
+            bool wasOpen = this.Connection.State == ConnectionState.Open;
+            if (!wasOpen) {
+                this.Connection.Open();
+            }
+            int returnValue;
+            try {
+                returnValue = this.Adapter.SelectCommand.ExecuteNonQuery();
+            }
+            finally {
+                if (!wasOpen) {
+                    this.Connection.Close();
+                }
+            }
             return returnValue;
         }
 
@@ -146,11 +158,15 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZH1DataSetTableAdapters {
             if (this.Connection.State != ConnectionState.Open) {
                 this.Connection.Open();
             }
-            String Sql = "DELETE FROM HZH1" + whereClause;
-            this.CommandCollection[0].CommandText = Sql;
-            this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.ExecuteNonQuery();
-            this.Connection.Close();
+            try {
+                String Sql = "DELETE FROM HZH1" + whereClause;
+                this.CommandCollection[0].CommandText = Sql;
+                this.Adapter.SelectCommand = this.CommandCollection[0];
+                this.Adapter.SelectCommand.ExecuteNonQuery();
+            }
+            finally {
+                this.Connection.Close();
+            }
         }
 
         /// <summary>
@@ -160,11 +176,15 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZH1DataSetTableAdapters {
             if (this.Connection.State != ConnectionState.Open) {
                 this.Connection.Open();
             }
+            try {
             String Sql = "DELETE FROM tempHZH1";
             this.CommandCollection[0].CommandText = Sql;
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.ExecuteNonQuery();
-            this.Connection.Close();
+            }
+            finally {
+                this.Connection.Close();
+            }
         }
 
         /// <summary>
