@@ -8,6 +8,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZH1DataSetTableAdapters {
             string hz001Text = HZ001.Replace("'", "''");
 
             this.Connection.Open();
+            try {
 
             if (HZ001.Trim() == "F") {
                 WhereClause = WhereClause + " and HZH1.HC101 =HC108.HC101 and IIf(len(TRIM(" + tableName + "." + TableField1 + "))>2," + tableName + "." + TableField1 + "=HC108." + hC11Field + ",left(" + tableName + "." + TableField1 + ",2)=left(HC108." + hC11Field + ",2))";
@@ -127,7 +128,10 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZH1DataSetTableAdapters {
                 }
             }
 
-            this.Connection.Close();
+            }
+            finally {
+                this.Connection.Close();
+            }
         }
     }
 }
