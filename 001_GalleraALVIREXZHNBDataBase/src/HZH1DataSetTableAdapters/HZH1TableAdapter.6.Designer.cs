@@ -12,6 +12,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZH1DataSetTableAdapters {
             string sql = string.Empty;
             string otherWhere = null;
             this.Connection.Open();
+            try {
             bool isFull = HZ001.Trim() == "F";
             string key = tableName + "." + TableField1;
             string value = tableName + "." + TableField2;
@@ -52,12 +53,16 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZH1DataSetTableAdapters {
                 this.Adapter.SelectCommand = this.CommandCollection[0];
                 this.Adapter.SelectCommand.ExecuteNonQuery();
             }
-            this.Connection.Close();
+            }
+            finally {
+                this.Connection.Close();
+            }
         }
         
         public void 市SpecialSummaryData(string hc101, string HZ001, string hC11Field, string HZ003, string WhereClause, string specialMode) {
             string sql = string.Empty;
             this.Connection.Open();
+            try {
             string code = (HZ001 ?? string.Empty).Replace("'", "''");
             string name = (HZ003 ?? string.Empty).Replace("'", "''");
             WhereClause = WhereClause + " and Left(HC11.hc101,4) = left(HZH1.HC101,4) and  HC11." + hC11Field + " = -1";
@@ -76,12 +81,16 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZH1DataSetTableAdapters {
             this.CommandCollection[0].CommandText = sql;
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.ExecuteNonQuery();
-            this.Connection.Close();
+            }
+            finally {
+                this.Connection.Close();
+            }
         }
         
         public void 省SpecialSummaryData(string hc101, string HZ001, string hC11Field, string HZ003, string WhereClause, string specialMode) {
             string sql = string.Empty;
             this.Connection.Open();
+            try {
             string code = (HZ001 ?? string.Empty).Replace("'", "''");
             string name = (HZ003 ?? string.Empty).Replace("'", "''");
             WhereClause = WhereClause + " and Left(HC11.hc101,4) = left(HZH1.HC101,4) and  HC11." + hC11Field + " = -1";
@@ -102,7 +111,10 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZH1DataSetTableAdapters {
             this.CommandCollection[0].CommandText = sql;
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.ExecuteNonQuery();
-            this.Connection.Close();
+            }
+            finally {
+                this.Connection.Close();
+            }
         }
     }
 }
