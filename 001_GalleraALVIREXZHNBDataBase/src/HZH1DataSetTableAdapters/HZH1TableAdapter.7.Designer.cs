@@ -125,8 +125,8 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZH1DataSetTableAdapters {
                     + "sum(HZH1112) as HSH1112, sum(HZH1113) as HSH1113 , sum(HZH1114) as HSH1114, sum(HZH1115) as HSH1115, sum(HZH1116) as HSH1116 ";
         private static string field3 =@"sum(HSH1004) as HSH1004 , sum(HSH1005) as HSH1005, sum(HSH1006) as HSH1006, sum(HSH1007) as HSH1007,"
                     + "sum(HSH1008) as HSH1008, sum(HSH1009) as HSH1009, sum(HSH1010) as HSH1010, sum(HSH1011) as HSH1011,"
-                    + "sum(HSH1012) as HSH1012, sum(HSH1013) as HSH1013, IIF(sum(HSH1012) = 0 ,0 ,round(sum(HSH1014* HZH1012)/sum(HSH1012),2)) as HSH1014,"
-                    + "sum(HSH1015) as HSH1015, sum(HSH1016) as HSH1016, sum(HSH1017) as HSH1017, IIF(sum(HSH1016) = 0,0,round(sum(HSH1018* HZH1016)/sum(HSH1016),2)) as HSH1018, "
+                    + "sum(HSH1012) as HSH1012, sum(HSH1013) as HSH1013, IIF(sum(HSH1012) = 0 ,0 ,round(sum(HSH1014* HSH1012)/sum(HSH1012),2)) as HSH1014,"
+                    + "sum(HSH1015) as HSH1015, sum(HSH1016) as HSH1016, sum(HSH1017) as HSH1017, IIF(sum(HSH1016) = 0,0,round(sum(HSH1018* HSH1016)/sum(HSH1016),2)) as HSH1018, "
                     + "sum(HSH1019) as HSH1019, sum(HSH1020) as HSH1020, sum(HSH1021) as HSH1021, sum(HSH1022) as HSH1022, sum(HSH1023) as HSH1023 , "
                     + "sum(HSH1024) as HSH1024, sum(HSH1025) as HSH1025, sum(HSH1026) as HSH1026, sum(HSH1027) as HSH1027, sum(HSH1028) as HSH1028, "
                     + "sum(HSH1029) as HSH1029, sum(HSH1030) as HSH1030, sum(HSH1031) as HSH1031, sum(HSH1032) as HSH1032,sum(HSH1033) as HSH1033, "
