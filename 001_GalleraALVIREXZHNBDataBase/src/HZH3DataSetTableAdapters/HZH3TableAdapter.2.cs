@@ -9,6 +9,8 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZH3DataSetTableAdapters {
         {
             string tmpstr = string.Empty;
             Connection.Open();
+            try
+            {
             string przyspWhere;
             if (HZ001.Trim() == "F")
             {
@@ -72,12 +74,18 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZH3DataSetTableAdapters {
                 Adapter.SelectCommand = CommandCollection[0];
                 Adapter.SelectCommand.ExecuteNonQuery();
             }
-            Connection.Close(); 
+            }
+            finally
+            {
+                Connection.Close();
+            }
         }
         public void 国SpecialSummaryData(string hc101, string HZ001, string hC11Field, string tableName, string TableField1, string TableField2, string WhereClause)
         {
             string tmpstr = string.Empty;
             Connection.Open();
+            try
+            {
             string przyspWhere;
             if (HZ001.Trim() == "F")
             {
@@ -157,7 +165,11 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZH3DataSetTableAdapters {
                 Adapter.SelectCommand = CommandCollection[0];
                 Adapter.SelectCommand.ExecuteNonQuery();
             }
-            Connection.Close(); 
+            }
+            finally
+            {
+                Connection.Close();
+            }
         }
 
         #region 只有经济类型的统计
@@ -165,6 +177,8 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZH3DataSetTableAdapters {
         {
             string tmpstr = string.Empty;
             Connection.Open();
+            try
+            {
             WhereClause = WhereClause + "  and Left(HC11.hc101,4) = left(HZH3.HC101,4) and  HC11." +
                           hC11Field + " = -1";
               tmpstr =
@@ -174,12 +188,18 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZH3DataSetTableAdapters {
                 Adapter.SelectCommand = CommandCollection[0];
                 Adapter.SelectCommand.ExecuteNonQuery();
            
-            Connection.Close();
+            }
+            finally
+            {
+                Connection.Close();
+            }
         }
         public void 省SpecialSummaryData(string hc101, string HZ001, string hC11Field, string HZ003, string WhereClause)
         {
             string tmpstr;
             Connection.Open();
+            try
+            {
             WhereClause = WhereClause + "  and Left(HC11.hc101,4) = left(HZH3.HC101,4) and  HC11." +
                           hC11Field + " = -1";
 
@@ -191,12 +211,18 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZH3DataSetTableAdapters {
             CommandCollection[0].CommandText = tmpstr;
             Adapter.SelectCommand = CommandCollection[0];
             Adapter.SelectCommand.ExecuteNonQuery();
-            Connection.Close();
+            }
+            finally
+            {
+                Connection.Close();
+            }
         }
         public void 国SpecialSummaryData(string hc101, string HZ001, string hC11Field, string HZ003, string WhereClause)
         {
             string tmpstr;
             Connection.Open();
+            try
+            {
             WhereClause = WhereClause + " and Left(HC11.hc101,4) = left(HZH3.HC101,4) and  HC11." +
                           hC11Field + " = -1";
             tmpstr =
@@ -212,7 +238,11 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZH3DataSetTableAdapters {
             CommandCollection[0].CommandText = tmpstr;
             Adapter.SelectCommand = CommandCollection[0];
             Adapter.SelectCommand.ExecuteNonQuery();
-            Connection.Close();
+            }
+            finally
+            {
+                Connection.Close();
+            }
         }
         #endregion
 
@@ -221,6 +251,8 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZH3DataSetTableAdapters {
         {
             string tmpstr = string.Empty;
             Connection.Open();
+            try
+            {
             tmpstr =
                  "insert into HZH3 SELECT HJ1001, left(HC11.HC101,2)+'0000' AS HC101, 'C' AS HZ001, HC11.hc103 AS HZ002, '重点城市' AS HZ003," + field +
                  " FROM HZH3, HC11 WHERE left(HZH3.HC101,2) in ('12','11','31','50') and HJ1001 =" + HJ1001 + "  and Left(HC11.hc101,4) = left(HZH3.HC101,4)" +
@@ -229,19 +261,29 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZH3DataSetTableAdapters {
             CommandCollection[0].CommandText = tmpstr;
             Adapter.SelectCommand = CommandCollection[0];
             Adapter.SelectCommand.ExecuteNonQuery();
-            Connection.Close();
+            }
+            finally
+            {
+                Connection.Close();
+            }
         }
         public void 国家重点城市SpecialSummaryData(int HJ1001)
         {
             string tmpstr = string.Empty;
             Connection.Open();
+            try
+            {
             tmpstr =
                  "insert into HZH3 select HJ1001, '100000' as HC101, 'C' AS HZ001,  '-1' AS HZ002, '重点城市' AS HZ003," + field +
                  " FROM HZH3 where right(HZH3.HC101,4)='0000' and HJ1001 =" + HJ1001 + " And HZ001='C' GROUP BY HJ1001";
             CommandCollection[0].CommandText = tmpstr;
             Adapter.SelectCommand = CommandCollection[0];
             Adapter.SelectCommand.ExecuteNonQuery();
-            Connection.Close();
+            }
+            finally
+            {
+                Connection.Close();
+            }
         }
         #endregion
     }
