@@ -16,6 +16,8 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZH3DataSetTableAdapters
             string strSql=string.Empty;
 
              Connection.Open();
+             try
+             {
              WhereClause = WhereClause + " and HZH3.HC101 =HC11.HC101 And HC11." + hC11Field + " in ('1','2')";
 
              strSql = @"insert into HZH3 select * from(SELECT HJ1001, HC11.HC101 as HC101, '" + HZ001 + "' AS HZ001, HC11." + hC11Field +
@@ -41,7 +43,11 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZH3DataSetTableAdapters
             Adapter.SelectCommand  = CommandCollection[0];
             Adapter.SelectCommand.ExecuteNonQuery();
 
+             }
+             finally
+             {
              Connection.Close();
+             }
         }
 
         /// <summary>
@@ -52,6 +58,8 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZH3DataSetTableAdapters
             string strSql = string.Empty;
 
              Connection.Open();
+             try
+             {
              WhereClause = WhereClause + " and HZH3.HC101 =HC11.HC101 And HC11." + hC11Field + " in ('1','2')";
 
              strSql = @"insert into HZH3 select * from(SELECT HJ1001, HC11.HC101 as HC101, '" + HZ001 + "' AS HZ001, HC11." + hC11Field +
@@ -82,7 +90,11 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZH3DataSetTableAdapters
             Adapter.SelectCommand = CommandCollection[0];
             Adapter.SelectCommand.ExecuteNonQuery();
 
+            }
+            finally
+            {
             Connection.Close();
+            }
         }
 
         /// <summary>
@@ -93,6 +105,8 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZH3DataSetTableAdapters
             string strSql = string.Empty;
 
              Connection.Open();
+             try
+             {
              WhereClause = WhereClause + " and HZH3.HC101 =HC11.HC101 And HC11." + hC11Field + " in ('1','2')";
 
             strSql= @"insert into HZH3 select * from(SELECT HJ1001, HC11.HC101 as HC101, '" + HZ001 + "' AS HZ001, HC11." + hC11Field +
@@ -130,7 +144,11 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZH3DataSetTableAdapters
             Adapter.SelectCommand = CommandCollection[0];
             Adapter.SelectCommand.ExecuteNonQuery();
 
+            }
+            finally
+            {
             Connection.Close();
+            }
         }
 
 
@@ -236,7 +254,23 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZH3DataSetTableAdapters
             {
                 dataTable.Clear();
             }
-            int returnValue = Adapter.Fill(dataTable);
+            bool wasClosed = Connection.State == ConnectionState.Closed;
+            if (wasClosed)
+            {
+                Connection.Open();
+            }
+            int returnValue;
+            try
+            {
+                returnValue = Adapter.SelectCommand.ExecuteNonQuery();
+            }
+            finally
+            {
+                if (wasClosed)
+                {
+                    Connection.Close();
+                }
+            }
 
 
             return returnValue;
