@@ -26,8 +26,8 @@ namespace ALVIREX.DataValidation
         {
             get { return false; }
         }
-        public static string VPath = Application.StartupPath.Replace("bin", "Data\\环境统计数据审核.mdb").ToString();
-        public static string JDBPath = Application.StartupPath.Replace("bin", "Data\\环境统计经济数据库.mdb").ToString();
+        public static string VPath = DataFile("环境统计数据审核.mdb");
+        public static string JDBPath = DataFile("环境统计经济数据库.mdb");
         public static string DBPath = null;
         /// <summary>
         /// 获取环统数据库连接 ADO中连接数据库的完整字符小栈串
@@ -85,7 +85,7 @@ namespace ALVIREX.DataValidation
         {
             get
             {
-                return "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + System.Windows.Forms.Application.StartupPath.Replace("bin", "Data\\导入环境统计.mdb");
+                return "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + DataFile("导入环境统计.mdb");
             }
         }
         /// <summary>
@@ -95,7 +95,7 @@ namespace ALVIREX.DataValidation
         {
             get
             {
-                return "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + System.Windows.Forms.Application.StartupPath.Replace("bin", "Data\\环境统计代码表模版.mdb");
+                return "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + DataFile("环境统计代码表模版.mdb");
             }
         }
 
@@ -192,6 +192,15 @@ namespace ALVIREX.DataValidation
 
         #region 方法
 
+        /// <summary>
+        /// 数据文件的路径：程序目录中最后的 bin 换成 Data\文件名
+        /// </summary>
+        private static string DataFile(string fileName)
+        {
+            string AppPath = Application.StartupPath;
+            int binIndex = AppPath.LastIndexOf("bin");
+            return binIndex < 0 ? AppPath : AppPath.Substring(0, binIndex) + "Data\\" + fileName + AppPath.Substring(binIndex + 3);
+        }
 
         private static void InitGxConnection()
         {
