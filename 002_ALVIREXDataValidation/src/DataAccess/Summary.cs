@@ -186,8 +186,14 @@ namespace ALVIREX.DataValidation.DataAccess
             hZH1TableAdapter.Update(table);
 
             CodeTableImport.Connection.Open();
-            CodeTableImport.refreshHZH2();
-            CodeTableImport.Connection.Close();
+            try
+            {
+                CodeTableImport.refreshHZH2();
+            }
+            finally
+            {
+                CodeTableImport.Connection.Close();
+            }
         }
 
         public void UpdateHZH2(DataTable summaryTable)
