@@ -14,7 +14,7 @@ using ALVIREX.DataValidation;
 static class TestEnv
 {
     [DllImport("__Internal")]
-    static extern int mono_runtime_set_main_args(int argc, string[] argv);
+    internal static extern int mono_runtime_set_main_args(int argc, string[] argv);
 
     static readonly string program = Path.GetFullPath(Path.Combine(
         Path.GetDirectoryName(new Uri(typeof(TestEnv).Assembly.CodeBase).LocalPath), "..", "..", "..", "..", "002_ALVIREXDataValidation"));

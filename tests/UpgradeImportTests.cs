@@ -40,6 +40,32 @@ public class UpgradeImportTests
         Assert.Equal("吨", Scalar("select 单位 from UNIT where 字段名 = 'HJ1068'", AppConfig.GxConString));
     }
 
+    [Fact]
+    public void ProgramInAFolderWhoseNameHoldsBinFindsItsCodeTableTemplate()
+    {
+        // 装在 cabinet\bin 下：模版库是 cabinet\Data 下的那个，路径中前一个 bin 不动
+        string cabinet = Path.Combine(TestEnv.Root, "cabinet");
+        string exe = Path.Combine(cabinet, "bin", "ALVIREXDataValidation.exe");
+        Directory.CreateDirectory(Path.Combine(cabinet, "bin"));
+        Directory.CreateDirectory(Path.Combine(cabinet, "Data"));
+        File.Copy(Path.Combine(TestEnv.Root, "bin", "ALVIREXDataValidation.exe"), exe, true);
+        File.Copy(Path.Combine(TestEnv.Root, "bin", "ALVIREXDataValidation.exe.config"), exe + ".config", true);
+        File.Copy(TestEnv.DataFile("环境统计代码表模版.mdb"), Path.Combine(cabinet, "Data", "环境统计代码表模版.mdb"), true);
+        TestEnv.mono_runtime_set_main_args(1, new[] { exe });
+        try
+        {
+            using (MdiForm mdi = new MdiForm())
+                mdi.Show();
+        }
+        finally
+        {
+            TestEnv.mono_runtime_set_main_args(1, new[] { Path.Combine(TestEnv.Root, "bin", "ALVIREXDataValidation.exe") });
+        }
+
+        Assert.Equal(1, new InitialTable().QueryVersion());
+        Assert.Equal("套", Scalar("select 单位 from UNIT where 字段名 = 'HJ1068'", AppConfig.GxConString));
+    }
+
     // 老格式数据库：OldDataIntoDB 读取的表和列；ViewOldHJ、ViewOldHJ1_1 是库中的查询
     static readonly string[] oldDatabase =
     {
