@@ -6,6 +6,8 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ5DataSetTableAdapters {
         {
             HZ001 = EscapeSqlText(HZ001);
             this.Connection.Open();
+            try
+            {
             string T;
             string strWhereClause = string.Empty;
             //根据传进来的区域代码,对查询条件语句进行修正
@@ -38,13 +40,19 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ5DataSetTableAdapters {
             this.CommandCollection[0].CommandText = T;
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.ExecuteNonQuery();
-            this.Connection.Close();
+            }
+            finally
+            {
+                this.Connection.Close();
+            }
         }
         //市统计
         public void 市SummaryData(string WhereClause, int HJ1001, string HZ001, int i)
         {
             HZ001 = EscapeSqlText(HZ001);
             this.Connection.Open();
+            try
+            {
             string T;
             string strfield = this.GetField(HJ1001);
             switch (i)
@@ -66,7 +74,11 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ5DataSetTableAdapters {
             this.CommandCollection[0].CommandText = T;
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.ExecuteNonQuery();
-            this.Connection.Close();
+            }
+            finally
+            {
+                this.Connection.Close();
+            }
         }
 
         //市统计
@@ -74,6 +86,8 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ5DataSetTableAdapters {
         {
             HZ001 = EscapeSqlText(HZ001);
             this.Connection.Open();
+            try
+            {
             string T;
             string strWhereClause =string.Empty;
             //根据传进来的区域代码,对查询条件语句进行修正
@@ -107,7 +121,11 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ5DataSetTableAdapters {
             this.CommandCollection[0].CommandText = T;
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.ExecuteNonQuery();
-            this.Connection.Close();
+            }
+            finally
+            {
+                this.Connection.Close();
+            }
         }
 
         //辖区统计
@@ -115,6 +133,8 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ5DataSetTableAdapters {
         {
             HZ001 = EscapeSqlText(HZ001);
             this.Connection.Open();
+            try
+            {
             string T;
             string strfield = this.GetField(HJ1001);
             switch (i)
@@ -131,7 +151,11 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ5DataSetTableAdapters {
             this.CommandCollection[0].CommandText = T;
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.ExecuteNonQuery();
-            this.Connection.Close();
+            }
+            finally
+            {
+                this.Connection.Close();
+            }
         }
 
         //辖区统计
@@ -139,6 +163,8 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ5DataSetTableAdapters {
         {
             HZ001 = EscapeSqlText(HZ001);
             this.Connection.Open();
+            try
+            {
             string T;
             string strWhereClause = string.Empty;
             //根据传进来的区域代码,对查询条件语句进行修正
@@ -172,7 +198,11 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ5DataSetTableAdapters {
             this.CommandCollection[0].CommandText = T;
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.ExecuteNonQuery();
-            this.Connection.Close();
+            }
+            finally
+            {
+                this.Connection.Close();
+            }
         }
 
         //县区统计
@@ -180,6 +210,8 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ5DataSetTableAdapters {
         {
             HZ001 = EscapeSqlText(HZ001);
             this.Connection.Open();
+            try
+            {
             string T;
             string strfield = this.GetField(HJ1001);
             switch (i)
@@ -196,7 +228,11 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ5DataSetTableAdapters {
             this.CommandCollection[0].CommandText = T;
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.ExecuteNonQuery();
-            this.Connection.Close();
+            }
+            finally
+            {
+                this.Connection.Close();
+            }
         }
 
         //县区统计
@@ -204,6 +240,8 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ5DataSetTableAdapters {
         {
             HZ001 = EscapeSqlText(HZ001);
             this.Connection.Open();
+            try
+            {
             string T;
             string strWhereClause = string.Empty;
             //根据传进来的区域代码,对查询条件语句进行修正
@@ -237,7 +275,11 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ5DataSetTableAdapters {
             this.CommandCollection[0].CommandText = T;
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.ExecuteNonQuery();
-            this.Connection.Close();
+            }
+            finally
+            {
+                this.Connection.Close();
+            }
         }
 
         //文本值放入单引号常量时,将单引号双写
