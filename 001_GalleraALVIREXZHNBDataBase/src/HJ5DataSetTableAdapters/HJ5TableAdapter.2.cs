@@ -152,7 +152,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ5DataSetTableAdapters {
             {
                 dataTable.Clear();
             }
-            int returnValue = this.Adapter.Fill(dataTable);
+            int returnValue = global::Gallera.ALVIREX.ZHNB.DataBase.TableAdapterCommands.ExecuteCommand(this.Adapter.SelectCommand);
             return returnValue;
         }
         public global::System.Data.DataTable FillHC101国家(string WhereClause)
