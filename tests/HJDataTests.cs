@@ -167,4 +167,20 @@ public class HJDataTests
         DataRow hz5 = Sql("select HZ521, HZ501, HZ504, HZ513 from HZ5").Rows[0];
         Assert.Equal(new[] { 2.0, 150.0, 0.2, 3.0 }, Array.ConvertAll(hz5.ItemArray, v => Math.Round(Convert.ToDouble(v), 6)));
     }
+
+    [Fact]
+    public void CountySummaryOfHJ6ThatFailsLeavesTheConnectionFreeForTheNextSummary()
+    {
+        Sql("insert into HJ6 (HJ1001, HJ1002, HC101, HJ6015) values (2020, 'Y1', '110101', 100)");
+        HJ6TableAdapter hJ6 = new HJ6TableAdapter { Connection = AppConfig.GxConnection };
+        string where = " where HC101 like '1101%' and HJ1001 =2020";
+        hJ6.Fill(where);
+        hJ6.县区SummaryData(where, "1", "1", "原表");
+
+        // the county's HZ5 row is there already (not deleted first): the insert is refused, the next summary still runs
+        Assert.ThrowsAny<Exception>(() => hJ6.县区SummaryData(where, "1", "1", "原表"));
+        Sql("delete from HZ5");
+        hJ6.县区SummaryData(where, "1", "1", "原表");
+        Assert.Equal(100.0, Convert.ToDouble(Sql("select HZ501 from HZ5").Rows[0][0]));
+    }
 }
