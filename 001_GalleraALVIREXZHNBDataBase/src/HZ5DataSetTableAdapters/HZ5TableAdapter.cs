@@ -28,12 +28,18 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ5DataSetTableAdapters {
             {
                 this.Connection.Open();
             }
+            try
+            {
             string sqlStr = "insert into HZ5 SELECT  HJ1001,'100000'as HC101,HZ001, HZ002,HZ003,sum(HZ501) as HZ501," + field + "FROM HZ5 where HC101 like '%0000' and HZ001 = '" + HZ001 + "'GROUP BY HJ1001,HZ001, HZ002, HZ003";
             this.CommandCollection[0].CommandText = sqlStr;
             this.Adapter.SelectCommand = this.CommandCollection[0];
            
             this.Adapter.SelectCommand.ExecuteNonQuery();
-            this.Connection.Close();
+            }
+            finally
+            {
+                this.Connection.Close();
+            }
         }
 
         public void Delete(string whereClause)
@@ -42,11 +48,17 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ5DataSetTableAdapters {
             {
                 this.Connection.Open();
             }
+            try
+            {
             string sqlStr = "DELETE FROM HZ5" + whereClause;
             this.CommandCollection[0].CommandText = sqlStr;
             this.Adapter.SelectCommand = this.CommandCollection[0];
           this.Adapter.SelectCommand.ExecuteNonQuery();
-          this.Connection.Close();
+            }
+            finally
+            {
+                this.Connection.Close();
+            }
         }
         
         public int Fill(HZ5DataSet.HZ5DataTable dataTable, string WhereClause) {
@@ -155,6 +167,8 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ5DataSetTableAdapters {
             HZ001 = SqlText(HZ001);
             string sqlStr = string.Empty;
             Connection.Open();
+            try
+            {
             if (HZ001.Trim() == "F")//如果是核与辐射加和方式F，则与hc108关联
             {
                 WhereClause = WhereClause + " and HZ5.HC101 =HC108.HC101 and IIf(len(TRIM(" + tableName + "." + TableField1 + "))>2," + tableName + "." + TableField1 + "=HC108." + hC11Field + ",left(" + tableName + "." + TableField1 + ",2)=left(HC108." + hC11Field + ",2))";
@@ -175,7 +189,11 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ5DataSetTableAdapters {
                 this.Adapter.SelectCommand = this.CommandCollection[0];
                 this.Adapter.SelectCommand.ExecuteNonQuery();
             }
-            Connection.Close();
+            }
+            finally
+            {
+                Connection.Close();
+            }
         }
 
 
@@ -194,6 +212,8 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ5DataSetTableAdapters {
             HZ001 = SqlText(HZ001);
             string sqlStr = string.Empty;
             Connection.Open();
+            try
+            {
             if (HZ001.Trim() == "F")//如果是核与辐射加和方式F，则与hc108关联
             {
                 WhereClause = WhereClause + " and HZ5.HC101 =HC108.HC101 and IIf(len(TRIM(" + tableName + "." + TableField1 + "))>2," + tableName + "." + TableField1 + "=HC108." + hC11Field + ",left(" + tableName + "." + TableField1 + ",2)=left(HC108." + hC11Field + ",2))";
@@ -215,7 +235,11 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ5DataSetTableAdapters {
                 this.Adapter.SelectCommand.ExecuteNonQuery();
             }
 
-            Connection.Close();
+            }
+            finally
+            {
+                Connection.Close();
+            }
         }
 
         /// <summary>
@@ -233,6 +257,8 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ5DataSetTableAdapters {
             HZ001 = SqlText(HZ001);
             string sqlStr = string.Empty;
             Connection.Open();
+            try
+            {
             if (HZ001.Trim() == "F")//如果是核与辐射加和方式F，则与hc108关联
             {
                 WhereClause = WhereClause + " and HZ5.HC101 =HC108.HC101 and IIf(len(TRIM(" + tableName + "." + TableField1 + "))>2," + tableName + "." + TableField1 + "=HC108." + hC11Field + ",left(" + tableName + "." + TableField1 + ",2)=left(HC108." + hC11Field + ",2))";
@@ -266,7 +292,11 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ5DataSetTableAdapters {
                 this.Adapter.SelectCommand.ExecuteNonQuery();
             }
 
-            Connection.Close();
+            }
+            finally
+            {
+                Connection.Close();
+            }
         }
 
         /// <summary>
@@ -283,13 +313,19 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ5DataSetTableAdapters {
             HZ003 = SqlText(HZ003);
             string sqlStr = string.Empty;
             Connection.Open();
+            try
+            {
 
             WhereClause = WhereClause + "  and Left(HC11.hc101,4) = left(HZ5.HC101,4) and  HC11." + hC11Field + " = -1";
             sqlStr = "insert into HZ5 SELECT HJ1001, left(HC11.HC101,4)+'00' as HC101, '" + HZ001 + "' AS HZ001,  HC11." + hC11Field + " AS HZ002, '" + HZ003 + "' AS HZ003," + Sfield + "FROM HZ5, HC11 " + WhereClause + " And HZ001='1' GROUP BY HJ1001,left(HC11.HC101,4),HC11." + hC11Field + "";
             CommandCollection[0].CommandText = sqlStr;
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.ExecuteNonQuery();
-            Connection.Close();
+            }
+            finally
+            {
+                Connection.Close();
+            }
         }
 
         /// <summary>
@@ -306,13 +342,19 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ5DataSetTableAdapters {
             HZ003 = SqlText(HZ003);
             string sqlStr = string.Empty;
             Connection.Open();
+            try
+            {
 
             WhereClause = WhereClause + "  and Left(HC11.hc101,4) = left(HZ5.HC101,4) and  HC11." + hC11Field + " = -1";
             sqlStr = "insert into HZ5 select * from (SELECT HJ1001, left(HC11.HC101,4)+'00' as HC101, '" + HZ001 + "' AS HZ001,  HC11." + hC11Field + " AS HZ002, '" + HZ003 + "' AS HZ003," + Sfield + "FROM HZ5, HC11 " + WhereClause + " And HZ001='1' GROUP BY HJ1001,left(HC11.HC101,4),HC11." + hC11Field + " union SELECT HJ1001, left(HC11.HC101,2)+'0000' as HC101, '" + HZ001 + "' AS HZ001,  HC11." + hC11Field + " AS HZ002, '" + HZ003 + "' AS HZ003," + Sfield + "FROM HZ5, HC11 " + WhereClause + " And HZ001='1' GROUP BY HJ1001,left(HC11.HC101,2),HC11." + hC11Field + ")";
             CommandCollection[0].CommandText = sqlStr;
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.ExecuteNonQuery();
-            Connection.Close();
+            }
+            finally
+            {
+                Connection.Close();
+            }
         }
      
         /// <summary>
@@ -329,6 +371,8 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ5DataSetTableAdapters {
             HZ003 = SqlText(HZ003);
             string sqlStr = string.Empty;
             Connection.Open();
+            try
+            {
             WhereClause = WhereClause + " and Left(HC11.hc101,4) = left(HZ5.HC101,4) and  HC11." + hC11Sfield + " = -1";
 
             sqlStr = "insert into HZ5 SELECT HJ1001, left(HC11.HC101,4)+'00' as HC101, '" + HZ001 + "' AS HZ001,  HC11." + hC11Sfield + " AS HZ002, '" + HZ003 + "' AS HZ003," + Sfield + "FROM HZ5, HC11 " + WhereClause + " And HZ001='1' GROUP BY HJ1001,left(HC11.HC101,4),HC11." + hC11Sfield + "";
@@ -340,7 +384,11 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ5DataSetTableAdapters {
             CommandCollection[0].CommandText = sqlStr;
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.ExecuteNonQuery();
-            Connection.Close();
+            }
+            finally
+            {
+                Connection.Close();
+            }
         }
 
         /// <summary>
@@ -351,11 +399,17 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ5DataSetTableAdapters {
         {
             string sqlStr = string.Empty;
             Connection.Open();
+            try
+            {
             sqlStr = "insert into HZ5 SELECT HJ1001, left(HC11.HC101,2)+'0000' AS HC101, 'C' AS HZ001, HC11.hc103 AS HZ002, '重点城市' AS HZ003," + Sfield + " FROM HZ5, HC11 WHERE left(HZ5.HC101,2) in ('12','11','31','50') and HJ1001 =" + HJ1001 + "  and Left(HC11.hc101,4) = left(HZ5.HC101,4) and  HC11.hc103 = -1 And HZ001='1' GROUP BY HJ1001, left(HC11.HC101,2), HC11.hc103";
             CommandCollection[0].CommandText = sqlStr;
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.ExecuteNonQuery();
-            Connection.Close();
+            }
+            finally
+            {
+                Connection.Close();
+            }
         }
 
         /// <summary>
@@ -366,11 +420,17 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ5DataSetTableAdapters {
         {
             string sqlStr = string.Empty;
             Connection.Open();
+            try
+            {
             sqlStr = "insert into HZ5 select HJ1001, '100000' as HC101, 'C' AS HZ001,  '-1' AS HZ002, '重点城市' AS HZ003," + Sfield + " FROM HZ5 where right(HZ5.HC101,4)='0000' and HJ1001 =" + HJ1001 + " And HZ001='C' GROUP BY HJ1001";
             CommandCollection[0].CommandText = sqlStr;
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.ExecuteNonQuery();
-            Connection.Close();
+            }
+            finally
+            {
+                Connection.Close();
+            }
         }
 
         /// <summary>
@@ -444,7 +504,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ5DataSetTableAdapters {
             {
                 dataTable.Clear();
             }
-            int returnValue = this.Adapter.Fill(dataTable);
+            int returnValue = ExecuteCommand(this.CommandCollection[0]);
             return returnValue;
         }
 
