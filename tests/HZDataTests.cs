@@ -5,6 +5,7 @@ using ALVIREX.DataValidation;
 using Gallera.ALVIREX.ZHNB.DataBase;
 using Gallera.ALVIREX.ZHNB.DataBase.HZ1DataSetTableAdapters;
 using Gallera.ALVIREX.ZHNB.DataBase.HZ1KDataSetTableAdapters;
+using Gallera.ALVIREX.ZHNB.DataBase.HZ3DataSetTableAdapters;
 using Gallera.ALVIREX.ZHNB.DataBase.HZ6DataSetTableAdapters;
 using Gallera.ALVIREX.ZHNB.DataBase.HZH1DataSetTableAdapters;
 using Gallera.ALVIREX.ZHNB.DataBase.HZH2DataSetTableAdapters;
@@ -130,5 +131,28 @@ public class HZDataTests
         DataTable h = hz6.省SummaryData(where, 2008, "130000");
         Assert.Equal(new[] { "130000:7", "130100:3", "130101:1", "130102:1", "130121:2", "130200:4" },
             h.Select("", "HC101").Select(r => r["HC101"] + ":" + r["HZ601"]));
+    }
+
+    [Fact]
+    public void HZ3CountiesAreSummedOnANewAdapterAndDelCountsTheRowsItDeletes()
+    {
+        HZ3DataSet.HZ3DataTable counties = new HZ3DataSet.HZ3DataTable();
+        Row(counties, "130102", "1", "1", "HZ301", 1m, "HZ303", 5m);
+        Row(counties, "130121", "1", "1", "HZ301", 2m, "HZ303", 7m);
+        new HZ3TableAdapter { Connection = AppConfig.GxConnection }.Update(counties);
+
+        // a new adapter whose first call is SummaryData
+        HZ3TableAdapter hz3 = new HZ3TableAdapter();
+        hz3.Connection.ConnectionString = AppConfig.GxConString;
+        DataTable city = hz3.SummaryData(new DataTable(), " where HC101 like '1301%' and HJ1001 = 2008 and HZ001='1' ", "'130100'");
+        Assert.Equal(new[] { 3.0, 12.0 }, new[] { D(city.Rows[0]["HZ301"]), D(city.Rows[0]["HZ303"]) });
+
+        // Summary.DelUpdate
+        Assert.Equal(2, hz3.Del(new HZ3DataSet.HZ3DataTable(), " where HJ1001 = 2008"));
+        HZ1DataSet.HZ1DataTable hz1 = new HZ1DataSet.HZ1DataTable();
+        Row(hz1, "130102", "1", "1", "HZ1007", 1.0);
+        HZ1TableAdapter hz1Adapter = new HZ1TableAdapter { Connection = AppConfig.GxConnection };
+        hz1Adapter.Update(hz1);
+        Assert.Equal(1, hz1Adapter.Del(new HZ1DataSet.HZ1DataTable(), " where HJ1001 = 2008"));
     }
 }
