@@ -15,6 +15,8 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ6DataSetTableAdapters
 			string text = string.Empty;
 			HZ001 = EscapeLiteral(HZ001);
 			Connection.Open();
+			try
+			{
 			if (HZ001.Trim() == "F")
 			{
 				WhereClause = WhereClause + " and HZ6.HC101 =HC108.HC101 and IIf(len(TRIM(" + tableName + "." + TableField1 + "))>2," + tableName + "." + TableField1 + "=HC108." + hC11Field + ",left(" + tableName + "." + TableField1 + ",2)=left(HC108." + hC11Field + ",2))";
@@ -31,7 +33,11 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ6DataSetTableAdapters
 				Adapter.SelectCommand = CommandCollection[0];
 				Adapter.SelectCommand.ExecuteNonQuery();
 			}
+			}
+			finally
+			{
 			Connection.Close();
+			}
 		}
 
 		public void 省SpecialSummaryData(string hc101, string HZ001, string hC11Field, string tableName, string TableField1, string TableField2, string WhereClause)
@@ -39,6 +45,8 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ6DataSetTableAdapters
 			string text = string.Empty;
 			HZ001 = EscapeLiteral(HZ001);
 			Connection.Open();
+			try
+			{
 			if (HZ001.Trim() == "F")
 			{
 				WhereClause = WhereClause + " and HZ6.HC101 =HC108.HC101 and IIf(len(TRIM(" + tableName + "." + TableField1 + "))>2," + tableName + "." + TableField1 + "=HC108." + hC11Field + ",left(" + tableName + "." + TableField1 + ",2)=left(HC108." + hC11Field + ",2))";
@@ -56,7 +64,11 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ6DataSetTableAdapters
 				Adapter.SelectCommand = CommandCollection[0];
 				Adapter.SelectCommand.ExecuteNonQuery();
 			}
+			}
+			finally
+			{
 			Connection.Close();
+			}
 		}
 
 		public void 国SpecialSummaryData(string hc101, string HZ001, string hC11Field, string tableName, string TableField1, string TableField2, string WhereClause)
@@ -64,6 +76,8 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ6DataSetTableAdapters
 			string text = string.Empty;
 			HZ001 = EscapeLiteral(HZ001);
 			Connection.Open();
+			try
+			{
 			if (HZ001.Trim() == "F")
 			{
 				WhereClause = WhereClause + " and HZ6.HC101 =HC108.HC101 and IIf(len(TRIM(" + tableName + "." + TableField1 + "))>2," + tableName + "." + TableField1 + "=HC108." + hC11Field + ",left(" + tableName + "." + TableField1 + ",2)=left(HC108." + hC11Field + ",2))";
@@ -89,7 +103,11 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ6DataSetTableAdapters
 				Adapter.SelectCommand = CommandCollection[0];
 				Adapter.SelectCommand.ExecuteNonQuery();
 			}
+			}
+			finally
+			{
 			Connection.Close();
+			}
 		}
 
 		public void 市SpecialSummaryData(string hc101, string HZ001, string hC11Field, string HZ003, string WhereClause)
@@ -98,12 +116,18 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ6DataSetTableAdapters
 			HZ001 = EscapeLiteral(HZ001);
 			HZ003 = EscapeLiteral(HZ003);
 			Connection.Open();
+			try
+			{
 			WhereClause = WhereClause + "  and Left(HC11.hc101,4) = left(HZ6.HC101,4) and  HC11." + hC11Field + " = -1";
 			text = "insert into HZ6 SELECT HJ1001, left(HC11.HC101,4)+'00' as HC101, '" + HZ001 + "' AS HZ001,  HC11." + hC11Field + " AS HZ002, '" + HZ003 + "' AS HZ003," + field + " FROM HZ6, HC11 " + WhereClause + " And HZ001='1' GROUP BY HJ1001,left(HC11.HC101,4),HC11." + hC11Field;
 			CommandCollection[0].CommandText = text;
 			Adapter.SelectCommand = CommandCollection[0];
 			Adapter.SelectCommand.ExecuteNonQuery();
+			}
+			finally
+			{
 			Connection.Close();
+			}
 		}
 
 		public void 省SpecialSummaryData(string hc101, string HZ001, string hC11Field, string HZ003, string WhereClause)
@@ -112,12 +136,18 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ6DataSetTableAdapters
 			HZ001 = EscapeLiteral(HZ001);
 			HZ003 = EscapeLiteral(HZ003);
 			Connection.Open();
+			try
+			{
 			WhereClause = WhereClause + "  and Left(HC11.hc101,4) = left(HZ6.HC101,4) and  HC11." + hC11Field + " = -1";
 			text = "insert into HZ6 select * from (SELECT HJ1001, left(HC11.HC101,4)+'00' as HC101, '" + HZ001 + "' AS HZ001,  HC11." + hC11Field + " AS HZ002, '" + HZ003 + "' AS HZ003," + field + " FROM HZ6, HC11 " + WhereClause + " And HZ001='1' GROUP BY HJ1001,left(HC11.HC101,4),HC11." + hC11Field + " union SELECT HJ1001, left(HC11.HC101,2)+'0000' as HC101, '" + HZ001 + "' AS HZ001,  HC11." + hC11Field + " AS HZ002, '" + HZ003 + "' AS HZ003," + field + " FROM HZ6, HC11 " + WhereClause + " And HZ001='1' GROUP BY HJ1001,left(HC11.HC101,2),HC11." + hC11Field + ")";
 			CommandCollection[0].CommandText = text;
 			Adapter.SelectCommand = CommandCollection[0];
 			Adapter.SelectCommand.ExecuteNonQuery();
+			}
+			finally
+			{
 			Connection.Close();
+			}
 		}
 	}
 }
