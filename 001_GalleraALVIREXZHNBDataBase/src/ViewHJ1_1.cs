@@ -7,6 +7,8 @@ namespace Gallera.ALVIREX.ZHNB.DataBase {
         public static void 省SummaryData(string WhereClause, string HZ001, int i)
         {
             Connection.Open();
+            try
+            {
             switch (i)
             {
                 case 2:
@@ -48,12 +50,18 @@ namespace Gallera.ALVIREX.ZHNB.DataBase {
                 " FROM ViewHJ1_1, HC71 " + WhereClause + " GROUP BY HJ1001, left(HC101,2), left(HC71.HC701," + i + "), HC71.HC702)";
             OleDbCommand.CommandText = SQLCommandText;
             OleDbCommand.ExecuteNonQuery();
+            }
+            finally
+            {
             Connection.Close();
+            }
         }
 
         public static void 市SummaryData(string WhereClause, string HZ001, int i)
         {
             Connection.Open();
+            try
+            {
             switch (i)
             {
                 case 2:
@@ -90,12 +98,18 @@ namespace Gallera.ALVIREX.ZHNB.DataBase {
                 " FROM ViewHJ1_1, HC71 " + WhereClause + " GROUP BY HJ1001, left(HC101,4), left(HC71.HC701," + i + "), HC71.HC702) ";
             OleDbCommand.CommandText = SQLCommandText;
             OleDbCommand.ExecuteNonQuery();
+            }
+            finally
+            {
             Connection.Close();
+            }
         }
 
         public static void 辖区SummaryData(string WhereClause, string HZ001, int i)
         {
             Connection.Open();
+            try
+            {
             switch (i)
             {
                 case 2:
@@ -125,11 +139,17 @@ namespace Gallera.ALVIREX.ZHNB.DataBase {
     " FROM ViewHJ1_1, HC71 " + WhereClause + " And mid(HC101,5,1) in ('0','1') and left(HC101,2) not in ('11','12','31','50') and mid(HC101,3,2)<'21' GROUP BY HJ1001, left(HC101,4), left(HC71.HC701," + i + "), HC71.HC702)";
             OleDbCommand.CommandText = SQLCommandText;
             OleDbCommand.ExecuteNonQuery();
+            }
+            finally
+            {
             Connection.Close();
+            }
         }
         public static void 县区SummaryData(string WhereClause, string HZ001, int i)
         {
             Connection.Open();
+            try
+            {
             switch (i)
             {
                 case 2:
@@ -155,7 +175,11 @@ namespace Gallera.ALVIREX.ZHNB.DataBase {
     " FROM ViewHJ1_1, HC71 " + WhereClause + " GROUP BY HJ1001, HC101, left(HC71.HC701," + i + "), HC71.HC702";
             OleDbCommand.CommandText = SQLCommandText;
             OleDbCommand.ExecuteNonQuery();
+            }
+            finally
+            {
             Connection.Close();
+            }
         }
         public static System.Data.DataTable SummaryData(string WhereClause, string HZ001, string hc101, int i)
         {
@@ -183,6 +207,8 @@ namespace Gallera.ALVIREX.ZHNB.DataBase {
         {
 
              Connection.Open();
+            try
+            {
             string SQLCommandText = "";
             int i;
             string otherWhere, x, otherSql1;
@@ -256,7 +282,11 @@ namespace Gallera.ALVIREX.ZHNB.DataBase {
             OleDbCommand.CommandText = SQLCommandText;
             OleDbCommand.ExecuteNonQuery();
             }
+            }
+            finally
+            {
             Connection.Close();
+            }
         }
     }
 }
