@@ -37,6 +37,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase {
             HZ002 = EscapeSqlLiteral(HZ002);
             HZ003 = EscapeSqlLiteral(HZ003);
             Connection.Open();
+            try {
 
             string edit = "INSERT INTO tempHZ1 " +
                                 "SELECT * FROM (SELECT HJ1001,HC101,'" + HZ001 + "' AS HZ001,'" + HZ002 + "' AS HZ002,'" + HZ003 + "' AS HZ003," + fieldhJ1_2Z +
@@ -56,7 +57,9 @@ namespace Gallera.ALVIREX.ZHNB.DataBase {
                             " and hj1_21000 = '合计' and HCI01 <> '8' GROUP BY HJ1001, left(HC101,2))";
             OleDbCommand.CommandText = edit;
             OleDbCommand.ExecuteNonQuery();
+            } finally {
             Connection.Close();
+            }
         }
 
         public static void 市hJ1_2ZSummaryData(
@@ -65,6 +68,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase {
             HZ002 = EscapeSqlLiteral(HZ002);
             HZ003 = EscapeSqlLiteral(HZ003);
             Connection.Open();
+            try {
             string edit = "INSERT INTO tempHZ1 "+
                         "SELECT * FROM (SELECT HJ1001,HC101,'" + HZ001 + "' AS HZ001,'" + HZ002 + "' AS HZ002,'" + HZ003 + "' AS HZ003," + fieldhJ1_2Z +
                                                     " FROM ViewHJ1_2 " + WhereClause +
@@ -82,7 +86,9 @@ namespace Gallera.ALVIREX.ZHNB.DataBase {
                             " and hj1_21000 = '合计' and HCI01 <> '8' GROUP BY HJ1001, left(HC101,4))";
             OleDbCommand.CommandText = edit;
             OleDbCommand.ExecuteNonQuery();
+            } finally {
             Connection.Close();
+            }
         }
 
         public static void 辖区hJ1_2ZSummaryData(
@@ -91,6 +97,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase {
             HZ002 = EscapeSqlLiteral(HZ002);
             HZ003 = EscapeSqlLiteral(HZ003);
             Connection.Open();
+            try {
             string edit = "INSERT INTO tempHZ1 "+
                         "SELECT * FROM (SELECT HJ1001,HC101,'" + HZ001 + "' AS HZ001,'" + HZ002 + "' AS HZ002,'" + HZ003 + "' AS HZ003," + fieldhJ1_2Z +
                                                     " FROM ViewHJ1_2 " + WhereClause +
@@ -101,7 +108,9 @@ namespace Gallera.ALVIREX.ZHNB.DataBase {
 
             OleDbCommand.CommandText = edit;
             OleDbCommand.ExecuteNonQuery();
+            } finally {
             Connection.Close();
+            }
         }
 
         public static void 县区hJ1_2ZSummaryData(
@@ -110,6 +119,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase {
             HZ002 = EscapeSqlLiteral(HZ002);
             HZ003 = EscapeSqlLiteral(HZ003);
             Connection.Open();
+            try {
 
             string edit = "INSERT INTO tempHZ1 "+ 
                             "SELECT HJ1001,HC101,'" + HZ001 + "' AS HZ001,'" + HZ002 + "' AS HZ002,'" + HZ003 + "' AS HZ003," + fieldhJ1_2Z +
@@ -118,7 +128,9 @@ namespace Gallera.ALVIREX.ZHNB.DataBase {
 
             OleDbCommand.CommandText = edit;
             OleDbCommand.ExecuteNonQuery();
+            } finally {
             Connection.Close();
+            }
         }
 
         /// <summary>
@@ -153,6 +165,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase {
             HZ002 = EscapeSqlLiteral(HZ002);
             HZ003 = EscapeSqlLiteral(HZ003);
             Connection.Open();
+            try {
             string edit = "INSERT INTO tempHZ1 " +
                          "SELECT * FROM (SELECT HJ1001,HC101,'" + HZ001 + "' AS HZ001,'" + HZ002 + "' AS HZ002,'" + HZ003 + "' AS HZ003," + field +
                                              " FROM ViewHJ1_1 " + WhereClause +
@@ -171,7 +184,9 @@ namespace Gallera.ALVIREX.ZHNB.DataBase {
                             " GROUP BY HJ1001, left(HC101,2))";
             OleDbCommand.CommandText = edit;
             OleDbCommand.ExecuteNonQuery();
+            } finally {
             Connection.Close();
+            }
         }
 
         public static void 市ZSummaryData(
@@ -180,6 +195,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase {
             HZ002 = EscapeSqlLiteral(HZ002);
             HZ003 = EscapeSqlLiteral(HZ003);
             Connection.Open();
+            try {
             string edit = "INSERT INTO tempHZ1 " +
                         "SELECT * FROM (SELECT HJ1001,HC101,'" + HZ001 + "' AS HZ001,'" + HZ002 + "' AS HZ002,'" + HZ003 + "' AS HZ003," + field +
                                             " FROM ViewHJ1_1 " + WhereClause +
@@ -197,7 +213,9 @@ namespace Gallera.ALVIREX.ZHNB.DataBase {
                             " GROUP BY HJ1001, left(HC101,4))";
             OleDbCommand.CommandText = edit;
             OleDbCommand.ExecuteNonQuery();
+            } finally {
             Connection.Close();
+            }
         }
 
         public static void 辖区ZSummaryData(
@@ -206,6 +224,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase {
             HZ002 = EscapeSqlLiteral(HZ002);
             HZ003 = EscapeSqlLiteral(HZ003);
             Connection.Open();
+            try {
             string edit = "INSERT INTO tempHZ1 " +
                         "SELECT * FROM (SELECT HJ1001,HC101,'" + HZ001 + "' AS HZ001,'" + HZ002 + "' AS HZ002,'" + HZ003 + "' AS HZ003," + field +
                                             " FROM ViewHJ1_1 " + WhereClause +
@@ -216,7 +235,9 @@ namespace Gallera.ALVIREX.ZHNB.DataBase {
 
             OleDbCommand.CommandText = edit;
             OleDbCommand.ExecuteNonQuery();
+            } finally {
             Connection.Close();
+            }
         }
 
         public static void 县区ZSummaryData(
@@ -225,6 +246,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase {
             HZ002 = EscapeSqlLiteral(HZ002);
             HZ003 = EscapeSqlLiteral(HZ003);
             Connection.Open();
+            try {
             string edit = "INSERT INTO tempHZ1 " +
                             "SELECT HJ1001,HC101,'" + HZ001 + "' AS HZ001,'" + HZ002 + "' AS HZ002,'" + HZ003 + "' AS HZ003," + field +
                             " FROM ViewHJ1_1 " + WhereClause +
@@ -232,7 +254,9 @@ namespace Gallera.ALVIREX.ZHNB.DataBase {
 
             OleDbCommand.CommandText = edit;
             OleDbCommand.ExecuteNonQuery();
+            } finally {
             Connection.Close();
+            }
         }
 
         /// <summary>
