@@ -358,6 +358,8 @@ namespace Gallera.ALVIREX.ZHNB.DataBase {
         public static void 省hJ1_2SummaryData(string WhereClause, string HZ001, string HZ002, string HZ003, string tempPath)
         {
             Connection.Open();
+            try
+            {
 
             HZ001 = EscapeSqlText(HZ001);
             HZ002 = EscapeSqlText(HZ002);
@@ -379,7 +381,11 @@ namespace Gallera.ALVIREX.ZHNB.DataBase {
             OleDbCommand.CommandText = CommandText;
             OleDbCommand.ExecuteNonQuery();
 
+            }
+            finally
+            {
             Connection.Close();
+            }
         }
 
         /// <summary>
