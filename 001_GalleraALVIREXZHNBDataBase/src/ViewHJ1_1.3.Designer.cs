@@ -12,13 +12,19 @@ namespace Gallera.ALVIREX.ZHNB.DataBase {
             HZ002 = EscapeSqlLiteral(HZ002);
             HZ003 = EscapeSqlLiteral(HZ003);
             Connection.Open();
+            try
+            {
             string sql = "INSERT INTO tempHZH1 in '" + tempPath + "' SELECT * FROM (SELECT HJ1001,HC101,'" + HZ001 + "' AS HZ001,'" + HZ002 + "' AS HZ002,'" + HZ003 + "' AS HZ003," + fieldhJ1_2 + " FROM ViewHJ1_2 " + WhereClause + " And HJ1_21.HJ1_21000='合计' and HCI01 <> '8' GROUP BY HJ1001,HC101 union SELECT HJ1001,left(HC101,4)+'01' as HC101,'" + HZ001 + "' AS HZ001,'" + HZ002 + "' AS HZ002,'" + HZ003 + "' AS HZ003," + fieldhJ1_2 + " FROM ViewHJ1_2 " + WhereClause + " And HJ1_21.HJ1_21000='合计' and HCI01 <> '8' and mid(HC101,5,1) in ('0','1') and left(HC101,2) not in ('11','12','31','50')  and mid(HC101,3,2)<'21' GROUP BY HJ1001,left(HC101,4))";
             OleDbCommand.CommandText = sql;
             OleDbCommand.ExecuteNonQuery();
             sql = "INSERT INTO tempHZH1 in '" + tempPath + "' SELECT * FROM (SELECT HJ1001,left(HC101,4)+'00' AS HC101,'" + HZ001 + "' AS HZ001,'" + HZ002 + "' AS HZ002,'" + HZ003 + "' AS HZ003," + fieldhJ1_2 + " FROM ViewHJ1_2 " + WhereClause + " And HJ1_21.HJ1_21000='合计' and HCI01 <> '8' GROUP BY HJ1001, left(HC101,4))";
             OleDbCommand.CommandText = sql;
             OleDbCommand.ExecuteNonQuery();
+            }
+            finally
+            {
             Connection.Close();
+            }
         }
         public static void 辖区hJ1_2SummaryData(string WhereClause, string HZ001, string HZ002, string HZ003, string tempPath)
         {
@@ -59,6 +65,8 @@ namespace Gallera.ALVIREX.ZHNB.DataBase {
         {
             HZ001 = EscapeSqlLiteral(HZ001);
             Connection.Open();
+            try
+            {
             switch (i)
             {
                 case 2:
@@ -82,13 +90,19 @@ namespace Gallera.ALVIREX.ZHNB.DataBase {
                 "HC101,'" + HZ001 + "' AS HZ001,left(HC71.hc701," + i + ") AS HZ002,HC71.HC702 AS HZ003," + fieldhJ1_2 + " FROM ViewHJ1_2, HC71 " + WhereClause + " and HCI01 <> '8' and hj1_21000 = '合计' GROUP BY HJ1001, left(HC101,2), left(HC71.HC701," + i + "), HC71.HC702)";
             OleDbCommand.CommandText = sql;
             OleDbCommand.ExecuteNonQuery();
+            }
+            finally
+            {
             Connection.Close();
+            }
         }
 
         public static void 市hJ1_2SummaryData(string WhereClause, string HZ001, int i)
         {
             HZ001 = EscapeSqlLiteral(HZ001);
             Connection.Open();
+            try
+            {
             switch (i)
             {
                 case 2:
@@ -113,13 +127,19 @@ namespace Gallera.ALVIREX.ZHNB.DataBase {
             OleDbCommand.CommandText = sql;
             OleDbCommand.ExecuteNonQuery();
 
+            }
+            finally
+            {
             Connection.Close();
+            }
         }
 
         public static void 辖区hJ1_2SummaryData(string WhereClause, string HZ001, int i)
         {
             HZ001 = EscapeSqlLiteral(HZ001);
             Connection.Open();
+            try
+            {
             switch (i)
             {
                 case 2:
@@ -138,13 +158,19 @@ namespace Gallera.ALVIREX.ZHNB.DataBase {
                 "HC101,'" + HZ001 + "' AS HZ001,left(HC71.hc701," + i + ") AS HZ002,HC71.HC702 AS HZ003," + fieldhJ1_2 + " FROM ViewHJ1_2, HC71 " + WhereClause + " and HCI01 <> '8'  And mid(HC101,5,1) in ('0','1') and left(HC101,2) not in ('11','12','31','50')  and mid(HC101,3,2)<'21' GROUP BY HJ1001, left(HC101,4), left(HC71.HC701," + i + "), HC71.HC702)";
             OleDbCommand.CommandText = sql;
             OleDbCommand.ExecuteNonQuery();
+            }
+            finally
+            {
             Connection.Close();
+            }
         }
 
         public static void 县区hJ1_2SummaryData(string WhereClause, string HZ001, int i)
         {
             HZ001 = EscapeSqlLiteral(HZ001);
             Connection.Open();
+            try
+            {
             switch (i)
             {
                 case 2:
@@ -162,7 +188,11 @@ namespace Gallera.ALVIREX.ZHNB.DataBase {
                 "HZ002,HC71.HC702 AS HZ003," + fieldhJ1_2 + " FROM ViewHJ1_2, HC71 " + WhereClause + " and HCI01 <> '8' GROUP BY HJ1001, HC101, left(HC71.HC701," + i + "), HC71.HC702";
             OleDbCommand.CommandText = sql;
             OleDbCommand.ExecuteNonQuery();
+            }
+            finally
+            {
             Connection.Close();
+            }
         }
 
         public static global::System.Data.DataTable hJ1_2SummaryData(string WhereClause, string HZ001, string hc101,int i)
@@ -193,6 +223,8 @@ namespace Gallera.ALVIREX.ZHNB.DataBase {
         {
             HZ001 = EscapeSqlLiteral(HZ001);
             Connection.Open();
+            try
+            {
             WhereClause = WhereClause + " And ViewHJ1_2." + CodeTableField1 + "=" + CodeTableName + "." + CodeTableField1;
             string sql = "INSERT INTO tempHZH1 SELECT * FROM (SELECT HJ1001, HC101,'" + HZ001 + "' AS HZ001," + CodeTableName + "." + CodeTableField1 + " AS HZ002," + CodeTableField2 + " AS HZ003, " + fieldhJ1_2 + " FROM ViewHJ1_2," + CodeTableName + WhereClause + " And HJ1_21.HJ1_21000='合计' and HCI01 <> '8' GROUP BY HJ1001,HC101," + CodeTableName + "." + CodeTableField1 + "," + CodeTableField2 + " union SELECT HJ1001,left(HC101,4)+'01' as HC101,'" + HZ001 + "' AS HZ001," + CodeTableName + "." + CodeTableField1 + " AS HZ002," + CodeTableField2 + " AS HZ003, " + fieldhJ1_2 + " FROM ViewHJ1_2, " + CodeTableName + WhereClause + " And HJ1_21.HJ1_21000='合计' and HCI01 <> '8' and mid(HC101,5,1) in ('0','1') and left(HC101,2) not in ('11','12','31','50')  and mid(HC101,3,2)<'21' GROUP BY HJ1001,left(HC101,4)," + CodeTableName + "." + CodeTableField1 + "," + CodeTableField2 + ")";
             OleDbCommand.CommandText = sql;
@@ -200,13 +232,19 @@ namespace Gallera.ALVIREX.ZHNB.DataBase {
             sql = "INSERT INTO tempHZH1 SELECT * FROM (SELECT HJ1001,left(HC101,4)+'00' AS HC101,'" + HZ001 + "' AS HZ001," + CodeTableName + "." + CodeTableField1 + " AS HZ002," + CodeTableField2 + " AS HZ003, " + fieldhJ1_2 + " FROM ViewHJ1_2, " + CodeTableName + WhereClause + " And HJ1_21.HJ1_21000='合计' and HCI01 <> '8' GROUP BY HJ1001, left(HC101,4)," + CodeTableName + "." + CodeTableField1 + "," + CodeTableField2 + " union SELECT HJ1001,left(HC101,2)+'0000' AS HC101,'" + HZ001 + "' AS HZ001," + CodeTableName + "." + CodeTableField1 + " AS HZ002," + CodeTableField2 + " AS HZ003, " + fieldhJ1_2 + " FROM ViewHJ1_2, " + CodeTableName + WhereClause + " And HJ1_21.HJ1_21000='合计' and HCI01 <> '8' GROUP BY HJ1001, left(HC101,2)," + CodeTableName + "." + CodeTableField1 + "," + CodeTableField2 + ")";
             OleDbCommand.CommandText = sql;
             OleDbCommand.ExecuteNonQuery();
+            }
+            finally
+            {
             Connection.Close();
+            }
         }
         
         public static void 市hJ1_2SummaryData(string WhereClause, string HZ001, string CodeTableName, string CodeTableField1, string CodeTableField2, object m)
         {
             HZ001 = EscapeSqlLiteral(HZ001);
             Connection.Open();
+            try
+            {
             WhereClause = WhereClause + " And ViewHJ1_2."+CodeTableField1+"="+CodeTableName+"."+CodeTableField1;
             string sql = "INSERT INTO tempHZH1 SELECT * FROM (SELECT HJ1001, HC101,'" + HZ001 + "' AS HZ001," + CodeTableName + "." + CodeTableField1 + " AS HZ002," + CodeTableField2 + " AS HZ003, " + fieldhJ1_2 + " FROM ViewHJ1_2, " + CodeTableName + WhereClause + " And HJ1_21.HJ1_21000='合计' and HCI01 <> '8' GROUP BY HJ1001,HC101," + CodeTableName + "." + CodeTableField1 + "," + CodeTableField2 + " union SELECT HJ1001,left(HC101,4)+'01' as HC101,'" + HZ001 + "' AS HZ001," + CodeTableName + "." + CodeTableField1 + " AS HZ002," + CodeTableField2 + " AS HZ003, " + fieldhJ1_2 + " FROM ViewHJ1_2,"+ CodeTableName +  WhereClause + " And HJ1_21.HJ1_21000='合计' and HCI01 <> '8' and mid(HC101,5,1) in ('0','1') and left(HC101,2) not in ('11','12','31','50')  and mid(HC101,3,2)<'21' GROUP BY HJ1001,left(HC101,4)," + CodeTableName + "." + CodeTableField1 + "," + CodeTableField2 + ")";
             OleDbCommand.CommandText = sql;
@@ -214,18 +252,28 @@ namespace Gallera.ALVIREX.ZHNB.DataBase {
             sql = "INSERT INTO tempHZH1 SELECT * FROM (SELECT HJ1001,left(HC101,4)+'00' AS HC101,'" + HZ001 + "' AS HZ001," + CodeTableName + "." + CodeTableField1 + " AS HZ002," + CodeTableField2 + " AS HZ003, " + fieldhJ1_2 + "FROM ViewHJ1_2, "+CodeTableName + WhereClause + " And HJ1_21.HJ1_21000='合计' and HCI01 <> '8' GROUP BY HJ1001, left(HC101,4)," + CodeTableName + "." + CodeTableField1 + "," + CodeTableField2 + ")";
             OleDbCommand.CommandText = sql;
             OleDbCommand.ExecuteNonQuery();
+            }
+            finally
+            {
             Connection.Close();
+            }
         }
 
         public static void 辖区hJ1_2SummaryData(string WhereClause, string HZ001, string CodeTableName, string CodeTableField1, string CodeTableField2, object m)
         {
             HZ001 = EscapeSqlLiteral(HZ001);
             Connection.Open();
+            try
+            {
             WhereClause = WhereClause + " And ViewHJ1_2." + CodeTableField1 + "=" + CodeTableName + "." + CodeTableField1;
             string sql = "INSERT INTO tempHZH1 SELECT * FROM (SELECT HJ1001, HC101,'" + HZ001 + "' AS HZ001," + CodeTableName + "." + CodeTableField1 + " AS HZ002," + CodeTableField2 + " AS HZ003, " + fieldhJ1_2 + " FROM ViewHJ1_2, " + CodeTableName + WhereClause + " And HJ1_21.HJ1_21000='合计' and HCI01 <> '8' GROUP BY HJ1001,HC101," + CodeTableName + "." + CodeTableField1 + "," + CodeTableField2 + " union SELECT HJ1001,left(HC101,4)+'01' as HC101,'" + HZ001 + "' AS HZ001," + CodeTableName + "." + CodeTableField1 + " AS HZ002," + CodeTableField2 + " AS HZ003, " + fieldhJ1_2 + " FROM ViewHJ1_2, " + CodeTableName + WhereClause + " And HJ1_21.HJ1_21000='合计' and HCI01 <> '8' and mid(HC101,5,1) in ('0','1') and left(HC101,2) not in ('11','12','31','50')  and mid(HC101,3,2)<'21' GROUP BY HJ1001,left(HC101,4)," + CodeTableName + "." + CodeTableField1 + "," + CodeTableField2 + ")";
             OleDbCommand.CommandText = sql;
             OleDbCommand.ExecuteNonQuery();
+            }
+            finally
+            {
             Connection.Close();
+            }
         }
     }
 }
