@@ -6,12 +6,18 @@ namespace Gallera.ALVIREX.ZHNB.DataBase {
         public static void 县区hJ1_2SummaryData(string WhereClause, string HZ001, string CodeTableName, string CodeTableField1, string CodeTableField2, object m)
         {
             Connection.Open();
+            try
+            {
             WhereClause = WhereClause + " And ViewHJ1_2." + CodeTableField1 + "=" + CodeTableName + "." + CodeTableField1;
             string sql = "INSERT INTO tempHZH1 " + "SELECT HJ1001, HC101,'" + HZ001 + 
                 "' AS HZ001," + CodeTableName + "." + CodeTableField1 + " AS HZ002," + CodeTableField2 + " AS HZ003, " + fieldhJ1_2 + " FROM ViewHJ1_2, " + CodeTableName + WhereClause + " And HJ1_21.HJ1_21000='合计' and HCI01 <> '8' GROUP BY HJ1001,HC101," + CodeTableName + "." + CodeTableField1 + "," + CodeTableField2;
             OleDbCommand.CommandText = sql;
             OleDbCommand.ExecuteNonQuery();
+            }
+            finally
+            {
             Connection.Close();
+            }
         }
 
         public static global::System.Data.DataTable hJ1_2SummaryData(string WhereClause, string HZ001, string CodeTableName, string CodeTableField1, string CodeTableField2, string hc101)
@@ -34,6 +40,8 @@ namespace Gallera.ALVIREX.ZHNB.DataBase {
         public static void 省hJ1_2SummaryData(string WhereClause, string HZ001)
         {
             Connection.Open();
+            try
+            {
             string sql = "INSERT INTO tempHZH1 SELECT * FROM (SELECT HJ1001, HC101,'"
                 + HZ001 + "' AS HZ001,'44' AS HZ002,'电力、热力的生产和供应业' AS HZ003,"
                 + fieldhJ1_2 + " FROM ViewHJ1_2 " + WhereClause
@@ -55,12 +63,18 @@ namespace Gallera.ALVIREX.ZHNB.DataBase {
                 + " And HJ1_21.HJ1_21000='合计' and HCI01 <> '8' GROUP BY HJ1001, left(HC101,2))";
             OleDbCommand.CommandText = sql;
             OleDbCommand.ExecuteNonQuery();
+            }
+            finally
+            {
             Connection.Close();
+            }
         }
 
         public static void 市hJ1_2SummaryData(string WhereClause, string HZ001)
         {
             Connection.Open();
+            try
+            {
             string sql = "INSERT INTO tempHZH1 SELECT * FROM (SELECT HJ1001, HC101,'"
                 + HZ001 + "' AS HZ001,'44' AS HZ002,'电力、热力的生产和供应业' AS HZ003,"
                 + fieldhJ1_2 + " FROM ViewHJ1_2 " + WhereClause
@@ -78,12 +92,18 @@ namespace Gallera.ALVIREX.ZHNB.DataBase {
                 + " And HJ1_21.HJ1_21000='合计' and HCI01 <> '8' GROUP BY HJ1001, left(HC101,4))";
             OleDbCommand.CommandText = sql;
             OleDbCommand.ExecuteNonQuery();
+            }
+            finally
+            {
             Connection.Close();
+            }
         }
 
         public static void 辖区hJ1_2SummaryData(string WhereClause, string HZ001)
         {
             Connection.Open();
+            try
+            {
             string sql = "INSERT INTO tempHZH1 SELECT * FROM (SELECT HJ1001, HC101,'"
                 + HZ001 + "' AS HZ001,'44' AS HZ002,'电力、热力的生产和供应业' AS HZ003,"
                 + fieldhJ1_2 + " FROM ViewHJ1_2 " + WhereClause
@@ -95,19 +115,29 @@ namespace Gallera.ALVIREX.ZHNB.DataBase {
                 + " and left(HC101,2) not in ('11','12','31','50')  and mid(HC101,3,2)<'21' GROUP BY HJ1001,left(HC101,4))";
             OleDbCommand.CommandText = sql;
             OleDbCommand.ExecuteNonQuery();
+            }
+            finally
+            {
             Connection.Close();
+            }
         }
 
         public static void 县区hJ1_2SummaryData(string WhereClause, string HZ001)
         {
             Connection.Open();
+            try
+            {
             string sql = "INSERT INTO tempHZH1 SELECT HJ1001, HC101,'"
                 + HZ001 + "' AS HZ001,'44' AS HZ002,'电力、热力的生产和供应业' AS HZ003,"
                 + fieldhJ1_2 + " FROM ViewHJ1_2 " + WhereClause
                 + " And HJ1_21.HJ1_21000='合计' and HCI01 <> '8' GROUP BY HJ1001,HC101";
             OleDbCommand.CommandText = sql;
             OleDbCommand.ExecuteNonQuery();
+            }
+            finally
+            {
             Connection.Close();
+            }
         }
 
         public static global::System.Data.DataTable hJ1_2SummaryData(string WhereClause, string HZ001, string hc101)
@@ -129,6 +159,8 @@ namespace Gallera.ALVIREX.ZHNB.DataBase {
         public static void 省hJ1_2SummaryData(string WhereClause, string HZ001, string HZ002, string HZ003, int i)
         {
             Connection.Open();
+            try
+            {
             string sql = "INSERT INTO tempHZH1 SELECT * FROM (SELECT HJ1001, HC101,'"
                 + HZ001 + "' AS HZ001,'" + HZ002 + "' AS HZ002,'" + HZ003 + "' AS HZ003,"
                 + fieldhJ1_2 + " FROM ViewHJ1_2 " + WhereClause
@@ -153,12 +185,18 @@ namespace Gallera.ALVIREX.ZHNB.DataBase {
                 + i + "',1)='1' GROUP BY HJ1001, left(HC101,2))";
             OleDbCommand.CommandText = sql;
             OleDbCommand.ExecuteNonQuery();
+            }
+            finally
+            {
             Connection.Close();
+            }
         }
 
         public static void 市hJ1_2SummaryData(string WhereClause, string HZ001, string HZ002, string HZ003, int i)
         {
             Connection.Open();
+            try
+            {
             string sql = "INSERT INTO tempHZH1 SELECT * FROM (SELECT HJ1001, HC101,'"
                 + HZ001 + "' AS HZ001,'" + HZ002 + "' AS HZ002,'" + HZ003 + "' AS HZ003,"
                 + fieldhJ1_2 + " FROM ViewHJ1_2 " + WhereClause
@@ -178,12 +216,18 @@ namespace Gallera.ALVIREX.ZHNB.DataBase {
                 + i + "',1)='1' GROUP BY HJ1001, left(HC101,4))";
             OleDbCommand.CommandText = sql;
             OleDbCommand.ExecuteNonQuery();
+            }
+            finally
+            {
             Connection.Close();
+            }
         }
 
         public static void 辖区hJ1_2SummaryData(string WhereClause, string HZ001, string HZ002, string HZ003, int i)
         {
             Connection.Open();
+            try
+            {
             string sql = "INSERT INTO tempHZH1 SELECT * FROM (SELECT HJ1001, HC101,'"
                 + HZ001 + "' AS HZ001,'" + HZ002 + "' AS HZ002,'" + HZ003 + "' AS HZ003,"
                 + fieldhJ1_2 + " FROM ViewHJ1_2 " + WhereClause
@@ -196,12 +240,18 @@ namespace Gallera.ALVIREX.ZHNB.DataBase {
                 + "'12','31','50')  and mid(HC101,3,2)<'21' GROUP BY HJ1001,left(HC101,4))";
             OleDbCommand.CommandText = sql;
             OleDbCommand.ExecuteNonQuery();
+            }
+            finally
+            {
             Connection.Close();
+            }
         }
 
         public static void 县区hJ1_2SummaryData(string WhereClause, string HZ001, string HZ002, string HZ003, int i)
         {
             Connection.Open();
+            try
+            {
             string sql = "INSERT INTO tempHZH1 SELECT HJ1001, HC101,'"
                 + HZ001 + "' AS HZ001,'" + HZ002 + "' AS HZ002,'" + HZ003 + "' AS HZ003,"
                 + fieldhJ1_2 + " FROM ViewHJ1_2 " + WhereClause
@@ -209,7 +259,11 @@ namespace Gallera.ALVIREX.ZHNB.DataBase {
                 + i + "',1)='1' GROUP BY HJ1001,HC101";
             OleDbCommand.CommandText = sql;
             OleDbCommand.ExecuteNonQuery();
+            }
+            finally
+            {
             Connection.Close();
+            }
         }
 
         public static global::System.Data.DataTable hJ1_2SummaryData(string WhereClause, string HZ001, string HZ002, string HZ003, string hc101, int i)
@@ -232,6 +286,8 @@ namespace Gallera.ALVIREX.ZHNB.DataBase {
         public static void 省SummaryData(string WhereClause, string HZ001, string HZ002, string HZ003, string tempPath)
         {
             Connection.Open();
+            try
+            {
             string sql = "INSERT INTO tempHZH1 in '" + tempPath
                 + "' SELECT * FROM (SELECT HJ1001,HC101,'"
                 + HZ001 + "' AS HZ001,'" + HZ002 + "' AS HZ002,'" + HZ003 + "' AS HZ003,"
@@ -252,12 +308,18 @@ namespace Gallera.ALVIREX.ZHNB.DataBase {
                 + " GROUP BY HJ1001, left(HC101,2))";
             OleDbCommand.CommandText = sql;
             OleDbCommand.ExecuteNonQuery();
+            }
+            finally
+            {
             Connection.Close();
+            }
         }
 
         public static void 市SummaryData(string WhereClause, string HZ001, string HZ002, string HZ003, string tempPath)
         {
             Connection.Open();
+            try
+            {
             string sql = "INSERT INTO tempHZH1 in '" + tempPath
                 + "' SELECT * FROM (SELECT HJ1001,HC101,'"
                 + HZ001 + "' AS HZ001,'" + HZ002 + "' AS HZ002,'" + HZ003 + "' AS HZ003,"
@@ -276,12 +338,18 @@ namespace Gallera.ALVIREX.ZHNB.DataBase {
                 + " GROUP BY HJ1001, left(HC101,4)";
             OleDbCommand.CommandText = sql;
             OleDbCommand.ExecuteNonQuery();
+            }
+            finally
+            {
             Connection.Close();
+            }
         }
 
         public static void 辖区SummaryData(string WhereClause, string HZ001, string HZ002, string HZ003, string tempPath)
         {
             Connection.Open();
+            try
+            {
             string sql = "INSERT INTO tempHZH1 in '" + tempPath
                 + "' SELECT * FROM (SELECT HJ1001,HC101,'"
                 + HZ001 + "' AS HZ001,'" + HZ002 + "' AS HZ002,'" + HZ003 + "' AS HZ003,"
@@ -293,19 +361,29 @@ namespace Gallera.ALVIREX.ZHNB.DataBase {
                 + " mid(HC101,3,2)<'21' GROUP BY HJ1001,left(HC101,4))";
             OleDbCommand.CommandText = sql;
             OleDbCommand.ExecuteNonQuery();
+            }
+            finally
+            {
             Connection.Close();
+            }
         }
 
         public static void 县区SummaryData(string WhereClause, string HZ001, string HZ002, string HZ003, string tempPath)
         {
             Connection.Open();
+            try
+            {
             string sql = "INSERT INTO tempHZH1 in '" + tempPath
                 + "' SELECT HJ1001,HC101,'"
                 + HZ001 + "' AS HZ001,'" + HZ002 + "' AS HZ002,'" + HZ003 + "' AS HZ003,"
                 + fieldHJ1_1 + " FROM ViewHJ1_1 " + WhereClause + " GROUP BY HJ1001,HC101";
             OleDbCommand.CommandText = sql;
             OleDbCommand.ExecuteNonQuery();
+            }
+            finally
+            {
             Connection.Close();
+            }
         }
 
         public static global::System.Data.DataTable SummaryData(string WhereClause, string HZ001, string HZ002, string HZ003, string hc101)
