@@ -9,6 +9,8 @@ namespace Gallera.ALVIREX.ZHNB.DataBase {
         public static void 市SummaryData(string WhereClause, string HZ001, string CodeTableName, string CodeTableField1, string CodeTableField2, object j)
         {
             Connection.Open();
+            try
+            {
             string SQL;
 
             string SQL1;
@@ -61,7 +63,11 @@ namespace Gallera.ALVIREX.ZHNB.DataBase {
                 OleDbCommand.CommandText = SQL;
                 OleDbCommand.ExecuteNonQuery();
             }
+            }
+            finally
+            {
             Connection.Close();
+            }
         }
 
         #endregion
@@ -71,6 +77,8 @@ namespace Gallera.ALVIREX.ZHNB.DataBase {
         {
 
             Connection.Open();
+            try
+            {
             string SQL1;
             int nLeftNumber;
             string strWhere, strWhereWithout;
@@ -109,7 +117,11 @@ namespace Gallera.ALVIREX.ZHNB.DataBase {
                 OleDbCommand.ExecuteNonQuery();
 
             }
+            }
+            finally
+            {
             Connection.Close();
+            }
 
         }
 
@@ -120,6 +132,8 @@ namespace Gallera.ALVIREX.ZHNB.DataBase {
         {
 
             Connection.Open();
+            try
+            {
             string strWhere, strWhereWithout;
             int nLeftNumber;
             string SQL1;
@@ -151,7 +165,11 @@ namespace Gallera.ALVIREX.ZHNB.DataBase {
             }
             OleDbCommand.CommandText = SQL;
             OleDbCommand.ExecuteNonQuery();
+            }
+            finally
+            {
             Connection.Close();
+            }
         }
         #endregion
 
@@ -186,6 +204,8 @@ namespace Gallera.ALVIREX.ZHNB.DataBase {
         public static void 省SummaryData(string WhereClause, string HZ001, string HZ002, string HZ003, int i)
         {
             Connection.Open();
+            try
+            {
             string SQL;
             SQL = "INSERT INTO tempHZH1 SELECT * FROM (SELECT HJ1001,HC101,'" + HZ001 + "' AS HZ001,'" + HZ002 + "' AS HZ002,'" + HZ003 + "' AS HZ003," + fieldHJ1_1 + " FROM ViewHJ1_1 " + WhereClause + " And mid(ViewHJ1_1.hc401,'" + i + "',1)='1' GROUP BY HJ1001,HC101  union " +
                 "SELECT HJ1001,left(HC101,4)+'01' as HC101,'" + HZ001 + "' AS HZ001,'" + HZ002 + "' AS HZ002,'" + HZ003 + "' AS HZ003," + fieldHJ1_1 + " FROM ViewHJ1_1 " + WhereClause + " And mid(ViewHJ1_1.hc401,'" + i + "',1)='1' And mid(HC101,5,1) in ('0','1') and left(HC101,2) not in ('11','12','31','50')  and mid(HC101,3,2)<'21' GROUP BY HJ1001,left(HC101,4))";
@@ -196,7 +216,11 @@ namespace Gallera.ALVIREX.ZHNB.DataBase {
              "SELECT HJ1001,left(HC101,2)+'0000' as HC101,'" + HZ001 + "' AS HZ001,'" + HZ002 + "' AS HZ002,'" + HZ003 + "' AS HZ003," + fieldHJ1_1 + " FROM ViewHJ1_1 " + WhereClause + " And mid(ViewHJ1_1.hc401,'" + i + "',1)='1' GROUP BY HJ1001,left(HC101,2))";
             OleDbCommand.CommandText = SQL;
             OleDbCommand.ExecuteNonQuery();
+            }
+            finally
+            {
             Connection.Close();
+            }
         }
         #endregion
 
@@ -204,6 +228,8 @@ namespace Gallera.ALVIREX.ZHNB.DataBase {
         public static void 市SummaryData(string WhereClause, string HZ001, string HZ002, string HZ003, int i)
         {
             Connection.Open();
+            try
+            {
             string SQL;
             SQL = "INSERT INTO tempHZH1 SELECT * FROM (SELECT HJ1001,HC101,'" + HZ001 + "' AS HZ001,'" + HZ002 + "' AS HZ002,'" + HZ003 + "' AS HZ003," + fieldHJ1_1 + " FROM ViewHJ1_1 " + WhereClause + " And mid(ViewHJ1_1.hc401,'" + i + "',1)='1' GROUP BY HJ1001,HC101  union " +
                 "SELECT HJ1001,left(HC101,4)+'01' as HC101,'" + HZ001 + "' AS HZ001,'" + HZ002 + "' AS HZ002,'" + HZ003 + "' AS HZ003," + fieldHJ1_1 + " FROM ViewHJ1_1 " + WhereClause + " And mid(ViewHJ1_1.hc401,'" + i + "',1)='1' And mid(HC101,5,1) in ('0','1') and left(HC101,2) not in ('11','12','31','50')  and mid(HC101,3,2)<'21' GROUP BY HJ1001,left(HC101,4))";
@@ -213,7 +239,11 @@ namespace Gallera.ALVIREX.ZHNB.DataBase {
             SQL = "INSERT INTO tempHZH1 SELECT * FROM (SELECT HJ1001,left(HC101,4)+'00' as HC101,'" + HZ001 + "' AS HZ001,'" + HZ002 + "' AS HZ002,'" + HZ003 + "' AS HZ003," + fieldHJ1_1 + " FROM ViewHJ1_1 " + WhereClause + " And mid(ViewHJ1_1.hc401,'" + i + "',1)='1' GROUP BY HJ1001,left(HC101,4))";
             OleDbCommand.CommandText = SQL;
             OleDbCommand.ExecuteNonQuery();
+            }
+            finally
+            {
             Connection.Close();
+            }
         }
         #endregion
 
@@ -221,12 +251,18 @@ namespace Gallera.ALVIREX.ZHNB.DataBase {
         public static void 辖区SummaryData(string WhereClause, string HZ001, string HZ002, string HZ003, int i)
         {
             Connection.Open();
+            try
+            {
             string SQL;
             SQL = "INSERT INTO tempHZH1 SELECT * FROM (SELECT HJ1001,HC101,'" + HZ001 + "' AS HZ001,'" + HZ002 + "' AS HZ002,'" + HZ003 + "' AS HZ003," + fieldHJ1_1 + "FROM ViewHJ1_1 " + WhereClause + " And mid(ViewHJ1_1.hc401,'" + i + "',1)='1' GROUP BY HJ1001,HC101  union " +
                 "SELECT HJ1001,left(HC101,4)+'01' as HC101,'" + HZ001 + "' AS HZ001,'" + HZ002 + "' AS HZ002,'" + HZ003 + "' AS HZ003," + fieldHJ1_1 + "FROM ViewHJ1_1 " + WhereClause + " And mid(ViewHJ1_1.hc401,'" + i + "',1)='1' And mid(HC101,5,1) in ('0','1') and left(HC101,2) not in ('11','12','31','50') and mid(HC101,3,2)<'21' GROUP BY HJ1001,left(HC101,4))";
             OleDbCommand.CommandText = SQL;
             OleDbCommand.ExecuteNonQuery();
+            }
+            finally
+            {
             Connection.Close();
+            }
         }
         #endregion
 
@@ -234,11 +270,17 @@ namespace Gallera.ALVIREX.ZHNB.DataBase {
         public static void 县区SummaryData(string WhereClause, string HZ001, string HZ002, string HZ003, int i)
         {
             Connection.Open();
+            try
+            {
             string SQL;
             SQL = "INSERT INTO tempHZH1 SELECT HJ1001,HC101,'" + HZ001 + "' AS HZ001,'" + HZ002 + "' AS HZ002,'" + HZ003 + "' AS HZ003," + fieldHJ1_1 + "FROM ViewHJ1_1 " + WhereClause + " And mid(ViewHJ1_1.hc401,'" + i + "',1)='1' GROUP BY HJ1001,HC101";
             OleDbCommand.CommandText = SQL;
             OleDbCommand.ExecuteNonQuery();
+            }
+            finally
+            {
             Connection.Close();
+            }
         }
         #endregion
     }
