@@ -201,6 +201,8 @@ namespace Gallera.ALVIREX.ZHNB.DataBase
 		public static void 省SummaryData(string WhereClause, string HZ001, string HZ002, string HZ003)
 		{
 			Connection.Open();
+			try
+			{
 			string text ="INSERT INTO HZH3 SELECT * FROM (SELECT HJ1001,HC101,'"   
              +HZ001+"' AS HZ001,'"+HZ002+"' AS HZ002,'"
              +HZ003+"' AS HZ003,"+field+"FROM ViewHJ1_2 "+WhereClause+
@@ -224,12 +226,18 @@ namespace Gallera.ALVIREX.ZHNB.DataBase
 
 			Adapter.SelectCommand.CommandText = text;
 			Adapter.SelectCommand.ExecuteNonQuery();
+			}
+			finally
+			{
 			Connection.Close();
+			}
 		}
 
 		public static void 市SummaryData(string WhereClause, string HZ001, string HZ002, string HZ003)
 		{
 			Connection.Open();
+			try
+			{
 			string text ="INSERT INTO HZH3 SELECT * FROM (SELECT HJ1001,HC101,'"
              + HZ001 + "' AS HZ001,'" + HZ002 + "' AS HZ002,'"
              + HZ003 + "' AS HZ003," + @field + "FROM ViewHJ1_2 " + WhereClause +
@@ -246,7 +254,11 @@ namespace Gallera.ALVIREX.ZHNB.DataBase
              " And HJ1_21.HJ1_21000='合计' GROUP BY HJ1001, left(HC101,4))";
 			Adapter.SelectCommand.CommandText = text;
 			Adapter.SelectCommand.ExecuteNonQuery();
+			}
+			finally
+			{
 			Connection.Close();
+			}
 		}
 		public static void 辖区SummaryData(string WhereClause, string HZ001, string HZ002, string HZ003)
 		{
@@ -296,6 +308,8 @@ namespace Gallera.ALVIREX.ZHNB.DataBase
 		public static void 省SummaryData(string WhereClause, string HZ001, int i)
 		{
             Connection.Open();
+            try
+            {
             switch (i)
             {
                 case 2:
@@ -354,12 +368,18 @@ namespace Gallera.ALVIREX.ZHNB.DataBase
 
             Adapter.SelectCommand.CommandText = text;
             Adapter.SelectCommand.ExecuteNonQuery();
+            }
+            finally
+            {
             Connection.Close();
+            }
         }
 
         public static void 市SummaryData(string WhereClause, string HZ001, int i)
 		{
             Connection.Open();
+            try
+            {
             switch (i)
             {
                 case 2:
@@ -410,12 +430,18 @@ namespace Gallera.ALVIREX.ZHNB.DataBase
             " GROUP BY HJ1001, left(HC101,4), left(HC71.HC701," + i + "), HC71.HC702)"; 
             Adapter.SelectCommand.CommandText = text;
             Adapter.SelectCommand.ExecuteNonQuery();
+            }
+            finally
+            {
             Connection.Close();
+            }
         }
 
 		public static void 辖区SummaryData(string WhereClause, string HZ001, int i)
 		{
             Connection.Open();
+            try
+            {
             switch (i)
             {
                 case 2:
@@ -460,12 +486,18 @@ namespace Gallera.ALVIREX.ZHNB.DataBase
             " And mid(HC101,5,1) in ('0','1') and left(HC101,2) not in ('11','12','31','50') and mid(HC101,3,2)<'21' GROUP BY HJ1001, left(HC101,4), left(HC71.HC701," + i + "), HC71.HC702)"; 
             Adapter.SelectCommand.CommandText = text;
             Adapter.SelectCommand.ExecuteNonQuery();
+            }
+            finally
+            {
             Connection.Close();
+            }
 		}
 
 		public static void 县区SummaryData(string WhereClause, string HZ001, int i)
 		{
             Connection.Open();
+            try
+            {
             switch (i)
             {
                 case 2:
@@ -505,7 +537,11 @@ namespace Gallera.ALVIREX.ZHNB.DataBase
             " GROUP BY HJ1001, HC101, left(HC71.HC701," + i + "), HC71.HC702 "; 
             Adapter.SelectCommand.CommandText = text;
             Adapter.SelectCommand.ExecuteNonQuery();
+            }
+            finally
+            {
             Connection.Close();
+            }
         }
 
 		public static DataTable SummaryData(string WhereClause, string HZ001, string hc101, int i)
@@ -540,6 +576,8 @@ namespace Gallera.ALVIREX.ZHNB.DataBase
 		public static void 省SummaryData(string WhereClause, string HZ001, string CodeTableName, string CodeTableField1, string CodeTableField2, object o)
 		{
 			Connection.Open();
+			try
+			{
 			string text;
 			string text2;
 			if (HZ001 == "5")
@@ -563,12 +601,18 @@ namespace Gallera.ALVIREX.ZHNB.DataBase
 				Adapter.SelectCommand.CommandText = text;
 				Adapter.SelectCommand.ExecuteNonQuery();
 			}
+			}
+			finally
+			{
 			Connection.Close();
+			}
 		}
 
 		public static void 市SummaryData(string WhereClause, string HZ001, string CodeTableName, string CodeTableField1, string CodeTableField2, object o)
 		{
 			Connection.Open();
+			try
+			{
 			string text;
 			string text2;
 			if (HZ001 == "5")
@@ -592,12 +636,18 @@ namespace Gallera.ALVIREX.ZHNB.DataBase
 				Adapter.SelectCommand.CommandText = text;
 				Adapter.SelectCommand.ExecuteNonQuery();
 			}
+			}
+			finally
+			{
 			Connection.Close();
+			}
 		}
 
 		public static void 辖区SummaryData(string WhereClause, string HZ001, string CodeTableName, string CodeTableField1, string CodeTableField2, object o)
 		{
 			Connection.Open();
+			try
+			{
 			string text;
 			string text2;
 			if (HZ001 == "5")
@@ -612,12 +662,18 @@ namespace Gallera.ALVIREX.ZHNB.DataBase
 			}
 			Adapter.SelectCommand.CommandText = text;
 			Adapter.SelectCommand.ExecuteNonQuery();
+			}
+			finally
+			{
 			Connection.Close();
+			}
 		}
 
 		public static void 县区SummaryData(string WhereClause, string HZ001, string CodeTableName, string CodeTableField1, string CodeTableField2, object o)
 		{
 			Connection.Open();
+			try
+			{
 			string text;
 			string text2;
 			if (HZ001 == "5")
@@ -633,7 +689,11 @@ namespace Gallera.ALVIREX.ZHNB.DataBase
 			}
 			Adapter.SelectCommand.CommandText = text;
 			Adapter.SelectCommand.ExecuteNonQuery();
+			}
+			finally
+			{
 			Connection.Close();
+			}
 		}
 
 		public static DataTable SummaryData(string WhereClause, string HZ001, string CodeTableName, string CodeTableField1, string CodeTableField2, string hc101)
@@ -665,6 +725,8 @@ namespace Gallera.ALVIREX.ZHNB.DataBase
 		public static void 省SummaryData(string WhereClause, string HZ001, string HZ002, string HZ003, int i)
 		{
 			Connection.Open();
+			try
+			{
 			string text ="INSERT INTO HZH3 SELECT * FROM (SELECT HJ1001,HC101,'"
             + HZ001 + "' AS HZ001,'" + HZ002 + "' AS HZ002,'" + HZ003 + "' AS HZ003,"
             + field +
@@ -691,12 +753,18 @@ namespace Gallera.ALVIREX.ZHNB.DataBase
 
 			Adapter.SelectCommand.CommandText = text;
 			Adapter.SelectCommand.ExecuteNonQuery();
+			}
+			finally
+			{
 			Connection.Close();
+			}
 		}
 
 		public static void 市SummaryData(string WhereClause, string HZ001, string HZ002, string HZ003, int i)
 		{
 			Connection.Open();
+			try
+			{
 			string text ="INSERT INTO HZH3 SELECT * FROM (SELECT HJ1001,HC101,'"
             + HZ001 + "' AS HZ001,'" + HZ002 + "' AS HZ002,'" + HZ003 + "' AS HZ003,"
             + field + "FROM ViewHJ1_2 " + WhereClause + 
@@ -712,12 +780,18 @@ namespace Gallera.ALVIREX.ZHNB.DataBase
             + field + "FROM ViewHJ1_2 " + WhereClause + " and hj1_21000 = '合计' And mid(ViewHJ1_2.hc401,'" + i + "',1)='1' GROUP BY HJ1001,left(HC101,4))";
 			Adapter.SelectCommand.CommandText = text;
 			Adapter.SelectCommand.ExecuteNonQuery();
+			}
+			finally
+			{
 			Connection.Close();
+			}
 		}
 		
 		public static void 辖区SummaryData(string WhereClause, string HZ001, string HZ002, string HZ003, int i)
 		{
 			Connection.Open();
+			try
+			{
 			string text ="INSERT INTO HZH3 SELECT * FROM (SELECT HJ1001,HC101,'"
             + HZ001 + "' AS HZ001,'" + HZ002 + "' AS HZ002,'" 
             + HZ003 + "' AS HZ003," + @field + 
@@ -729,12 +803,18 @@ namespace Gallera.ALVIREX.ZHNB.DataBase
 
 			Adapter.SelectCommand.CommandText = text;
 			Adapter.SelectCommand.ExecuteNonQuery();
+			}
+			finally
+			{
 			Connection.Close();
+			}
 		}
 		
 		public static void 县区SummaryData(string WhereClause, string HZ001, string HZ002, string HZ003, int i)
 		{
 			Connection.Open();
+			try
+			{
 			string text ="INSERT INTO HZH3 SELECT HJ1001,HC101,'"
             + HZ001 + "' AS HZ001,'" + HZ002 + "' AS HZ002,'" + HZ003 + "' AS HZ003,"
             + field +"FROM ViewHJ1_2 " + WhereClause + 
@@ -742,7 +822,11 @@ namespace Gallera.ALVIREX.ZHNB.DataBase
 
 			Adapter.SelectCommand.CommandText = text;
 			Adapter.SelectCommand.ExecuteNonQuery();
+			}
+			finally
+			{
 			Connection.Close();
+			}
 		}
 		
 		public static DataTable SummaryData(string WhereClause, string HZ001, string HZ002, string HZ003, string hc101, int i)
