@@ -178,6 +178,22 @@ public class DataChecksTests : IDisposable
     }
 
     [Fact]
+    public void SummaryCheckOfAProvinceCountsACityWithOnlyItsOwnHZ6RowOfTheYearOnly()
+    {
+        Regions("130000|河北省", "130100|石家庄市", "130102|长安区", "130200|唐山市");
+        HZ6DataSet.HZ6DataTable hz6 = new HZ6DataSet.HZ6DataTable();
+        Summary(hz6, "130102", "1", "原表", "HZ601", 1.0);
+        Summary(hz6, "130200", "1", "原表", "HZ601", 4.0);   // 唐山市 has no county rows
+        Summary(hz6, "130000", "1", "原表", "HZ601", 5.0);
+        Add(hz6, "HJ1001", 2007, "HC101", "130200", "HZ001", "1", "HZ002", "1", "HZ003", "原表", "HZ601", 3.0);
+        new HZ6TableAdapter { Connection = AppConfig.GxConnection }.Update(hz6);
+
+        Frm综表校验 frm = Open(new Frm综表校验());
+        C<RadioButton>(frm, "rbHZ6").Checked = true;
+        Assert.Equal("综表汇总结果正确！", Click(frm, "btnOK"));
+    }
+
+    [Fact]
     public void SummaryCheckListsEachNonKeyIndicatorWithItsKeyAmountAndShare()
     {
         Regions("130100|石家庄市", "130102|长安区");
