@@ -29,11 +29,15 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZH3DataSetTableAdapters {
             if (this.Connection.State != global::System.Data.ConnectionState.Open) {
                 this.Connection.Open();
             }
+            try {
             string SQLStmt = "DELETE FROM HZH3" + whereClause;
             this.CommandCollection[0].CommandText = SQLStmt;
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.ExecuteNonQuery();
-            this.Connection.Close();
+            }
+            finally {
+                this.Connection.Close();
+            }
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -110,12 +114,16 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZH3DataSetTableAdapters {
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
         public void TempToHZH3国家(string HZ001) {
             this.Connection.Open();
+            try {
             HZ001 = (HZ001 == null) ? null : HZ001.Replace("'", "''");
             string SQLStmt = "insert into HZH3 SELECT  HJ1001,'100000'as HC101,HZ001, HZ002,HZ003," + field+ "FROM HZH3 where HC101 like '%0000' and HZ001 = '" + HZ001 + "'GROUP BY HJ1001,HZ001, HZ002, HZ003";
             this.CommandCollection[0].CommandText = SQLStmt;
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.ExecuteNonQuery();
-            this.Connection.Close();
+            }
+            finally {
+                this.Connection.Close();
+            }
         }
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
@@ -135,6 +143,8 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZH3DataSetTableAdapters {
         {
             string SQLStmt = string.Empty;
             this.Connection.Open();
+            try
+            {
             if (HZ001.Trim() == "F")
             {
                 HZ001 = HZ001.Replace("'", "''");
@@ -166,7 +176,11 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZH3DataSetTableAdapters {
                 this.Adapter.SelectCommand = this.CommandCollection[0];
                 this.Adapter.SelectCommand.ExecuteNonQuery();
             }
-            this.Connection.Close();
+            }
+            finally
+            {
+                this.Connection.Close();
+            }
         }
     }
 }
