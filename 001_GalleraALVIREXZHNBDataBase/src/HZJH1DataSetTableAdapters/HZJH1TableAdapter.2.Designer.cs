@@ -342,7 +342,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZJH1DataSetTableAdapters {
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
-            int returnValue = this.Adapter.Fill(dataTable);
+            int returnValue = global::Gallera.ALVIREX.ZHNB.DataBase.TableAdapterCommands.ExecuteCommand(this.CommandCollection[0]);
             return returnValue;
         }
 
