@@ -122,7 +122,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZJH2DataSetTableAdapters
             {
                 dataTable.Clear();
             }
-            int returnValue = this.Adapter.Fill(dataTable);
+            int returnValue = global::Gallera.ALVIREX.ZHNB.DataBase.TableAdapterCommands.ExecuteCommand(this.CommandCollection[0]);
             return returnValue;
         }
 
