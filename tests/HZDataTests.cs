@@ -9,6 +9,7 @@ using Gallera.ALVIREX.ZHNB.DataBase.HZ3DataSetTableAdapters;
 using Gallera.ALVIREX.ZHNB.DataBase.HZ6DataSetTableAdapters;
 using Gallera.ALVIREX.ZHNB.DataBase.HZH1DataSetTableAdapters;
 using Gallera.ALVIREX.ZHNB.DataBase.HZH2DataSetTableAdapters;
+using Gallera.ALVIREX.ZHNB.DataBase.HZH3DataSetTableAdapters;
 using Xunit;
 
 /// <summary>The summary tables (HZ*) through their TableAdapters, as Summary, Frm综表校验 and FrmHZH2 use them.</summary>
@@ -53,6 +54,30 @@ public class HZDataTests
         Assert.Equal(1, adapter.Fill(city, " where HC101 = '130100'"));
         Assert.Equal(40.0, D(city.Rows[0]["HZH1008"]));
         Assert.Equal(60.0, D(city.Rows[0]["HZH1036"]));   // 重复用水率 = 24 * 100 / 40
+    }
+
+    [Fact]
+    public void HZH3PowerRatesAreWeightedByGenerationInTheCityRowAndTheTotalRow()
+    {
+        HZH3TableAdapter adapter = new HZH3TableAdapter { Connection = AppConfig.GxConnection };
+        HZH3DataSet.HZH3DataTable counties = new HZH3DataSet.HZH3DataTable();
+        // 厂用电率 (%), 供电标准煤耗, 总发电量, 平均发电标准煤耗
+        Row(counties, "130102", "1", "1", "HZH3031", 5.0, "HZH3032", 315.79, "HZH3053", 100.0, "HZH3056", 300.0);
+        Row(counties, "130121", "1", "1", "HZH3031", 10.0, "HZH3032", 355.56, "HZH3053", 300.0, "HZH3056", 320.0);
+        adapter.Update(counties);
+
+        // Summary.ZSummaryRoot: 3500 / 400, 126000 / 400, 126000 / (95 + 270)
+        DataRow city = adapter.SummaryData(new DataTable(), " where HC101 like '1301%' and HJ1001 = 2008 and HZ001='1' ", "'130100'").Rows[0];
+        Assert.Equal(new[] { 8.75, 315.0, 345.21 }, new[] { D(city["HZH3031"]), D(city["HZH3056"]), D(city["HZH3032"]) });
+
+        // the print with its total row (加和方式 A)
+        SqlImplimentation db = new SqlImplimentation();
+        db.SqlExcuteAccess("insert into HC11 (HC101, HC102) values ('130102', '长安区')", AppConfig.GxConString);
+        db.SqlExcuteAccess("insert into HC11 (HC101, HC102) values ('130121', '井陉县')", AppConfig.GxConString);
+        string where = " where HC101 like '1301%' and HJ1001 = 2008";
+        DataRow total = adapter.FillAsChinese专项(where, where, "石家庄市", "A").Select("加和方式代码 = '0'").Single();
+        Assert.Equal(new[] { 8.75, 345.21, 315.0 },
+            new[] { D(total["厂用电率(%)"]), D(total["供电标准煤耗(克/度)"]), D(total["平均发电标准煤耗(克/度)"]) });
     }
 
     [Fact]
