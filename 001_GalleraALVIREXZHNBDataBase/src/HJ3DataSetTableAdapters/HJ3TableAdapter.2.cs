@@ -16,8 +16,10 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ3DataSetTableAdapters {
         /// <returns>统计数据</returns>
         public global::System.Data.DataTable SummaryData(string WhereClause, string HZ001, string CodeTableName, string CodeTableField1, string CodeTableField2, string hc101, string hj1001) {
             WhereClause = WhereClause + " And ViewHJ3." + CodeTableField1 + "=" + CodeTableName + "." + CodeTableField1;
-            string sql = @"SELECT HJ1001,'" + hc101 + "' AS HC101,'" + HZ001 + "' AS HZ001," + CodeTableName + "." + CodeTableField1 + " AS HZ002," + CodeTableField2 + " AS HZ003, " +
-                @"(select count(HJ1002) from (SELECT distinct(HJ1002) from ViewHJ3, " + CodeTableName + WhereClause + " )) AS HZ201, " +
+            string regionWhere = WhereClause;
+            WhereClause += " And " + CodeTableName + "." + CodeTableField1 + "=HZOUT." + CodeTableField1;
+            string sql = @"SELECT HJ1001,'" + hc101 + "' AS HC101,'" + HZ001 + "' AS HZ001," + CodeTableName + "." + CodeTableField1 + " AS HZ002," + CodeTableName + "." + CodeTableField2 + " AS HZ003, " +
+                @"(select count(HJ1002) from (SELECT distinct HJ1002, " + CodeTableName + "." + CodeTableField1 + " AS HZF from ViewHJ3, " + CodeTableName + regionWhere + " ) where HZF=HZOUT." + CodeTableField1 + ") AS HZ201, " +
                 @"(select count(HJ3001) from ViewHJ3, " + CodeTableName + WhereClause + "  and (Year(HJ3002)='" + hj1001 + "' Or (Year(HJ3002)<'" + hj1001 + "' and (Year(HJ3003) >= '" + hj1001 + "'or HJ3003 is null)))) AS HZ202, " +
                 @"(select count (HJ3001) from ViewHJ3, " + CodeTableName + WhereClause + "  and (Year(HJ3002)='" + hj1001 + "' Or (Year(HJ3002)<'" + hj1001 + "' and (Year(HJ3003) >= '" + hj1001 + "'or HJ3003 is null)))  and ViewHJ3.HCG01 = '1') AS HZ203, " +
                 @"(select count (HJ3001) from ViewHJ3, " + CodeTableName + WhereClause + " and (Year(HJ3002)='" + hj1001 + "' Or (Year(HJ3002)<'" + hj1001 + "' and (Year(HJ3003) >= '" + hj1001 + "'or HJ3003 is null)))  and  ViewHJ3.HCG01 = '2') AS HZ204, " +
@@ -56,7 +58,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ3DataSetTableAdapters {
                 @"(select sum(IIF(HJ3011 is null ,null,CDbl((HJ3011)))) from ViewHJ3, " + CodeTableName + WhereClause + "  and ViewHJ3.HCG01 = '1') AS HZ237," +
                 @"(select sum(IIF(HJ3011 is null ,null,CDbl((HJ3011))))*0.0001 from ViewHJ3, " + CodeTableName + WhereClause + "   and ViewHJ3.HCG01 in ( '2','3')) AS HZ238," +
                 @"(select sum(IIF(HJ3011 is null ,null,CDbl((HJ3011)))) from ViewHJ3, " + CodeTableName + WhereClause + "  and ViewHJ3.HCG01 = '4') AS HZ239  " +
-            @"FROM ViewHJ3, " + CodeTableName + WhereClause + " GROUP BY HJ1001," + CodeTableName + "." + CodeTableField1 + "," + CodeTableField2;
+            @"FROM ViewHJ3, " + CodeTableName + ", " + CodeTableName + " AS HZOUT" + WhereClause + " GROUP BY HJ1001," + CodeTableName + "." + CodeTableField1 + "," + CodeTableName + "." + CodeTableField2 + ",HZOUT." + CodeTableField1;
             this.CommandCollection[0].CommandText = sql;
             this.Adapter.SelectCommand = this.CommandCollection[0];
             global::System.Data.DataTable dataTable = new global::System.Data.DataTable();
