@@ -292,20 +292,26 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ4DataSetTableAdapters {
                 tempValues.AddRange(new object[] { HZ001, HZ002, HZ003, global::System.Convert.ToInt32(HJ1001) });
             }
             this.Connection.Open();
+            try {
             this.Adapter.SelectCommand = this.CreateCommand("INSERT INTO HZ3 SELECT * FROM (" + string.Join(" union ", hz3.ToArray()) + ")", hz3Values.ToArray());
             this.Adapter.SelectCommand.ExecuteNonQuery();
             this.Adapter.SelectCommand = this.CreateCommand("INSERT INTO tempHZ3 (HJ1001, HC101, HZ001, HZ002, HZ003, HZ302) SELECT * FROM (" + string.Join(" union ", temp.ToArray()) + ")", tempValues.ToArray());
             this.Adapter.SelectCommand.ExecuteNonQuery();
-            this.Connection.Close();
+            } finally {
+                this.Connection.Close();
+            }
         }
         
         public void UpdateHZ3() {
             this.Connection.Open();
+            try {
             string sql = "UPDATE HZ3 INNER JOIN tempHZ3 ON (HZ3.HZ002=tempHZ3.HZ002) AND (HZ3.HZ001=tempHZ3.HZ001) AND (HZ3.HC101=tempHZ3.HC101) AND (HZ3.HJ1001=tempHZ3.HJ1001) SET HZ3.HZ302 = tempHZ3.HZ302";
             this.CommandCollection[0].CommandText = sql;
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.ExecuteNonQuery();
-            this.Connection.Close();
+            } finally {
+                this.Connection.Close();
+            }
         }
         
         /// <summary>
