@@ -144,7 +144,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ2_1DataSetTableAdapters {
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
-            int returnValue = this.Adapter.Fill(dataTable);
+            int returnValue = global::Gallera.ALVIREX.ZHNB.DataBase.TableAdapterCommands.ExecuteCommand(this.Adapter.SelectCommand);
             return returnValue;
         }
         
@@ -156,9 +156,12 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ2_1DataSetTableAdapters {
             command.Parameters.AddWithValue("HJ1002", HJ1002);
             command.Parameters.AddWithValue("HC101", HC101);
             this.Connection.Open();
+            try {
             int returnValue = command.ExecuteNonQuery();
-            this.Connection.Close();
             return returnValue;
+            } finally {
+                this.Connection.Close();
+            }
         }
     }
 }
