@@ -149,7 +149,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJDataSetTableAdapters {
             {
                 dataTable.Clear();
             }
-             int returnValue = this.Adapter.Fill(dataTable);
+             int returnValue = global::Gallera.ALVIREX.ZHNB.DataBase.TableAdapterCommands.ExecuteCommand(this.Adapter.SelectCommand);
              return returnValue;           
         }
         public DataTable GetHc101(string WhereClause,string tableName)
