@@ -336,6 +336,14 @@ namespace System.Data.OleDb
                         int last = own == null ? value.Count : value.Count - 2;
                         for (int k = 0; k < value.Count; k++)
                         {
+                            // 子查询中的名字先指它自己的表，不换成外层的别名
+                            if (value[k] == "(" && Is(value, k + 1, "select"))
+                            {
+                                int close = Close(value, k);
+                                next.AddRange(value.GetRange(k, close - k + 1));
+                                k = close;
+                                continue;
+                            }
                             List<string> expression;
                             if (k < last && IsName(value[k]) && (k == 0 || value[k - 1] != ".") && (k + 1 == value.Count || value[k + 1] != "(" && value[k + 1] != ".")
                                 && !string.Equals(Name(value[k]), own, StringComparison.OrdinalIgnoreCase) && aliases.TryGetValue(Name(value[k]), out expression) && !expression.Any(x => IsName(x) && Name(x).Equals(Name(value[k]), StringComparison.OrdinalIgnoreCase)))
