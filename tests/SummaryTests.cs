@@ -135,6 +135,12 @@ public class SummaryTests
         Assert.Equal("FrmMessage非录入表:汇总完毕！", Summarise("环年综5表", "原表", "从企业数据汇总"));
         Assert.Equal("130100=22,130101=15,130102=15,130121=7", Rows("HZH1", "HZH1005"));
         Assert.Equal("130100=7,130101=3,130102=3,130121=4", Rows("HZ5", "HZ501"));
+
+        // 环年综4表的各项是子查询：子查询中的 HC101 是 HJ5 的，不是外层的 '<行政区>' AS HC101
+        Sql("insert into HJ5 (HJ1001, HJ1002, HC101, HC901) values (2008, 'W1', '130102', '1')");
+        Sql("insert into HJ5 (HJ1001, HJ1002, HC101, HC901) values (2008, 'W2', '130121', '1')");
+        Assert.Equal("FrmMessage非录入表:汇总完毕！", Summarise("环年综4表", "原表", "从企业数据汇总"));
+        Assert.Equal("130100=2,130101=1,130102=1,130121=1", Rows("HZ4", "HZ401"));
     }
 
     [Fact]
