@@ -221,16 +221,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ3DataSetTableAdapters
             {
                 dataTable.Clear();
             }
-            int returnValue;
-            Connection.Open();
-            try
-            {
-                returnValue = this.Adapter.SelectCommand.ExecuteNonQuery();
-            }
-            finally
-            {
-                Connection.Close();
-            }
+            int returnValue = global::Gallera.ALVIREX.ZHNB.DataBase.TableAdapterCommands.ExecuteCommand(this.Adapter.SelectCommand);
             return returnValue;
         }
 

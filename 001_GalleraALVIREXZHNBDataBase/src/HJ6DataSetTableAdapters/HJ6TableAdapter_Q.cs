@@ -197,16 +197,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ6DataSetTableAdapters {
             {
                 dataTable.Clear();
             }
-            this.Connection.Open();
-            int returnValue;
-            try
-            {
-                returnValue = this.Adapter.SelectCommand.ExecuteNonQuery();
-            }
-            finally
-            {
-                this.Connection.Close();
-            }
+            int returnValue = global::Gallera.ALVIREX.ZHNB.DataBase.TableAdapterCommands.ExecuteCommand(this.Adapter.SelectCommand);
             return returnValue;
         }
 

@@ -278,20 +278,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HSH1DataSetTableAdapters {
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
-            global::System.Data.ConnectionState previousConnectionState = this.CommandCollection[0].Connection.State;
-            if (((this.CommandCollection[0].Connection.State & global::System.Data.ConnectionState.Open) 
-                        != global::System.Data.ConnectionState.Open)) {
-                this.CommandCollection[0].Connection.Open();
-            }
-            int returnValue;
-            try {
-                returnValue = this.CommandCollection[0].ExecuteNonQuery();
-            }
-            finally {
-                if ((previousConnectionState == global::System.Data.ConnectionState.Closed)) {
-                    this.CommandCollection[0].Connection.Close();
-                }
-            }
+            int returnValue = global::Gallera.ALVIREX.ZHNB.DataBase.TableAdapterCommands.ExecuteCommand(this.CommandCollection[0]);
             return returnValue;
         }
     }

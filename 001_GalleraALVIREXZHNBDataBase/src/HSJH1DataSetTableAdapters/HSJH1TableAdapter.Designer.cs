@@ -112,20 +112,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HSJH1DataSetTableAdapters {
 
             this.CommandCollection[0].CommandText = sql;
              
-            global::System.Data.OleDb.OleDbCommand command = this.CommandCollection[0];
-            global::System.Data.ConnectionState previousConnectionState = command.Connection.State;
-            if (((command.Connection.State & global::System.Data.ConnectionState.Open) != global::System.Data.ConnectionState.Open)) {
-                command.Connection.Open();
-            }
-            int returnValue;
-            try {
-                returnValue = command.ExecuteNonQuery();
-            }
-            finally {
-                if ((previousConnectionState == global::System.Data.ConnectionState.Closed)) {
-                    command.Connection.Close();
-                }
-            }
+            int returnValue = global::Gallera.ALVIREX.ZHNB.DataBase.TableAdapterCommands.ExecuteCommand(this.CommandCollection[0]);
             return returnValue;
         }
 

@@ -8,19 +8,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ1DataSetTableAdapters {
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
-            int Return1;
-            bool _opened = this.Connection.State != System.Data.ConnectionState.Open;
-            if (_opened) {
-                this.Connection.Open();
-            }
-            try {
-                Return1 = this.Adapter.SelectCommand.ExecuteNonQuery();
-            }
-            finally {
-                if (_opened) {
-                    this.Connection.Close();
-                }
-            }
+            int Return1 = global::Gallera.ALVIREX.ZHNB.DataBase.TableAdapterCommands.ExecuteCommand(this.Adapter.SelectCommand);
             return Return1;
         }
 

@@ -114,18 +114,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ4DataSetTableAdapters {
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
-            bool wasClosed = Connection.State == ConnectionState.Closed;
-            if (wasClosed) {
-                Connection.Open();
-            }
-            int returnValue;
-            try {
-                returnValue = Adapter.SelectCommand.ExecuteNonQuery();
-            } finally {
-                if (wasClosed) {
-                    Connection.Close();
-                }
-            }
+            int returnValue = global::Gallera.ALVIREX.ZHNB.DataBase.TableAdapterCommands.ExecuteCommand(Adapter.SelectCommand);
             return returnValue;
         }
        

@@ -259,19 +259,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ6DataSetTableAdapters {
                 dataTable.Clear();
             }
 
-            ConnectionState previousConnectionState = this.Adapter.SelectCommand.Connection.State;
-            if ((previousConnectionState & ConnectionState.Open) != ConnectionState.Open) {
-                this.Adapter.SelectCommand.Connection.Open();
-            }
-            int returnValue;
-            try {
-                returnValue = this.Adapter.SelectCommand.ExecuteNonQuery();
-            }
-            finally {
-                if (previousConnectionState == ConnectionState.Closed) {
-                    this.Adapter.SelectCommand.Connection.Close();
-                }
-            }
+            int returnValue = global::Gallera.ALVIREX.ZHNB.DataBase.TableAdapterCommands.ExecuteCommand(this.Adapter.SelectCommand);
             return returnValue;
         }
 

@@ -135,19 +135,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZH1DataSetTableAdapters {
             if (this.ClearBeforeFill == true) {
                 dataTable.Clear();
             }
-            bool wasOpen = this.Connection.State == ConnectionState.Open;
-            if (!wasOpen) {
-                this.Connection.Open();
-            }
-            int returnValue;
-            try {
-                returnValue = this.Adapter.SelectCommand.ExecuteNonQuery();
-            }
-            finally {
-                if (!wasOpen) {
-                    this.Connection.Close();
-                }
-            }
+            int returnValue = global::Gallera.ALVIREX.ZHNB.DataBase.TableAdapterCommands.ExecuteCommand(this.Adapter.SelectCommand);
             return returnValue;
         }
 

@@ -254,25 +254,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZH3DataSetTableAdapters
             {
                 dataTable.Clear();
             }
-            bool wasClosed = Connection.State == ConnectionState.Closed;
-            if (wasClosed)
-            {
-                Connection.Open();
-            }
-            int returnValue;
-            try
-            {
-                returnValue = Adapter.SelectCommand.ExecuteNonQuery();
-            }
-            finally
-            {
-                if (wasClosed)
-                {
-                    Connection.Close();
-                }
-            }
-
-
+            int returnValue = global::Gallera.ALVIREX.ZHNB.DataBase.TableAdapterCommands.ExecuteCommand(Adapter.SelectCommand);
             return returnValue;
         }
 
