@@ -21,8 +21,14 @@ namespace Gallera.ALVIREX.ZHNB.DataBase
             adapter.SelectCommand.Connection = connection;
             if (adapter.SelectCommand.Connection.State != ConnectionState.Open)
                 adapter.SelectCommand.Connection.Open();
-            adapter.Fill(dataTable); //使用填充方法把数据集填充 
-            adapter.SelectCommand.Connection.Close(); //关闭数据库连接 
+            try
+            {
+                adapter.Fill(dataTable); //使用填充方法把数据集填充 
+            }
+            finally
+            {
+                adapter.SelectCommand.Connection.Close(); //关闭数据库连接 
+            }
             return dataTable;
         }
         public DataTable SqlExcuteSql(string sql, string connectionstring)
@@ -40,8 +46,14 @@ namespace Gallera.ALVIREX.ZHNB.DataBase
             adp.SelectCommand.Connection = conection;
             adp.SelectCommand.Connection.Open();
             dt = new DataTable();
-            adp.Fill(dt);
-            adp.SelectCommand.Connection.Close();
+            try
+            {
+                adp.Fill(dt);
+            }
+            finally
+            {
+                adp.SelectCommand.Connection.Close();
+            }
             return dt;
         }
     }
