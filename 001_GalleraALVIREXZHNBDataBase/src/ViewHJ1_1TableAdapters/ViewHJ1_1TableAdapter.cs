@@ -334,8 +334,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.ViewHJ1_1TableAdapters {
         public int Fill(ViewHJ1_1.ViewHJ1_1DataTable dataTable, string WhereClause)
         {
             string strsql = "SELECT * FROM  ViewHJ1_1 " + WhereClause;
-            this.CommandCollection[0].CommandText = strsql;
-            this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand = new global::System.Data.OleDb.OleDbCommand(strsql, this.Connection);
             dataTable.Clear();
             int returnValue;
             try
@@ -413,8 +412,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.ViewHJ1_1TableAdapters {
                      "Round(ViewHJ1_1.HJ1165,2) AS HJ1165, HJ1166, HJ1167, Round(ViewHJ1_1.HJ1168,2) AS HJ1168, Round(ViewHJ1_1.HJ1169,2) AS HJ1169 " +
                      "FROM ViewHJ1_1 " + WhereClause;
             }
-            this.CommandCollection[0].CommandText = strsql;
-            this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand = new global::System.Data.OleDb.OleDbCommand(strsql, this.Connection);
             dataTable.Clear();
             int returnValue;
             try
@@ -433,8 +431,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.ViewHJ1_1TableAdapters {
         {
             System.Data.DataTable dataTable = new System.Data.DataTable();
             string strsql = "SELECT * FROM ViewHJ1_1 " + WhereClause;
-            this.CommandCollection[0].CommandText = strsql;
-            this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand = new global::System.Data.OleDb.OleDbCommand(strsql, this.Connection);
             if ((this.ClearBeforeFill == true))
             {
                 dataTable.Clear();
