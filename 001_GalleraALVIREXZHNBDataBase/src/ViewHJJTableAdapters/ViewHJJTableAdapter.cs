@@ -193,8 +193,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.ViewHJJTableAdapters {
         public int Fill(ViewHJJ.ViewHJJDataTable dataTable, string WhereClause)
         {
             string sqlStr = "SELECT * FROM  ViewHJJ " + WhereClause;
-            this.CommandCollection[0].CommandText = sqlStr;
-            this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand = new global::System.Data.OleDb.OleDbCommand(sqlStr, this.Connection);
             dataTable.Clear();
             int returnValue = 0;
             try
@@ -220,8 +219,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.ViewHJJTableAdapters {
             {
                  sqlStr = "SELECT HJ1001, HJ1002, HJ1003, HJJ01, HC401, HJ1004, Round(viewHJJ.HJ1005,2) AS HJ1005, Round(viewHJJ.HJ1006,2) AS HJ1006, Round(viewHJJ.HJ1007,2) AS HJ1007, Round(viewHJJ.HJ1008,2) AS HJ1008, Round(viewHJJ.HJ1009,2) AS HJ1009, Round(viewHJJ.HJ1010,2) AS HJ1010, HJ1011, HJ1012, HJ1013, HJ1014, HJ1015, HJ1016, HJ1017, HJ1018, HC101, HC201, HC301, HC501, Round(viewHJJ.HJ1019,2) AS HJ1019, HC801, HC701, HC702, HCH01, HCH02, Round(viewHJJ.HJJ02,2) AS HJJ02, Round(viewHJJ.HJJ03,2) AS HJJ03, Round(viewHJJ.HJJ04,2) AS HJJ04, Round(viewHJJ.HJJ05,2) AS HJJ05, Round(viewHJJ.HJJ06,2) AS HJJ06, Round(viewHJJ.HJJ07,2) AS HJJ07, Round(viewHJJ.HJJ08,2) AS HJJ08, Round(viewHJJ.HJJ09,2) AS HJJ09, Round(viewHJJ.HJJ10,2) AS HJJ10, HJJ11, HJJ12, Round(viewHJJ.HJJ13,2) AS HJJ13, HJJ14, HJJ15, Round(viewHJJ.HJJ16,2) AS HJJ16, HJJ17, HJJ18, Round(viewHJJ.HJJ19,2) AS HJJ19, Round(viewHJJ.HJJ20,2) AS HJJ20, Round(viewHJJ.HJJ21,2) AS HJJ21, Round(viewHJJ.HJJ22,2) AS HJJ22, Round(viewHJJ.HJJ23,2) AS HJJ23, Round(viewHJJ.HJJ24,2) AS HJJ24, Round(viewHJJ.HJJ25,2) AS HJJ25, Round(viewHJJ.HJJ26,2) AS HJJ26, Round(viewHJJ.HJJ27,2) AS HJJ27, Round(viewHJJ.HJJ28,2) AS HJJ28, Round(viewHJJ.HJJ29,2) AS HJJ29, Round(viewHJJ.HJJ30,2) AS HJJ30, Round(viewHJJ.HJJ31,2) AS HJJ31, Round(viewHJJ.HJJ32,2) AS HJJ32 FROM viewHJJ " + WhereClause;
             }
-            this.CommandCollection[0].CommandText = sqlStr;
-            this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand = new global::System.Data.OleDb.OleDbCommand(sqlStr, this.Connection);
             dataTable.Clear();
             int returnValue = 0;
             try
@@ -240,8 +238,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.ViewHJJTableAdapters {
         {
             System.Data.DataTable dataTable = new System.Data.DataTable();
             string sqlStr = "SELECT * FROM ViewHJJ " + WhereClause;
-            this.CommandCollection[0].CommandText = sqlStr;
-            this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand = new global::System.Data.OleDb.OleDbCommand(sqlStr, this.Connection);
             if ((this.ClearBeforeFill == true))
             {
                 dataTable.Clear();
