@@ -349,7 +349,7 @@ namespace ALVIREX.DataValidation.BusinessRules
 				if(IsHC101)//是辖区
                     return tablename + ".HC101 like '" + Hc101_4 + "%' and right(" + tablename + ".HC101,2) <> '00' and right(" + tablename + ".HC101,2) <> '01'";
 				else 
-					return " where "+tablename+".HC101 like '"+Hc101_4+"%' and right("+tablename+ ".HC101,2) <> '00'";//非辖区不管是县级市、地级市还是县辖区都会有显示应该
+					return tablename+".HC101 like '"+Hc101_4+"%' and right("+tablename+ ".HC101,2) <> '00'";//非辖区不管是县级市、地级市还是县辖区都会有显示应该
 			}
 			else if(Hc101.Substring(4,2)=="01"&Hc101.Substring(0,2)!="11"&Hc101.Substring(0,2)!="12"
 				&Hc101.Substring(0,2)!="31"&Hc101.Substring(0,2)!="50"&Convert.ToInt32(Hc101.Substring(2,2))< 21 )
@@ -520,7 +520,7 @@ namespace ALVIREX.DataValidation.BusinessRules
 							}
 							else if(flagnation&&!flagprovince&&flagcity)
 							{
-								row=" where mid(HC101,3,4) not in ('0000') or HC101 in ('100000') ";
+								row=" where (mid(HC101,3,4) not in ('0000') or HC101 in ('100000')) ";
 							}
 							else if(!flagnation&&flagprovince&&flagcity)
 							{
@@ -528,7 +528,7 @@ namespace ALVIREX.DataValidation.BusinessRules
 							}
 							else if(flagnation&&!flagprovince&&!flagcity)
 							{
-								row=" where  mid(HC101,5,2) not in ('00') or HC101  in('100000')";
+								row=" where  (mid(HC101,5,2) not in ('00') or HC101  in('100000'))";
 							}
 							else if(!flagnation&&flagprovince&&!flagcity)
 							{
@@ -542,7 +542,7 @@ namespace ALVIREX.DataValidation.BusinessRules
 					}
 					else
 					{
-						row=" where  (mid(HC101,5,2) not in ('00','01') or mid(HC101,5,2) not in ('00') and mid(HC101,2,2) in('11','12','50','31')or HC101='232701' or HC101='429201' or HC101='429301' or HC101='429401' or HC101='429501' or HC101='624001')";
+						row=" where  (mid(HC101,5,2) not in ('00','01') or mid(HC101,5,2) not in ('00') and mid(HC101,1,2) in('11','12','50','31')or HC101='232701' or HC101='429201' or HC101='429301' or HC101='429401' or HC101='429501' or HC101='624001')";
 					}
 				}
 			}
@@ -916,6 +916,10 @@ namespace ALVIREX.DataValidation.BusinessRules
 				{
 					row=hc701.Substring(0,5);
 				}
+				else
+				{
+					row=hc701;
+				}
 			}
 			else
 			{
@@ -1105,6 +1109,8 @@ namespace ALVIREX.DataValidation.BusinessRules
 		{
 			string conditon=string.Empty;
 			conditon=GetJuniorHC101(hc101);
+			if (conditon==string.Empty)
+				conditon=" where HC101 like '无数据'";
 			conditon=conditon + " and HJ1001 ="+ Hj1001 + " and HZ001='" +HZ001+ "' ";
 			return conditon;
 		}
@@ -1606,7 +1612,7 @@ namespace ALVIREX.DataValidation.BusinessRules
 
         public static string GetHC101(DataTable table)
         {
-            string row = GetS_hc101(table);
+            string row = GetS_hc101(table) ?? "''";
             return " where hc101 in ( " + row + ")";
         }
 
@@ -1869,7 +1875,7 @@ namespace ALVIREX.DataValidation.BusinessRules
         /// <returns></returns>
         public static string GetConditon_HJ1001HC101HZ1002HZ1003(int hj1001, DataTable table, string HZ001, string sql)
         {
-            string sql_hc101 = GetS_hc101(table);
+            string sql_hc101 = GetS_hc101(table) ?? "''";
 
             string conditon = " where HJ1001 = " + hj1001 +
                 " and HC101 in ( " + sql_hc101 +
@@ -1886,7 +1892,7 @@ namespace ALVIREX.DataValidation.BusinessRules
         /// <returns></returns>
         public static string GetConditon_HJ1001HC101HZ1002(int hj1001, DataTable table, string HZ001)
         {
-            string sql_hc101 = GetS_hc101(table);
+            string sql_hc101 = GetS_hc101(table) ?? "''";
             string conditon = " where HJ1001 = " + hj1001 +
                 " and HC101 in ( " + sql_hc101 +
                 ") And HZ001 = '" + HZ001 + "'";
@@ -1900,7 +1906,7 @@ namespace ALVIREX.DataValidation.BusinessRules
         /// <returns></returns>
         public static string GetConditon_HJ1001HC101(int hj1001, DataTable table)
         {
-            string sql_hc101 = GetS_hc101(table);
+            string sql_hc101 = GetS_hc101(table) ?? "''";
             string conditon = " where HJ1001 = " + hj1001 +
                 " and HC101 in ( " + sql_hc101 +
                 ")";
