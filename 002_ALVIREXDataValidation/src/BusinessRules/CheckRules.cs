@@ -90,11 +90,12 @@ namespace ALVIREX.DataValidation.BusinessRules
         /// <returns></returns>
         private static bool Check整数位数(decimal dec, int Length)
         {
-            int index = dec.ToString().IndexOf(".");
+            string s = Math.Abs(dec).ToString();
+            int index = s.IndexOf(".");
             int len;
             if (index < 0)
             {
-                len = dec.ToString().Length;
+                len = s.Length;
                 if (len > Length)
                 {
                     return false;
@@ -110,7 +111,7 @@ namespace ALVIREX.DataValidation.BusinessRules
                 return true;
             }
 
-            string str = dec.ToString().Substring(0, index);
+            string str = s.Substring(0, index);
             len = str.Length;
             if (len > Length)
             {
@@ -276,7 +277,7 @@ namespace ALVIREX.DataValidation.BusinessRules
         /// <returns></returns>
         public static string Check是否为空(string str1, string descripe)
         {
-            if (str1 != string.Empty)
+            if (str1 != null && str1.Trim() != string.Empty)
             {
                 return "";
             }
@@ -410,7 +411,7 @@ namespace ALVIREX.DataValidation.BusinessRules
             double sum1 = CheckSum(array);
             double sum2 = CheckSum(array2);
 
-            if (str1 == sum1 - sum2)
+            if (Math.Round(str1 - (sum1 - sum2), 4) == 0)
             {
                 return "";
             }
@@ -494,7 +495,7 @@ namespace ALVIREX.DataValidation.BusinessRules
             double Data2 = GetDouble(str2);
             double Data3 = GetDouble(str3);
            
-            if (Data1 * Data2 == Data3)
+            if (Math.Round(Data1 * Data2 - Data3, 4) == 0)
             {
                 return "";
             }
@@ -516,7 +517,7 @@ namespace ALVIREX.DataValidation.BusinessRules
             double Data3 = GetDouble(str总量);
             double Data4 = 365d;
 
-            if (Data1 * Data2 * Data4 == Data3)
+            if (Math.Round(Data1 * Data2 * Data4 - Data3, 4) == 0)
             {
                 return "";
             }
