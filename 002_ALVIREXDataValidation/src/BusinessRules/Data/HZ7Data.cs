@@ -113,7 +113,7 @@ namespace ALVIREX.DataValidation.BusinessRules.Data
         /// </summary>
         private void Set煤炭消费量校验()
         {
-            if (m_工业煤炭消费量 == string.Empty & m_煤炭消费总量 != string.Empty)
+            if (m_煤炭消费总量 == string.Empty & m_工业煤炭消费量 != string.Empty)
             {
                 m_煤炭消费量校验 = 煤炭消费量校验.煤炭消费总量空工业煤炭消费量非空;
             }
@@ -121,11 +121,11 @@ namespace ALVIREX.DataValidation.BusinessRules.Data
             {
                 m_煤炭消费量校验 = 煤炭消费量校验.煤炭消费总量非空工业煤炭消费量非空;
             }
-            else if (m_工业煤炭消费量 == string.Empty & m_生活及其他煤炭消费量 != string.Empty)
+            else if (m_煤炭消费总量 == string.Empty & m_生活及其他煤炭消费量 != string.Empty)
             {
                 m_煤炭消费量校验 = 煤炭消费量校验.煤炭消费总量空生活及其他煤炭消费量非空;
             }
-            else if (m_工业煤炭消费量 != string.Empty & m_生活及其他煤炭消费量 != string.Empty)
+            else if (m_煤炭消费总量 != string.Empty & m_生活及其他煤炭消费量 != string.Empty)
             {
                 m_煤炭消费量校验 = 煤炭消费量校验.煤炭消费总量非空生活及其他煤炭消费量非空;
             }
