@@ -221,7 +221,7 @@ namespace ALVIREX.DataValidation.BusinessRules.Data
             {
                 m_工业固体废物产生量校验 = ALVIREX.DataValidation.BusinessRules.Data.工业固体废物产生量校验.工业固体废物产生量为空工业固体废物排放量非空;
             }
-            else if (m_工业固体废物产生量 != string.Empty & m_工业固体废物综合利用量 != string.Empty & m_工业固体废物贮存量 != string.Empty)
+            else if (m_工业固体废物产生量 != string.Empty & m_工业固体废物综合利用量 != string.Empty & m_工业固体废物贮存量 != string.Empty & m_工业固体废物排放量 != string.Empty)
             {
                 m_工业固体废物产生量校验 = ALVIREX.DataValidation.BusinessRules.Data.工业固体废物产生量校验.工业固体废物产生量非空工业固体废物综合利用量非空工业固体废物贮存量非空工业固体废物排放量非空;
             }
