@@ -26,6 +26,7 @@ namespace ALVIREX.DataValidation.BusinessRules
                 DataTable DataSet_Table = TempTable; 
                 DataSet_Table.AcceptChanges();
                 Cursor1 = Cursors.WaitCursor;
+                Cursor.Current = Cursor1;
                 ExcelApplication excel = new ApplicationClass();
                 excel.Application.Workbooks.Add(true); // 创建新的工作簿
                 excel.Visible = false;
@@ -47,6 +48,7 @@ namespace ALVIREX.DataValidation.BusinessRules
                 }
                 object objOpt = global::System.Reflection.Missing.Value;
                 Cursor1 = Cursors.Default;
+                Cursor.Current = Cursor1;
                 excel.ActiveWorkbook.SaveAs(DefaultExcelFilename, Microsoft.Office.Interop.Excel.XlFileFormat.xlWorkbookNormal, objOpt, objOpt, objOpt, objOpt, Microsoft.Office.Interop.Excel.XlSaveAsAccessMode.xlNoChange, objOpt, objOpt, objOpt, objOpt, objOpt);
 
                 MessageBox.Show("数据导出成功！", "系统消息", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -255,6 +257,8 @@ namespace ALVIREX.DataValidation.BusinessRules
             //打开数据库连接
             dao.DBEngine dbEngine = new dao.DBEngineClass();
             dao.Database db = dbEngine.OpenDatabase(DB, false, false, "");
+            try
+            {
             //设置导出时显示的文件名
 
             SaveFileDialog SaveFileDialog1 = new SaveFileDialog();
@@ -270,7 +274,11 @@ namespace ALVIREX.DataValidation.BusinessRules
                 MessageBox.Show("数据导出成功！");
             }
 
+            }
+            finally
+            {
             db.Close();
+            }
         }
         public static void exportDatatoexcel( string DB, string DefaultExcelFilename)
         {
@@ -278,6 +286,8 @@ namespace ALVIREX.DataValidation.BusinessRules
             //打开数据库连接
             dao.DBEngine dbEngine = new dao.DBEngineClass();
             dao.Database db = dbEngine.OpenDatabase(DB, false, false, "");
+            try
+            {
             //设置导出时显示的文件名
 
             SaveFileDialog SaveFileDialog1 = new SaveFileDialog();
@@ -293,7 +303,11 @@ namespace ALVIREX.DataValidation.BusinessRules
                 MessageBox.Show("数据导出成功！");
             }
 
+            }
+            finally
+            {
             db.Close();
+            }
         }
 
         public static String GetS_hc101(DataTable table)
