@@ -304,7 +304,7 @@ namespace ALVIREX.DataValidation.BusinessRules
                     }
                     else if((m_tableChoosed == "表全选")&(m_modeChoosed == "企业标识")) 
                     { 
-                        m_state = State.最基层表全选行业汇总;
+                        m_state = State.最基层表全选企业标识;
                     }
                     else if((m_tableChoosed == "表全选")&(m_modeChoosed == "治理类型")) 
                     { 
