@@ -308,7 +308,7 @@ namespace ALVIREX.DataValidation.DataAccess
                     sql = "update OldHZ1K set flag = '0' ,reason='提供数据重复，不能导入！' WHERE HC101   in (select HC101 from (select count(*),HC101 from OldHZ1K group by HC101 having count(*) >1)) and flag is null";
                     break;
                 case "OldHJ1B":
-                    sql = "update OldHJ1B set flag = '0' ,reason='提供数据重复，不能导入！' WHERE HC101   in (select HC101 from (select count(*),HC101 from OldHJ1B group by HC101 having count(*) >1)) and flag is null";
+                    sql = "update OldHJ1B set flag = '0' ,reason='提供数据重复，不能导入！' WHERE HJ102   in (select HJ102 from (select count(*),HJ102 from OldHJ1B group by HJ102 having count(*) >1)) and flag is null";
                     break;
                 case "OldHZ1B":
                     sql = "update OldHZ1B set flag = '0' ,reason='提供数据重复，不能导入！' WHERE HC101   in (select HC101 from (select count(*),HC101 from OldHZ1B group by HC101 having count(*) >1)) and flag is null";
@@ -349,7 +349,7 @@ namespace ALVIREX.DataValidation.DataAccess
                          "select hz101 as HJ1001,HC101,IIF(hz102 is null ,'1','1') as hz001,IIF(hz102 is null ,'1','1') as HZ002,IIF(hz102 is null ,'总计','总计') as HZ003,hz103 as hz1003," +
                          "hz104 as HZ1004,hz106 as HZ1005,hz105 as HZ1006,hz116/10000 as HZ1007,hz117/10000 as HZ1008,hz118/10000 as HZ1009,hz156/10000 as HZ1010,hz157/10000 as HZ1011," +
                          "hz158/10000 as HZ1012,hz159/10000 as HZ1014,hz160/10000 as HZ1015,hz161/10000 as HZ1016,hz107 as HZ1019,hz110 as HZ1020,hz108 as HZ1021,hz111 as HZ1022,hz109 as HZ1023," +
-                         "hz112 as HZ1024,hz113 as HZ1025,hz114 as HZ1026,hz115 as HZ1027,hz1a21 as HZ1028,hz1a22 as HZ1029,hz120 as HZ1032,hz122/10000 as HZ1033,hz124 as HZ1034,hz129 as HZ1035," +
+                         "hz112 as HZ1024,hz113 as HZ1025,hz114 as HZ1026,hz115 as HZ1027,hz1a21 as HZ1028,hz1a22 as HZ1029,hz120 as HZ1032,hz122/10000 as HZ1033,hz124 as HZ1034,hz119 as HZ1035," +
                          "hz125/10000 as HZ1037,hz126/10000 as HZ1038,hz127/10000 as HZ1039,hz128/10000 as HZ1040,hz129 as HZ1041,hz132/1000 as HZ1042,hz133/1000 as HZ1043,hz135/1000 as HZ1044,hz134/1000 as HZ1045," +
                          "hz130/1000 as HZ1046,hz131/1000 as HZ1047,hz147/1000 as HZ1048,hz149/1000 as HZ1049,hz148/1000 as HZ1050,hz145/1000 as HZ1051,hz146/1000 as HZ1052,hz144/1000 as HZ1053,hz143/1000 as HZ1054," +
                          "hz140/1000 as HZ1055,hz141/1000 as HZ1056,hz142/1000 as HZ1057,hz168 as HZ1058,hz169 as HZ1059,hz170 as HZ1060,hz171 as HZ1061,hz172 as HZ1062,hz174 as HZ1063,hz175/1000 as HZ1064,hz177 as HZ1065," +
