@@ -152,13 +152,20 @@ namespace ALVIREX.DataValidation.UI.数据录入
                     Where = "  where  HC301 = '4411' ";
                 }
 
-                // If this query fails, the empty catch leaves the previous sub-list on screen.
+                // If this query fails, the catch clears the previous sub-list and the chosen code.
                 System.Data.DataTable dataTable = hC3TableAdapter.FillUnite(Where);
                 listBox小类.DataSource = dataTable;
                 listBox小类.DisplayMember = "hc302";
                 listBox小类.ValueMember = "hc301";
             }
-            catch { }
+            catch (Exception ex)
+            {
+                listBox小类.DataSource = null;
+                hc302 = string.Empty;
+                this.hc301TextBox.Text = string.Empty;
+                this.hc302TextBox.Text = string.Empty;
+                MessageBox.Show(ex.Message, "系统消息", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
         }
 
         private void listBox小类_SelectedIndexChanged(object sender, EventArgs e)
