@@ -225,7 +225,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
                 hC801ComboBox.DataSource = tb6;
                 hC801ComboBox.DisplayMember = "hc802";
                 hC801ComboBox.ValueMember = "hc801";
-                string condtion2 = AreaRules.GetConditon_HJ1001HC101录入();
+                string condtion2 = AreaRules.GetConditon_HJ1001HC101录入(TableYear, AreaRules.行政区代码.Substring(0, 4) + "00");
                 DataTable tb8 = hJ5TableAdapter.Fill_污水处理厂(condtion2);
                 hCH01ComboBox.DataSource = tb8;
                 hCH01ComboBox.DisplayMember = "HJ1003";
@@ -274,7 +274,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
                 hC801ComboBox.DataSource = tb6;
                 hC801ComboBox.DisplayMember = "hc802";
                 hC801ComboBox.ValueMember = "hc801";
-                string condtion2 = AreaRules.GetConditon_HJ1001HC101录入();
+                string condtion2 = AreaRules.GetConditon_HJ1001HC101录入(TableYear, AreaRules.行政区代码.Substring(0, 4) + "00");
                 DataTable tb8 = hJ5TableAdapter.Fill_污水处理厂(condtion2);
                 hCH01ComboBox.DataSource = tb8;
                 hCH01ComboBox.DisplayMember = "HJ1003";
