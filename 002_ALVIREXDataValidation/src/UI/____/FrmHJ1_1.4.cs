@@ -111,6 +111,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
                 else
                 {
                     this.hJ1037TextBox.Value = str台蒸吨;
+                    this.hJ1038TextBox.Value = string.Empty;
                 }
             }
             else
@@ -284,7 +285,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             {
                 this.hJ1002TextBox.ForeColor = System.Drawing.SystemColors.WindowText;
                 this.lblErrors.Text = String.Empty;
-                hc101 = this.hC101ComboBox.SelectedValue.ToString();
+                hc101 = Convert.ToString(this.hC101ComboBox.SelectedValue);
                 string hj1002Text = this.hJ1002TextBox.Value.ToString();
                 hj1002改动后 = hj1002Text;
                 if (hj1002改动后 != hj1002改动前 || HJ1_1状态 == ALVIREX.DataValidation.BusinessRules.录入状态.添加)
