@@ -147,6 +147,8 @@ namespace ALVIREX.DataValidation.UI.数据录入
                     m_HJ1_1Data.HJ1037 = s;
             }
             string s1 = txt台蒸吨2.Text;
+            m_HJ1_1Data.HJ1039 = s1;
+            m_HJ1_1Data.HJ1040 = string.Empty;
             if (s1 != string.Empty)
             {
                 int index = s1.IndexOf("/");
