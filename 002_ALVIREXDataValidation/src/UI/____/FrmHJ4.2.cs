@@ -661,7 +661,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             int iPosition = Convert.ToInt16(bindingNavigatorPositionItem.Text);
             int iCount = (this.hJ4DataSet.HJ4).Rows.Count;
 
-            if (iPosition != 0 & iPosition != 1 & iPosition != iCount)
+            if (iPosition != 0 & ((str连续移动 == "下移" & iPosition != iCount) | (str连续移动 == "上移" & iPosition != 1)))
             {
                 if (str连续移动 == "下移")
                 {
