@@ -135,7 +135,7 @@ namespace ALVIREX.DataValidation.UI.数据校验
 
                 for (int j = 0; j < dtHJ1_1.Columns.Count; j++)
                 {
-                    if (dr[j].ToString() == "")
+                    if (dr[j].ToString() == "" && htCode.ContainsKey(dtHJ1_1.Columns[j].ColumnName))
                     {
                         if (dtHJ1_1.Columns[j].ColumnName == "HCH01" || dtHJ1_1.Columns[j].ColumnName == "HCH02")
                         {
