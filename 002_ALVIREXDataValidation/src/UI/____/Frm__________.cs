@@ -304,7 +304,7 @@ namespace ALVIREX.DataValidation.UI.逻辑校验
             }
             else if (list == "IIF(hj.hj1026 is null,0,hj.hj1026)>IIF(hj1_1.hj1072 is null,0,hj1_1.hj1072)")
             {
-                sqlerr = "select HJ1_1.HJ1001,HJ.HJ1002,hj.hc101 from HJ1_1,HJ where HJ1_1.HJ1001=HJ.HJ1001 and HJ1_1.HC101=HJ.HC101 and HJ1_1.HJ1002=HJ.HJ1002 and  IIF(hj.hj1026 is null,0,hj.hj1026)<IIF(hj1_1.hj1072 is null,0,hj1_1.hj1072) " + sqllink;
+                sqlerr = "select HJ1_1.HJ1001,HJ.HJ1002,hj.hc101 from HJ1_1,HJ where HJ1_1.HJ1001=HJ.HJ1001 and HJ1_1.HC101=HJ.HC101 and HJ1_1.HJ1002=HJ.HJ1002 and  IIF(hj.hj1026 is null,0,hj.hj1026)>IIF(hj1_1.hj1072 is null,0,hj1_1.hj1072) " + sqllink;
             }
             else if (list == "Round(IIF(hj1121 is null,0,hj1121),0)<>Round(IIF(hj1131+hj1141+hj1143+hj1147-hj1140-hj1146 is null,0,hj1131+hj1141+hj1143+hj1147-hj1140-hj1146),0)")
             {
