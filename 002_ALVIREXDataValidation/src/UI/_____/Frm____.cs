@@ -173,18 +173,19 @@ namespace ALVIREX.DataValidation.UI.规范性校验 {
 
             if (this.tabControl1.SelectedIndex == 0) {
                 year = Convert.ToInt32(mnuCalYear.Text);
-                dr = this.dataCalData.SelectedRows[0];
+                dr = this.dataCalData.SelectedRows.Count > 0 ? this.dataCalData.SelectedRows[0] : null;
             } else if (this.tabControl1.SelectedIndex == 1) {
                 year = Convert.ToInt32(mnuComYear.Text);
-                dr = this.dataComData.SelectedRows[0];
+                dr = this.dataComData.SelectedRows.Count > 0 ? this.dataComData.SelectedRows[0] : null;
             } else if (this.tabControl1.SelectedIndex == 2) {
-                dr = this.dataAdddata.SelectedRows[0];
+                dr = this.dataAdddata.SelectedRows.Count > 0 ? this.dataAdddata.SelectedRows[0] : null;
                 year = Convert.ToInt32(mnuCalYear.Text);
             } else if (this.tabControl1.SelectedIndex == 3) {
-                dr = this.dataDelData.SelectedRows[0];
+                dr = this.dataDelData.SelectedRows.Count > 0 ? this.dataDelData.SelectedRows[0] : null;
                 year = Convert.ToInt32(mnuComYear.Text);
             }
 
+            if (dr == null) { return; }
             if (dr.Cells[4].Value.Equals("工业企业")) {
                 tablename = "HJ1_1";
             } else {
@@ -224,7 +225,7 @@ namespace ALVIREX.DataValidation.UI.规范性校验 {
             if (e.RowIndex == -1) { return; }
 
             dt = (DataTable)dataCalData.DataSource;
-            DataRow dr = dt.Rows[e.RowIndex];
+            DataRow dr = ((DataRowView)dataCalData.Rows[e.RowIndex].DataBoundItem).Row;
             string tablename = null;
             string keydata = null;
             Int32 year = Convert.ToInt32(mnuCalYear.Text);
@@ -244,7 +245,7 @@ namespace ALVIREX.DataValidation.UI.规范性校验 {
             if (e.RowIndex == -1) { return; }
 
             dt = (DataTable)dataComData.DataSource;
-            DataRow dr = dt.Rows[e.RowIndex];
+            DataRow dr = ((DataRowView)dataComData.Rows[e.RowIndex].DataBoundItem).Row;
             string tablename = null;
             string keydata = null;
 
@@ -265,7 +266,7 @@ namespace ALVIREX.DataValidation.UI.规范性校验 {
             if (e.RowIndex == -1) { return; }
 
             dt = (DataTable)dataAdddata.DataSource;
-            DataRow dr = dt.Rows[e.RowIndex];
+            DataRow dr = ((DataRowView)dataAdddata.Rows[e.RowIndex].DataBoundItem).Row;
 
             string tablename = null;
             string keydata = null;
@@ -285,7 +286,7 @@ namespace ALVIREX.DataValidation.UI.规范性校验 {
             if (e.RowIndex == -1) { return; }
 
             dt = (DataTable)dataDelData.DataSource;
-            DataRow dr = dt.Rows[e.RowIndex];
+            DataRow dr = ((DataRowView)dataDelData.Rows[e.RowIndex].DataBoundItem).Row;
             string tablename = null;
             string keydata = null;
             keydata = dr[3].ToString() + "," + dr[2].ToString() + "," + dr[0].ToString();
