@@ -179,9 +179,10 @@ namespace ALVIREX.DataValidation.UI.规范性校验
                         }
                         else if (column.DataType == typeof(string))
                         {
-                            if (dr[i].ToString() == "" || dr[i] == null)
+                            object fieldName = ht[column.ColumnName] ?? ht[column.ColumnName.ToUpper()];
+                            if ((dr[i].ToString() == "" || dr[i] == null) && fieldName != null)
                             {
-                                str += ht[column.ColumnName].ToString();
+                                str += fieldName.ToString();
                                 str += ";";
                             }
                         }
@@ -275,7 +276,7 @@ namespace ALVIREX.DataValidation.UI.规范性校验
             if (e.RowIndex != -1)
             {
                 dt = (DataTable)this.dataGridView1.DataSource;
-                DataRow dr = dt.Rows[e.RowIndex];
+                DataRow dr = ((DataRowView)this.dataGridView1.Rows[e.RowIndex].DataBoundItem).Row;
                 if (this.ReturnTablename().Substring(0, 2) == "HZ")
                 {
                     keydata = dr[3].ToString() + "," + dr[0].ToString() + "," + dr[2].ToString();
