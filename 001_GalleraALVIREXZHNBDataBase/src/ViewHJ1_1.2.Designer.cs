@@ -75,7 +75,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase {
             System.Data.DataTable dt = new System.Data.DataTable();
             string CommandText = "SELECT HC101 AS 行政地区, HJ1002 AS 企业法人代码,  HJ1003 AS 企业详细名称, HJ1084 AS 化学需氧量, " +
                 "HJ1085 AS 氨氮,HJ1086 AS 石油类, HJ1087 AS 挥发酚, HJ1088 AS 氰化物, HJ1089 AS 砷, HJ1090 AS 铅, " +
-                "HJ1091 AS 汞, HJ1092 AS 镉, HJ1093 AS 六价铬 , HJ1107  AS 二氧化硫 ,HJ1116 AS 烟尘 ,HJ1094  AS 粉尘," +
+                "HJ1091 AS 汞, HJ1092 AS 镉, HJ1093 AS 六价铬 , HJ1107  AS 二氧化硫 ,HJ1116 AS 烟尘 ,HJ1119  AS 粉尘," +
                 "HJ1147 AS 工业固废 " +
                 " FROM ViewHJ1_1  " + WhereClause;
             
