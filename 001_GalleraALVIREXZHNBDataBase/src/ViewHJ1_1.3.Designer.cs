@@ -32,9 +32,16 @@ namespace Gallera.ALVIREX.ZHNB.DataBase {
             HZ002 = EscapeSqlLiteral(HZ002);
             HZ003 = EscapeSqlLiteral(HZ003);
             Connection.Open();
+            try
+            {
             string sql = "INSERT INTO tempHZH1 in '" + tempPath + "' SELECT * FROM (SELECT HJ1001,HC101,'" + HZ001 + "' AS HZ001,'" + HZ002 + "' AS HZ002,'" + HZ003 + "' AS HZ003," + fieldhJ1_2 + " FROM ViewHJ1_2 " + WhereClause + " And HJ1_21.HJ1_21000='合计' and HCI01 <> '8' GROUP BY HJ1001,HC101 union SELECT HJ1001,left(HC101,4)+'01' as HC101,'" + HZ001 + "' AS HZ001,'" + HZ002 + "' AS HZ002,'" + HZ003 + "' AS HZ003," + fieldhJ1_2 + " FROM ViewHJ1_2 " + WhereClause + " And HJ1_21.HJ1_21000='合计' and HCI01 <> '8' and mid(HC101,5,1) in ('0','1') and left(HC101,2) not in ('11','12','31','50')  and mid(HC101,3,2)<'21' GROUP BY HJ1001,left(HC101,4))";
             OleDbCommand.CommandText = sql;
             OleDbCommand.ExecuteNonQuery();
+            }
+            finally
+            {
+            Connection.Close();
+            }
 
         }
         public static void 县区hJ1_2SummaryData(string WhereClause, string HZ001, string HZ002, string HZ003, string tempPath)
@@ -43,9 +50,16 @@ namespace Gallera.ALVIREX.ZHNB.DataBase {
             HZ002 = EscapeSqlLiteral(HZ002);
             HZ003 = EscapeSqlLiteral(HZ003);
             Connection.Open();
+            try
+            {
             string sql = "INSERT INTO tempHZH1 in '" + tempPath + "' SELECT HJ1001,HC101,'" + HZ001 + "' AS HZ001,'" + HZ002 + "' AS HZ002,'" + HZ003 + "' AS HZ003," + fieldhJ1_2 + " FROM ViewHJ1_2 " + WhereClause + " And HJ1_21.HJ1_21000='合计' and HCI01 <> '8' GROUP BY HJ1001,HC101";
             OleDbCommand.CommandText = sql;
             OleDbCommand.ExecuteNonQuery();
+            }
+            finally
+            {
+            Connection.Close();
+            }
             
         }
         public static global::System.Data.DataTable hJ1_2SummaryData(string WhereClause, string HZ001, string HZ002, string HZ003, string hc101)
@@ -154,8 +168,8 @@ namespace Gallera.ALVIREX.ZHNB.DataBase {
                 case 9:break;
             }
             string sql = "INSERT INTO tempHZH1 SELECT * FROM ( SELECT HJ1001, HC101,'" + HZ001 + "' AS HZ001,left(HC71.hc701," + i + ") AS "+
-                "HZ002,HC71.HC702 AS HZ003," + fieldhJ1_2 + " FROM ViewHJ1_2, HC71 " + WhereClause + " and HCI01 <> '8' GROUP BY HJ1001, HC101, left(HC71.HC701," + i + "), HC71.HC702  union SELECT HJ1001, left(HC101,4)+'01' AS "+
-                "HC101,'" + HZ001 + "' AS HZ001,left(HC71.hc701," + i + ") AS HZ002,HC71.HC702 AS HZ003," + fieldhJ1_2 + " FROM ViewHJ1_2, HC71 " + WhereClause + " and HCI01 <> '8'  And mid(HC101,5,1) in ('0','1') and left(HC101,2) not in ('11','12','31','50')  and mid(HC101,3,2)<'21' GROUP BY HJ1001, left(HC101,4), left(HC71.HC701," + i + "), HC71.HC702)";
+                "HZ002,HC71.HC702 AS HZ003," + fieldhJ1_2 + " FROM ViewHJ1_2, HC71 " + WhereClause + " and HCI01 <> '8' and hj1_21000 = '合计' GROUP BY HJ1001, HC101, left(HC71.HC701," + i + "), HC71.HC702  union SELECT HJ1001, left(HC101,4)+'01' AS "+
+                "HC101,'" + HZ001 + "' AS HZ001,left(HC71.hc701," + i + ") AS HZ002,HC71.HC702 AS HZ003," + fieldhJ1_2 + " FROM ViewHJ1_2, HC71 " + WhereClause + " and HCI01 <> '8' and hj1_21000 = '合计'  And mid(HC101,5,1) in ('0','1') and left(HC101,2) not in ('11','12','31','50')  and mid(HC101,3,2)<'21' GROUP BY HJ1001, left(HC101,4), left(HC71.HC701," + i + "), HC71.HC702)";
             OleDbCommand.CommandText = sql;
             OleDbCommand.ExecuteNonQuery();
             }
@@ -185,7 +199,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase {
                 case 9:break;
             }
             string sql = "INSERT INTO tempHZH1 SELECT HJ1001, HC101,'" + HZ001 + "' AS HZ001,left(HC71.hc701," + i + ") AS "+
-                "HZ002,HC71.HC702 AS HZ003," + fieldhJ1_2 + " FROM ViewHJ1_2, HC71 " + WhereClause + " and HCI01 <> '8' GROUP BY HJ1001, HC101, left(HC71.HC701," + i + "), HC71.HC702";
+                "HZ002,HC71.HC702 AS HZ003," + fieldhJ1_2 + " FROM ViewHJ1_2, HC71 " + WhereClause + " and HCI01 <> '8' and hj1_21000 = '合计' GROUP BY HJ1001, HC101, left(HC71.HC701," + i + "), HC71.HC702";
             OleDbCommand.CommandText = sql;
             OleDbCommand.ExecuteNonQuery();
             }
