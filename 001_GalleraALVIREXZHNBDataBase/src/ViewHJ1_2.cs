@@ -263,6 +263,8 @@ namespace Gallera.ALVIREX.ZHNB.DataBase
 		public static void 辖区SummaryData(string WhereClause, string HZ001, string HZ002, string HZ003)
 		{
 			Connection.Open();
+			try
+			{
              string text = "INSERT INTO HZH3 SELECT * FROM (SELECT HJ1001,HC101,'"
                + HZ001 + "' AS HZ001,'" + HZ002 + "' AS HZ002,'"
                + HZ003 + "' AS HZ003," + @field + "FROM ViewHJ1_2 " + WhereClause +
@@ -273,11 +275,18 @@ namespace Gallera.ALVIREX.ZHNB.DataBase
               " And HJ1_21.HJ1_21000='合计' and mid(HC101,5,1) in ('0','1') and left(HC101,2) not in ('11','12','31','50') and mid(HC101,3,2)<'21' GROUP BY HJ1001,left(HC101,4))";
 			Adapter.SelectCommand.CommandText = text;
 			Adapter.SelectCommand.ExecuteNonQuery();
+			}
+			finally
+			{
+			Connection.Close();
+			}
 		}
 
 		public static void 县区SummaryData(string WhereClause, string HZ001, string HZ002, string HZ003)
 		{
 			Connection.Open();
+			try
+			{
 			string text ="INSERT INTO HZH3 SELECT * FROM (SELECT HJ1001,HC101,'"
              + HZ001 + "' AS HZ001,'" + HZ002 + "' AS HZ002,'"
              + HZ003 + "' AS HZ003," + @field + "FROM ViewHJ1_2 " + WhereClause + 
@@ -285,6 +294,11 @@ namespace Gallera.ALVIREX.ZHNB.DataBase
 
 			Adapter.SelectCommand.CommandText = text;
 			Adapter.SelectCommand.ExecuteNonQuery();
+			}
+			finally
+			{
+			Connection.Close();
+			}
 		}
 
 
@@ -583,7 +597,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase
 			if (HZ001 == "5")
 			{
 				 text2 = WhereClause + " And Left(ViewHJ1_2." + CodeTableField1 + ",2)=" + CodeTableName + "." + CodeTableField1 + " And( (select " + HZ001 + " from " + CodeTableName + " where " + CodeTableField1 + " = ViewHJ1_2." + CodeTableField1 + ") is  null)";
-				text ="INSERT INTO HZH3 SELECT * FROM (SELECT HJ1001, HC101,'" + HZ001 + "' AS HZ001," + CodeTableName + "." + CodeTableField1 + " AS HZ002," + CodeTableField2 + " AS HZ003, " + field+ " FROM ViewHJ1_2 ," + CodeTableName + text2 + " and hj1_21000 = '合计' GROUP BY HJ1001,HC101," + CodeTableName + "." + CodeTableField1 + "," + CodeTableField2 + "union SELECT HJ1001, left(HC101,4)+'01' as HC101,'" + HZ001 + "' AS HZ001," + CodeTableName + "." + CodeTableField1 + " AS HZ002," + CodeTableField2 + " AS HZ003, " + field + " FROM ViewHJ1_2 ," + CodeTableName + text2 + " and hj1_21000 = '合计' And mid(HC101,5,1) in ('0','1') and left(HC101,2) not in ('11','12','31','50')\u3000 and mid(HC101,3,2)<'21' GROUP BY HJ1001,left(HC101,4)," + CodeTableName + "." + CodeTableField1 + "," + CodeTableField2 + ")";
+				text ="INSERT INTO HZH3 SELECT * FROM (SELECT HJ1001, HC101,'" + HZ001 + "' AS HZ001," + CodeTableName + "." + CodeTableField1 + " AS HZ002," + CodeTableField2 + " AS HZ003, " + field+ " FROM ViewHJ1_2 ," + CodeTableName + text2 + " and hj1_21000 = '合计' GROUP BY HJ1001,HC101," + CodeTableName + "." + CodeTableField1 + "," + CodeTableField2 + " union SELECT HJ1001, left(HC101,4)+'01' as HC101,'" + HZ001 + "' AS HZ001," + CodeTableName + "." + CodeTableField1 + " AS HZ002," + CodeTableField2 + " AS HZ003, " + field + " FROM ViewHJ1_2 ," + CodeTableName + text2 + " and hj1_21000 = '合计' And mid(HC101,5,1) in ('0','1') and left(HC101,2) not in ('11','12','31','50')\u3000 and mid(HC101,3,2)<'21' GROUP BY HJ1001,left(HC101,4)," + CodeTableName + "." + CodeTableField1 + "," + CodeTableField2 + ")";
 
 				Adapter.SelectCommand.CommandText = text;
 				Adapter.SelectCommand.ExecuteNonQuery();
@@ -618,7 +632,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase
 			if (HZ001 == "5")
 			{
 				text2 = WhereClause + " And Left(ViewHJ1_2." + CodeTableField1 + ",2)=" + CodeTableName + "." + CodeTableField1 + " And( (select " + HZ001 + " from " + CodeTableName + " where " + CodeTableField1 + " = ViewHJ1_2." + CodeTableField1 + ") is  null)";
-				text ="INSERT INTO HZH3 SELECT * FROM (SELECT HJ1001, HC101,'" + HZ001 + "' AS HZ001," + CodeTableName + "." + CodeTableField1 + " AS HZ002," + CodeTableField2 + " AS HZ003, " + field + " FROM ViewHJ1_2 ," + CodeTableName + text2 + " and hj1_21000 = '合计' GROUP BY HJ1001,HC101," + CodeTableName + "." + CodeTableField1 + "," + CodeTableField2 + "union SELECT HJ1001, left(HC101,4)+'01' as HC101,'" + HZ001 + "' AS HZ001," + CodeTableName + "." + CodeTableField1 + " AS HZ002," + CodeTableField2 + " AS HZ003, " + field + " FROM ViewHJ1_2 ," + CodeTableName + text2 + " and hj1_21000 = '合计' And mid(HC101,5,1) in ('0','1') and left(HC101,2) not in ('11','12','31','50')\u3000 and mid(HC101,3,2)<'21' GROUP BY HJ1001,left(HC101,4)," + CodeTableName + "." + CodeTableField1 + "," + CodeTableField2 + ")";
+				text ="INSERT INTO HZH3 SELECT * FROM (SELECT HJ1001, HC101,'" + HZ001 + "' AS HZ001," + CodeTableName + "." + CodeTableField1 + " AS HZ002," + CodeTableField2 + " AS HZ003, " + field + " FROM ViewHJ1_2 ," + CodeTableName + text2 + " and hj1_21000 = '合计' GROUP BY HJ1001,HC101," + CodeTableName + "." + CodeTableField1 + "," + CodeTableField2 + " union SELECT HJ1001, left(HC101,4)+'01' as HC101,'" + HZ001 + "' AS HZ001," + CodeTableName + "." + CodeTableField1 + " AS HZ002," + CodeTableField2 + " AS HZ003, " + field + " FROM ViewHJ1_2 ," + CodeTableName + text2 + " and hj1_21000 = '合计' And mid(HC101,5,1) in ('0','1') and left(HC101,2) not in ('11','12','31','50')\u3000 and mid(HC101,3,2)<'21' GROUP BY HJ1001,left(HC101,4)," + CodeTableName + "." + CodeTableField1 + "," + CodeTableField2 + ")";
 
 				Adapter.SelectCommand.CommandText = text;
 				Adapter.SelectCommand.ExecuteNonQuery();
@@ -653,7 +667,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase
 			if (HZ001 == "5")
 			{
 				 text2 = WhereClause + " And Left(ViewHJ1_2." + CodeTableField1 + ",2)=" + CodeTableName + "." + CodeTableField1 + " And( (select " + HZ001 + " from " + CodeTableName + " where " + CodeTableField1 + " = ViewHJ1_2." + CodeTableField1 + ") is  null)";
-				text ="INSERT INTO HZH3 SELECT * FROM (SELECT HJ1001, HC101,'" + HZ001 + "' AS HZ001," + CodeTableName + "." + CodeTableField1 + " AS HZ002," + CodeTableField2 + " AS HZ003, " + field + " FROM ViewHJ1_2 ," + CodeTableName + text2 + " and hj1_21000 = '合计' GROUP BY HJ1001,HC101," + CodeTableName + "." + CodeTableField1 + "," + CodeTableField2 + "union SELECT HJ1001, left(HC101,4)+'01' as HC101,'" + HZ001 + "' AS HZ001," + CodeTableName + "." + CodeTableField1 + " AS HZ002," + CodeTableField2 + " AS HZ003, " + field + " FROM ViewHJ1_2 ," + CodeTableName + text2 + " and hj1_21000 = '合计' And mid(HC101,5,1) in ('0','1') and left(HC101,2) not in ('11','12','31','50')\u3000 and mid(HC101,3,2)<'21' GROUP BY HJ1001,left(HC101,4)," + CodeTableName + "." + CodeTableField1 + "," + CodeTableField2 + ")";
+				text ="INSERT INTO HZH3 SELECT * FROM (SELECT HJ1001, HC101,'" + HZ001 + "' AS HZ001," + CodeTableName + "." + CodeTableField1 + " AS HZ002," + CodeTableField2 + " AS HZ003, " + field + " FROM ViewHJ1_2 ," + CodeTableName + text2 + " and hj1_21000 = '合计' GROUP BY HJ1001,HC101," + CodeTableName + "." + CodeTableField1 + "," + CodeTableField2 + " union SELECT HJ1001, left(HC101,4)+'01' as HC101,'" + HZ001 + "' AS HZ001," + CodeTableName + "." + CodeTableField1 + " AS HZ002," + CodeTableField2 + " AS HZ003, " + field + " FROM ViewHJ1_2 ," + CodeTableName + text2 + " and hj1_21000 = '合计' And mid(HC101,5,1) in ('0','1') and left(HC101,2) not in ('11','12','31','50')\u3000 and mid(HC101,3,2)<'21' GROUP BY HJ1001,left(HC101,4)," + CodeTableName + "." + CodeTableField1 + "," + CodeTableField2 + ")";
 			}
 			else
 			{
