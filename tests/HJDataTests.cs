@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using ALVIREX.DataValidation;
+using ALVIREX.DataValidation.DataAccess;
 using Gallera.ALVIREX.ZHNB.DataBase;
 using Gallera.ALVIREX.ZHNB.DataBase.HJ1_1DataSetTableAdapters;
 using Gallera.ALVIREX.ZHNB.DataBase.HJ2_1DataSetTableAdapters;
@@ -182,5 +183,21 @@ public class HJDataTests
         Sql("delete from HZ5");
         hJ6.县区SummaryData(where, "1", "1", "原表");
         Assert.Equal(100.0, Convert.ToDouble(Sql("select HZ501 from HZ5").Rows[0][0]));
+    }
+
+    [Fact]
+    public void CountySummaryOfPowerPlantsByIndustryCountsEachPlantsTotalRowOnceAfterTheCheckOfTheCounty()
+    {
+        Sql("insert into HC71 (HC701, HC702) values ('44', '电力、热力的生产和供应业')");
+        Sql("insert into HJ1_2 (HJ1001, HJ1002, HC101, HC701, HCI01, HJ1_2001) values (2008, 'D1', '130102', '4411', '1', 50)");
+        Sql("insert into HJ1_21 (HJ1001, HJ1002, HC101, hj1_21000, HJ1_21071) values (2008, 'D1', '130102', '1号机组', 10)");
+        Sql("insert into HJ1_21 (HJ1001, HJ1002, HC101, hj1_21000, HJ1_21071) values (2008, 'D1', '130102', '合计', 10)");
+        Summary summary = new Summary { HJ1001 = 2008 };
+
+        // Frm综表校验 of a county (原表, into tempHZH1 of the validate database), then 行业汇总 by two digits with the same Summary
+        summary.县区HZH1SummaryRoot("130102", "1", "1", "原表", AppConfig.VPath);
+        summary.县区HZH1SummaryRoot("130102", "5", "2", "行业汇总", AppConfig.VPath);
+        DataRow r = Sql("select HZ002, HZH1004, HZH1005, HZH1011 from tempHZH1 where HZ001 = '5'").Rows[0];
+        Assert.Equal(new object[] { "44", 1.0, 50.0, 10.0 }, new[] { r[0], Convert.ToDouble(r[1]), Convert.ToDouble(r[2]), Convert.ToDouble(r[3]) });
     }
 }
