@@ -103,7 +103,7 @@ namespace ALVIREX.DataValidation
         {
             get
             {
-                return "Provider=Microsoft.Jet.OLEDB.4.0;Persist Security Info=True; Data Source=" + AppConfig.DBPath;
+                return "Provider=Microsoft.Jet.OLEDB.4.0;Persist Security Info=True; Data Source=" + AppConfig.DBPath.Substring(AppConfig.DBPath.LastIndexOf("=") + 1);
             }
         }
         //------------------------------
