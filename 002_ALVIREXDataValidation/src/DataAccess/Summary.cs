@@ -1827,18 +1827,18 @@ namespace ALVIREX.DataValidation.DataAccess
                         summaryTable = HZH1JSummaryDataExtend(hJ1_2summaryTable, summaryTable);
                     }
 
+                    if (HZ001 == "5")
+                    {
+                        hJ1_2summaryTable = ViewHJ1_1.hJ1_2SummaryData(sqlstr, HZ001,hc101);
+
+                        summaryTable = HZH1JSummaryDataExtend(hJ1_2summaryTable, summaryTable);
+                    }
                     foreach (DataRow row in summaryTable.Rows)
                     {
                         DataRow dr = row;
                         summaryTable.AcceptChanges();
                         dr.SetAdded();
                         HZH1Table.ImportRow(dr);
-                    }
-                    if (HZ001 == "5")
-                    {
-                        hJ1_2summaryTable = ViewHJ1_1.hJ1_2SummaryData(sqlstr, HZ001,hc101);
-
-                        summaryTable = HZH1JSummaryDataExtend(hJ1_2summaryTable, summaryTable);
                     }
                     break;
 
