@@ -77,6 +77,7 @@ namespace ALVIREX.DataValidation.BusinessRules
                     DataTable DataSet_Table = TempTable;
                     DataSet_Table.AcceptChanges();
                     Cursor1 = Cursors.WaitCursor;
+                    Cursor.Current = Cursor1;
                     ExcelApplication excel = new ApplicationClass();
                     excel.Application.Workbooks.Add(true); // 创建新的工作簿
                     excel.Visible = false;
@@ -111,6 +112,7 @@ namespace ALVIREX.DataValidation.BusinessRules
 
 
                     Cursor1 = Cursors.Default;
+                    Cursor.Current = Cursor1;
                     excel.ActiveWorkbook.SaveAs(DefaultExcelFilename, Microsoft.Office.Interop.Excel.XlFileFormat.xlWorkbookNormal, objOpt, objOpt, objOpt, objOpt, Microsoft.Office.Interop.Excel.XlSaveAsAccessMode.xlNoChange, objOpt, objOpt, objOpt, objOpt, objOpt);
 
                     msg.Message = "导出完毕！";
@@ -152,6 +154,7 @@ namespace ALVIREX.DataValidation.BusinessRules
                 if (SaveFileDialog1.ShowDialog() == DialogResult.OK)
                 {
                     Cursor1 = Cursors.WaitCursor;
+                    Cursor.Current = Cursor1;
                     ExcelApplication excel = new ApplicationClass();
                     Microsoft.Office.Interop.Excel.Worksheet ws = null;
                     
@@ -201,6 +204,7 @@ namespace ALVIREX.DataValidation.BusinessRules
                     object objOpt = global::System.Reflection.Missing.Value;
 
                     Cursor1 = Cursors.Default;
+                    Cursor.Current = Cursor1;
                     excel.ActiveWorkbook.SaveAs(DefaultExcelFilename, Microsoft.Office.Interop.Excel.XlFileFormat.xlWorkbookNormal, objOpt, objOpt, objOpt, objOpt, Microsoft.Office.Interop.Excel.XlSaveAsAccessMode.xlNoChange, objOpt, objOpt, objOpt, objOpt, objOpt);
 
                     msg.Message = "导出完毕！";
@@ -228,6 +232,7 @@ namespace ALVIREX.DataValidation.BusinessRules
 
             DataSet_Table.AcceptChanges();
             Cursor1 = Cursors.WaitCursor;
+            Cursor.Current = Cursor1;
             ExcelApplication excel = new ApplicationClass();
             excel.Application.Workbooks.Add(true);
             excel.Visible = true;
@@ -248,6 +253,7 @@ namespace ALVIREX.DataValidation.BusinessRules
                 }
             }
             Cursor1 = Cursors.Default;
+            Cursor.Current = Cursor1;
 
 
         }
