@@ -1125,6 +1125,8 @@ namespace ALVIREX.DataValidation.BusinessRules
 		{
 			string conditon=string.Empty;
 			conditon=GetJuniorHC101(hc101,TableName);
+			if (conditon==string.Empty)
+				conditon=" where "+ TableName+".HC101 like '无数据'";
 			conditon=conditon +	" and HJ1001 ="+ Hj1001 +"";
 			return conditon;
 		}
