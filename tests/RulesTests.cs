@@ -93,6 +93,16 @@ public class RulesTests
     }
 
     [Fact]
+    public void SolidWasteBalanceWithFractionsIsAcceptedWhenItAddsUp()
+    {
+        // 产生量 0.1 = 综合利用量 1.1 - 综合利用往年贮存量 1.0
+        HJ1_1Data data = new HJ1_1Data { HJ1121 = "0.1", HJ1131 = "1.1", HJ1140 = "1.0", HJ1141 = "", HJ1143 = "", HJ1146 = "", HJ1147 = "" };
+        Assert.Equal("", data.CheckHJ1147());
+        data.HJ1121 = "0.2";
+        Assert.StartsWith("【工业固体废物产生量】<>", data.CheckHJ1147());
+    }
+
+    [Fact]
     public void SetModifyStateRecordsTheChangeForTheTableAndItsSummaryModes()
     {
         SetTableState state = new SetTableState();
