@@ -152,6 +152,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
                 else
                 {
                     this.hJ1039TextBox.Value = str台蒸吨2;
+                    this.hJ1040TextBox.Value = string.Empty;
                 }
             }
             else
@@ -192,6 +193,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
                 else
                 {
                     this.hJ1041TextBox.Value = str台蒸吨3;
+                    this.hJ1042TextBox.Value = string.Empty;
                 }
             }
             else
