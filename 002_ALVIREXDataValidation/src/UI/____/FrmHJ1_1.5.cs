@@ -132,6 +132,8 @@ namespace ALVIREX.DataValidation.UI.数据录入
         private void txt台蒸吨2_Leave(object sender, EventArgs e)
         {
             string s = txt台蒸吨.Text;
+            m_HJ1_1Data.HJ1037 = s;
+            m_HJ1_1Data.HJ1038 = string.Empty;
             if (s != string.Empty)
             {
                 int index = s.IndexOf("/");
@@ -179,6 +181,8 @@ namespace ALVIREX.DataValidation.UI.数据录入
         private void txt台蒸吨3_Leave(object sender, EventArgs e)
         {
             string s = txt台蒸吨.Text;
+            m_HJ1_1Data.HJ1037 = s;
+            m_HJ1_1Data.HJ1038 = string.Empty;
             if (s != string.Empty)
             {
                 int index = s.IndexOf("/");
@@ -194,6 +198,8 @@ namespace ALVIREX.DataValidation.UI.数据录入
                     m_HJ1_1Data.HJ1037 = s;
             }
             string s1 = txt台蒸吨3.Text;
+            m_HJ1_1Data.HJ1041 = s1;
+            m_HJ1_1Data.HJ1042 = string.Empty;
             if (s1 != string.Empty)
             {
                 int index = s1.IndexOf("/");
