@@ -891,7 +891,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
         {
             int int位置 = Convert.ToInt32(this.toolStripTextBox2.Text);
             int int总行数 = this.hJDataSet.HJ.Rows.Count;
-            if (int位置 != 0 & int位置 != 1 & int位置 != int总行数)
+            if (int位置 != 0 & ((str连续移动 == "下移" & int位置 != int总行数) | (str连续移动 == "上移" & int位置 != 1)))
             {
                 if (str连续移动 == "下移")
                 {
