@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using ALVIREX.DataValidation;
@@ -52,6 +53,13 @@ public class FrmHJ1_1Tests : IDisposable
     {
         frm.hJBindingNavigator.Items.Cast<ToolStripItem>().First(i => i.Name == item).PerformClick();
         Application.DoEvents();
+    }
+
+    static void Type(Control box, string text)
+    {
+        box.Focus();
+        box.Text = text;
+        box.Parent.SelectNextControl(box, true, true, true, true);
     }
 
     /// <summary>Runs act, answering every message box it shows with OK (and every other dialog with onDialog); returns the boxes' captions and texts.</summary>
@@ -212,6 +220,23 @@ public class FrmHJ1_1Tests : IDisposable
         foreach (string table in new[] { "HJ", "HJ1_1", "HJ1_11", "HJ2_1", "HJ2_2", "HJ3", "HJJ" })
             Assert.Equal(0, Sql("select * from " + table + " where HJ1002 = '22222222-2'").Rows.Count);
         Assert.Equal(1, Sql("select * from HJ1_1 where HJ1002 = '11111111-1'").Rows.Count);
+    }
+
+    [Fact]
+    public void BoilerFiguresEditedWithoutASlashLoseTheOldSecondFigure()
+    {
+        Seed("11111111-1");
+        Sql("update HJ set HJ1037 = 3, HJ1038 = 10, HJ1039 = 2, HJ1040 = 5");
+        FrmHJ1_1 frm = Open();
+        Control count2 = Get<Control>(frm, "txt台蒸吨2");
+        Type(count2, "2/20");
+        Assert.Equal(Color.Red, count2.ForeColor);
+        Type(count2, "2");
+        Assert.Equal(SystemColors.WindowText, count2.ForeColor);
+
+        Get<Control>(frm, "txt台蒸吨").Text = "3";
+        Dialogs(() => Click(frm, "hJBindingNavigatorSaveItem"));
+        Assert.Equal("3||2|", string.Join("|", Sql("select HJ1037, HJ1038, HJ1039, HJ1040 from HJ").Rows[0].ItemArray));
     }
 
     [Fact]
