@@ -240,6 +240,19 @@ public class FrmHJ1_1Tests : IDisposable
     }
 
     [Fact]
+    public void EnterpriseAddedFromTheTidyUpListShowsItsCityLevelSewagePlant()
+    {
+        Sql("insert into HJ5 (HJ1001, HJ1002, HJ1003, HC101) values (2008, '55555555-5', '城市污水处理厂', '110100')");
+        Sql("insert into HJ1_2 (HJ1001, HJ1002, HC101, HJ1003, HCH01) values (2008, '12345678-9', '110101', '甲厂', '55555555-5')");
+        // Frm数据整理.Data修改：按整理添加记录打开，再填入HJ1_2中的基本信息
+        mdi.Show();
+        FrmHJ1_1 frm = new FrmHJ1_1 { MdiParent = mdi, HJ1_1状态 = ALVIREX.DataValidation.BusinessRules.录入状态.整理添加记录 };
+        frm.Show();
+        frm.Set基本值(Sql("select * from HJ1_2"));
+        Assert.Equal("城市污水处理厂", Get<ComboBox>(frm, "hCH01ComboBox").Text);
+    }
+
+    [Fact]
     public void HC301IsPickedWithFrmHC3()
     {
         Sql("insert into HC32 (HC301, hc302) values ('44', '农业')");
