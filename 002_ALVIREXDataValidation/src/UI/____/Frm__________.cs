@@ -1583,14 +1583,7 @@ namespace ALVIREX.DataValidation.UI.逻辑校验
                     dataSingleBind = new DataSingleBind();
                     dataSingleBind.Selectyear = selectyear;
                     dataSingleBind.Parentform = this.ParentForm;
-                    if (rb基表校验.Checked)
-                    {
-                        dr = bindTable.Rows[e.RowIndex];
-                    }
-                    else if (rb综表校验.Checked)
-                    {
-                        dr = bindTablezong.Rows[e.RowIndex];
-                    }
+                    dr = ((DataRowView)dataGridView1.Rows[e.RowIndex].DataBoundItem).Row;
                     tablename = dr[1].ToString();
                     if (!kip)
                     {
@@ -1812,14 +1805,7 @@ namespace ALVIREX.DataValidation.UI.逻辑校验
             {
                 return;
             }
-            if (rb基表校验.Checked)
-            {
-                dr = bindTable.Rows[e.RowIndex];
-            }
-            else if (rb综表校验.Checked)
-            {
-                dr = bindTablezong.Rows[e.RowIndex];
-            }
+            dr = ((DataRowView)dataGridView1.Rows[e.RowIndex].DataBoundItem).Row;
         }
 
         private void Frm逻辑校验_合理校验__FormClosed(object sender, FormClosedEventArgs e)
