@@ -1,9 +1,11 @@
 using System;
+using System.ComponentModel;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using ALVIREX.DataValidation;
 using ALVIREX.DataValidation.UI.数据校验;
+using ALVIREX.DataValidation.UI.逻辑校验;
 using ALVIREX.DataValidation.UI.规范性校验;
 using Gallera.ALVIREX.ZHNB.DataBase;
 using Gallera.ALVIREX.ZHNB.DataBase.HC11DataSetTableAdapters;
@@ -22,7 +24,7 @@ using Gallera.ALVIREX.ZHNB.DataBase.HZH1DataSetTableAdapters;
 using Gallera.ALVIREX.ZHNB.DataBase.HZH2DataSetTableAdapters;
 using Xunit;
 
-/// <summary>The data checks of the 数据校验 and 规范性校验 menus through their forms, opened in the main window.</summary>
+/// <summary>The data checks of the 数据校验, 规范性校验 and 逻辑校验 menus through their forms, opened in the main window.</summary>
 public class DataChecksTests : IDisposable
 {
     readonly MdiForm mdi = new MdiForm();
@@ -86,6 +88,18 @@ public class DataChecksTests : IDisposable
     {
         Form[] before = mdi.MdiChildren;
         Click(frm, button);
+        return mdi.MdiChildren.Except(before).Single().Controls.Find(box, true).Single().Text;
+    }
+
+    /// <summary>Sorts the grid by the column, descending, double-clicks its first row and gives the text the MDI child it
+    /// opened shows in the named box.</summary>
+    string SortedOpened(Form frm, string grid, string column, string box)
+    {
+        DataGridView view = C<DataGridView>(frm, grid);
+        view.Sort(view.Columns[column], ListSortDirection.Descending);
+        Form[] before = mdi.MdiChildren;
+        foreach (string handler in new[] { "OnCellClick", "OnCellDoubleClick" })
+            typeof(DataGridView).GetMethod(handler, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(view, new object[] { new DataGridViewCellEventArgs(0, 0) });
         return mdi.MdiChildren.Except(before).Single().Controls.Find(box, true).Single().Text;
     }
 
@@ -269,10 +283,11 @@ public class DataChecksTests : IDisposable
         Enterprise("130102", "C", 其余代码.Concat(new object[] { "HC301", "2610", "HC801", "E", "HCH01", "" }).ToArray());
         Enterprise("130102", "D", 其余代码.Concat(new object[] { "HC301", "2610", "HC801", "E", "HCH01", "1" }).ToArray());
         new HJTableAdapter { Connection = AppConfig.GxConnection }.Update(Add(new HJDataSet.HJDataTable(), "HJ1001", 2007, "HJ1002", "E", "HC101", "130102", "HC301", ""));
+        new HJTableAdapter { Connection = AppConfig.GxConnection }.Update(Row(new HJDataSet.HJDataTable(), "130102", "F", 其余代码.Concat(new object[] { "HC301", "", "HC801", "A", "HCH01", "1" }).ToArray()));   // 名称也未填
 
         Frm代码完整性检查 frm = Open(new Frm代码完整性检查());
         Click(frm, "btnOK");
-        Assert.Equal(new[] { "A:行业类别代码为空", "C:排入的污水处理厂代码为空" }, Grid(frm, "dataGridView1", "企业法人代码", "代码填写不全列表"));
+        Assert.Equal(new[] { "A:行业类别代码为空", "C:排入的污水处理厂代码为空", "F:行业类别代码为空" }, Grid(frm, "dataGridView1", "企业法人代码", "代码填写不全列表"));
         Assert.Equal("A", Opened(frm, "btnModify", "hJ1002TextBox"));
     }
 
@@ -293,6 +308,7 @@ public class DataChecksTests : IDisposable
         Assert.Equal(new[] { "A:医院等级;总床数;病床使用率", "B:" }, Check(frm, "rbHJ6", "btn校验", "dataGridView1", "企业法人代码", "未填字段"));
         C<DataGridView>(frm, "dataGridView1").Rows[1].Selected = true;
         Assert.Equal("B", Opened(frm, "btn修改错误", "HJ1002"));
+        Assert.Equal("B", SortedOpened(frm, "dataGridView1", "企业法人代码", "HJ1002"));
     }
 
     [Fact]
@@ -307,6 +323,7 @@ public class DataChecksTests : IDisposable
         Plant("130102", "T2", "8");   // 自备电厂随所属企业
 
         Frm企业对比 frm = Open(new Frm企业对比());
+        Assert.Null(Click(frm, "btn修改错误"));   // 未分析，没有选中的企业
         Click(frm, "btnAnalysis");
         Func<string, string[]> list = grid => Grid(frm, grid, "企业法人代码", "类型").OrderBy(k => k).ToArray();
         Assert.Equal(new[] { "A:工业企业", "B:工业企业", "T1:火电企业" }, list("dataCalData"));
@@ -316,6 +333,7 @@ public class DataChecksTests : IDisposable
         C<TabControl>(frm, "tabControl1").SelectedIndex = 2;
         C<DataGridView>(frm, "dataAdddata").Rows[1].Selected = true;
         Assert.Equal("T1", Opened(frm, "btn修改错误", "HJ1002"));
+        Assert.Equal("T1", SortedOpened(frm, "dataAdddata", "企业法人代码", "HJ1002"));
     }
 
     [Fact]
@@ -341,5 +359,23 @@ public class DataChecksTests : IDisposable
         Assert.Equal(new[] { "42:139999" }, audit("radioBtnHC101", "行政地区"));
         Assert.Equal("42", Opened(frm, "btn_修改", "hJ1002TextBox"));
         Assert.Equal(new[] { "42:【企业法人代码】格式不正确，应该至少存在八位本体码，“-”，一位校验码！" }, audit("radioBtnHJ1002", "出错信息"));
+    }
+
+    [Fact]
+    public void ReasonablenessCheckListsTheRecordsItsRuleNamesAndOpensTheOneClickedInTheSortedGrid()
+    {
+        Regions("130100|石家庄市", "130102|长安区");
+        foreach (string rule in new[] { "HJ1_1', 'IIF(hj.hj1026 is null,0,hj.hj1026)>IIF(hj1_1.hj1072 is null,0,hj1_1.hj1072)', '新鲜用水量大于工业废水排放量", "HJ', 'HJ1026 < 0', '新鲜用水量为负" })
+            new SqlImplimentation().SqlExcuteAccess("insert into HHERR_REASON (表名, 校验规则, 校验信息, 不被选中) values ('" + rule + "', 0)", AppConfig.GxConStringValidate);
+        foreach (string e in new[] { "A|5|3", "B|1|3", "C|9|2" })
+        {
+            Enterprise("130102", e.Split('|')[0], "HJ1026", decimal.Parse(e.Split('|')[1]));
+            new HJ1_1TableAdapter { Connection = AppConfig.GxConnection }.Update(Row(new HJ1_1DataSet.HJ1_1DataTable(), "130102", e.Split('|')[0], "HJ1072", decimal.Parse(e.Split('|')[2])));
+        }
+
+        Frm逻辑校验_合理校验_ frm = Open(new Frm逻辑校验_合理校验_());
+        Click(frm, "btn校验");
+        Assert.Equal(new[] { "A", "C" }, Grid(frm, "dataGridView1", "企业代码"));
+        Assert.Equal("C", SortedOpened(frm, "dataGridView1", "企业代码", "hJ1002TextBox"));
     }
 }
