@@ -55,13 +55,6 @@ public class FrmHJ1_1Tests : IDisposable
         Application.DoEvents();
     }
 
-    static void Type(Control box, string text)
-    {
-        box.Focus();
-        box.Text = text;
-        box.Parent.SelectNextControl(box, true, true, true, true);
-    }
-
     /// <summary>Runs act, answering every message box it shows with OK (and every other dialog with onDialog); returns the boxes' captions and texts.</summary>
     static List<string> Dialogs(Action act, Action<Form> onDialog = null)
     {
@@ -229,9 +222,9 @@ public class FrmHJ1_1Tests : IDisposable
         Sql("update HJ set HJ1037 = 3, HJ1038 = 10, HJ1039 = 2, HJ1040 = 5");
         FrmHJ1_1 frm = Open();
         Control count2 = Get<Control>(frm, "txt台蒸吨2");
-        Type(count2, "2/20");
+        TestEnv.Type(count2, "2/20");
         Assert.Equal(Color.Red, count2.ForeColor);
-        Type(count2, "2");
+        TestEnv.Type(count2, "2");
         Assert.Equal(SystemColors.WindowText, count2.ForeColor);
 
         Get<Control>(frm, "txt台蒸吨").Text = "3";
@@ -300,9 +293,7 @@ public class FrmHJ1_1Tests : IDisposable
         Control name = Get<Control>(hj3, "hJ3001TextBox");
         List<string> boxes = Dialogs(() =>
         {
-            name.Focus();
-            name.Text = "脱硫工程";
-            name.Parent.SelectNextControl(name, true, true, true, true);
+            TestEnv.Type(name, "脱硫工程");
             Application.DoEvents();
         });
         Assert.Contains(boxes, b => b.Contains("污染治理项目名称为：脱硫工程的记录已经存在"));

@@ -70,13 +70,6 @@ public class FrmHJ4HZH2Tests : IDisposable
         return frm;
     }
 
-    static void Type(Control box, string text)
-    {
-        box.Focus();
-        box.Text = text;
-        box.Parent.SelectNextControl(box, true, true, true, true);
-    }
-
     [Fact]
     public void HJ4PlantIsAddedAndSavedOnlyWithAValidCode()
     {
@@ -125,7 +118,7 @@ public class FrmHJ4HZH2Tests : IDisposable
         FrmHJ4 frm = Open(new FrmHJ4());
         Click(frm, "添加");
         Find<ComboBox>(frm, "hC101ComboBox").SelectedValue = "110105";
-        Type(Find<Control>(frm, "hJ1002TextBox"), "11111111-1");
+        TestEnv.Type(Find<Control>(frm, "hJ1002TextBox"), "11111111-1");
         Assert.Contains("企业法人代码为：11111111-1的记录已经存在", shown.Last());
     }
 
@@ -143,9 +136,9 @@ public class FrmHJ4HZH2Tests : IDisposable
     {
         FrmHZH2 frm = OpenHZH2At朝阳区();
         Assert.Equal("100", Find<Control>(frm, "txt1").Text);
-        Type(Find<Control>(frm, "textBox非重点新鲜水量"), "30");
+        TestEnv.Type(Find<Control>(frm, "textBox非重点新鲜水量"), "30");
         Assert.Equal("50", Find<Control>(frm, "textBox新鲜水量比例").Text);
-        Type(Find<Control>(frm, "textBox非重点工业用水量"), "150");
+        TestEnv.Type(Find<Control>(frm, "textBox非重点工业用水量"), "150");
         Control ratio = Find<Control>(frm, "textBox工业用水量比例");
         Assert.Equal("150", ratio.Text);
         Assert.Equal(Color.Red, ratio.ForeColor);

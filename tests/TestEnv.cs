@@ -69,6 +69,14 @@ static class TestEnv
         return (string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box);
     }
 
+    /// <summary>Types the text into the box as a user does: focus, text, then the next control takes the focus.</summary>
+    public static void Type(Control box, string text)
+    {
+        box.Focus();
+        box.Text = text;
+        box.Parent.SelectNextControl(box, true, true, true, true);
+    }
+
     public static string DataFile(string name)
     {
         return Path.Combine(Root, "Data", name);
