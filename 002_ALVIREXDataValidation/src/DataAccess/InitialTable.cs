@@ -852,16 +852,14 @@ namespace ALVIREX.DataValidation.DataAccess
         /// </summary>
         public void InsertVersion()
         {
-            string Version = "1.08.1201SP1";
-            CodeTableImport.InsertVersion(Version);
+            CodeTableImport.InsertVersion(AppConfig.Version);
 
         }
         /// <summary>
         /// 查询HC107中的版本号
         /// </summary>
         public int QueryVersion( ) {
-            string Version = "1.08.1201SP1";
-            int vers = CodeTableImport.QueryVersion(Version);
+            int vers = CodeTableImport.QueryVersion(AppConfig.Version);
             return vers;
         }
         /// <summary>
