@@ -293,8 +293,8 @@ namespace ALVIREX.DataValidation.BusinessRules
         /// <returns></returns>
         public static string Check平均硫份(string str1, string descripe)
         {
-            double str = GetDouble(str1);
-            if (str > 0.1 && str < 60)
+            double Data1 = GetDouble(str1);
+            if (Data1 > 0.1 && Data1 < 60)
             {
                 return "";
             }
@@ -407,11 +407,11 @@ namespace ALVIREX.DataValidation.BusinessRules
         /// <param name="array">数组</param>
         public static string Check等于加和减和(string str,  string[] array, string[] array2, string descripe)
         {
-            double str1 = GetDouble(str);
+            double Data1 = GetDouble(str);
             double sum1 = CheckSum(array);
             double sum2 = CheckSum(array2);
 
-            if (Math.Round(str1 - (sum1 - sum2), 4) == 0)
+            if (Math.Round(Data1 - (sum1 - sum2), 4) == 0)
             {
                 return "";
             }
@@ -425,17 +425,17 @@ namespace ALVIREX.DataValidation.BusinessRules
         /// </summary>
         /// <param name="str被减数"></param>
         /// <param name="str减数"></param>
-        /// <param name="str商"></param>
+        /// <param name="str差"></param>
         /// <param name="descripe"></param>
         /// <returns></returns>
-        public static string Check等于差值(string str被减数, string str减数, string str商, string descripe)
+        public static string Check等于差值(string str被减数, string str减数, string str差, string descripe)
         {
-            double str1 = GetDouble(str被减数);
-            double str2 = GetDouble(str减数);
-            double str3 = GetDouble(str商);
-            double str4=str1-str2;
+            double Data1 = GetDouble(str被减数);
+            double Data2 = GetDouble(str减数);
+            double Data3 = GetDouble(str差);
+            double Data4=Data1-Data2;
 
-            if (Math.Abs(str3 - str4) < 0.01)  //因为运行环境导致的精度不一样
+            if (Math.Abs(Data3 - Data4) < 0.01)  //因为运行环境导致的精度不一样
             {
                 return "";
             }
@@ -450,12 +450,12 @@ namespace ALVIREX.DataValidation.BusinessRules
         /// <returns></returns>
         public static double Check差值(string str被减数, string str减数)
         {
-            double str1 = GetDouble(str被减数);
-            double str2 = GetDouble(str减数);
+            double Data1 = GetDouble(str被减数);
+            double Data2 = GetDouble(str减数);
             
-            double str3 = str1 - str2;
+            double Data3 = Data1 - Data2;
 
-            return str3;
+            return Data3;
         }
 
 

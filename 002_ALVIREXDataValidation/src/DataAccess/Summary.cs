@@ -2392,21 +2392,21 @@ namespace ALVIREX.DataValidation.DataAccess
 
         public DataTable 辖区HZH2SummaryRoot(string hc101, string HZ001)
         {
-            DataTable dtHZH3berSummary = hZH2TableAdapter.辖区SummaryData(AreaRules.GetZQueryConditon_HJ1001HC101(HJ1001, hc101, "HZH2", "1"));
-            return dtHZH3berSummary;
+            DataTable dtHZH2berSummary = hZH2TableAdapter.辖区SummaryData(AreaRules.GetZQueryConditon_HJ1001HC101(HJ1001, hc101, "HZH2", "1"));
+            return dtHZH2berSummary;
         }
 
         public DataTable 市HZH2SummaryRoot(string hc101, string HZ001)
         {
-            DataTable dtHZH3berSummary = hZH2TableAdapter.市SummaryData(AreaRules.GetZQueryConditon_HJ1001HC101(HJ1001, hc101, "HZH2", "1"));
-            return dtHZH3berSummary;
+            DataTable dtHZH2berSummary = hZH2TableAdapter.市SummaryData(AreaRules.GetZQueryConditon_HJ1001HC101(HJ1001, hc101, "HZH2", "1"));
+            return dtHZH2berSummary;
 
         }
 
         public DataTable 省HZH2SummaryRoot(string hc101, string HZ001)
         {
-            DataTable dtHZH3berSummary = hZH2TableAdapter.省SummaryData(AreaRules.GetZQueryConditon_HJ1001HC101(HJ1001, hc101, "HZH2", "1"), hc101, HJ1001);
-            return dtHZH3berSummary;
+            DataTable dtHZH2berSummary = hZH2TableAdapter.省SummaryData(AreaRules.GetZQueryConditon_HJ1001HC101(HJ1001, hc101, "HZH2", "1"), hc101, HJ1001);
+            return dtHZH2berSummary;
         }
 
         public void 县区HZ3SummaryRoot(string hc101, string HZ001, string HZ002, string HZ003)

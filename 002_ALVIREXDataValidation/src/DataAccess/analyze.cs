@@ -50,14 +50,14 @@ namespace ALVIREX.DataValidation.DataAccess
         }
 
         //转换代码表
-        public static DataTable Convert代码(string sqlwherre, params object[] values)
+        public static DataTable Convert代码(string sql, params object[] values)
         {
             OleDbConnection con = new OleDbConnection();
             con.ConnectionString = _conString;
             con.Open();
             try
             {
-                OleDbDataAdapter adapt = new OleDbDataAdapter(sqlwherre, con);
+                OleDbDataAdapter adapt = new OleDbDataAdapter(sql, con);
                 foreach (object value in values)
                     adapt.SelectCommand.Parameters.AddWithValue("?", value);
                 DataTable dt = new DataTable();

@@ -549,24 +549,24 @@ namespace ALVIREX.DataValidation.BusinessRules.Data
                     else
                     { return "【企业法人代码】八位本体码，一位校验码中存在错误！"; }
             }
-            long yu = iAscll[0] * 3 + iAscll[1] * 7 + iAscll[2] * 9 + iAscll[3] * 10 + iAscll[4] * 5 + iAscll[5] * 8 + iAscll[6] * 4 + iAscll[7] * 2;
-            long shang;
-            Math.DivRem(yu, 11, out shang);
-            if (shang != 0)
+            long 加权和 = iAscll[0] * 3 + iAscll[1] * 7 + iAscll[2] * 9 + iAscll[3] * 10 + iAscll[4] * 5 + iAscll[5] * 8 + iAscll[6] * 4 + iAscll[7] * 2;
+            long 余数;
+            Math.DivRem(加权和, 11, out 余数);
+            if (余数 != 0)
             {
-                shang = 11 - shang;
+                余数 = 11 - 余数;
             }
 
             //余数即为校验位
-            if (shang != 10)
+            if (余数 != 10)
             {
-                if (cStr[8] == shang.ToString())
+                if (cStr[8] == 余数.ToString())
                 {
                     return string.Empty;
                 }
                 else
                 {
-                    return "【企业法人代码】中，如果前八位的本体码正确，则最后一位校验码应该是：" + shang.ToString() + "，请修改企业法人代码";
+                    return "【企业法人代码】中，如果前八位的本体码正确，则最后一位校验码应该是：" + 余数.ToString() + "，请修改企业法人代码";
                 }
             }
             else
