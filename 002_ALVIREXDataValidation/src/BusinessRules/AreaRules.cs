@@ -655,10 +655,8 @@ namespace ALVIREX.DataValidation.BusinessRules
 		/// 重载GetConditon_HC101（加上HJ1001）
 		/// </summary>
 		/// <returns></returns>
-		public static string GetConditon_HJ1001HC101录入(int hj1001,string hc101)
+		public static string GetConditon_HJ1001HC101录入(int Hj1001,string Hc101)
 		{
-			int Hj1001 =hj1001;
-			string Hc101 =hc101;
 			string row=GetConditon_HC101录入(Hc101);
 
 			if (row!=string.Empty)
@@ -672,11 +670,9 @@ namespace ALVIREX.DataValidation.BusinessRules
 		/// flagcity表示查询市级默认为false,flagcounty表示查询县级默认为false
 		/// </summary>
 		/// <returns></returns>
-		public static string GetConditon_HJ1001HC101录入(int hj1001,string hc101,bool flagnation,
+		public static string GetConditon_HJ1001HC101录入(int Hj1001,string Hc101,bool flagnation,
 			bool flagprovince,bool flagcity,bool flagcounty)
 		{
-			int Hj1001 =hj1001;
-			string Hc101 =hc101;
 			string row=GetConditon_HC101查询(Hc101,flagnation,flagprovince,flagcity,flagcounty);
 
 			if (row!=string.Empty)
@@ -688,10 +684,8 @@ namespace ALVIREX.DataValidation.BusinessRules
 		/// 重载GetConditon_HC101（加上HJ1001）
 		/// </summary>
 		/// <returns></returns>
-		public static string GetConditon_HJ1001HC101综表(int hj1001,string hc101)
+		public static string GetConditon_HJ1001HC101综表(int Hj1001,string Hc101)
 		{
-			int Hj1001 =hj1001;
-			string Hc101 =hc101;
             string row = " where HC101 = '" + Hc101 + "' and HJ1001 = " + Hj1001 + " and hz001 = '1' and hz002 = '1'";
 
 			return row;

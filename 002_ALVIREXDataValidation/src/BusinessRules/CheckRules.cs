@@ -453,9 +453,7 @@ namespace ALVIREX.DataValidation.BusinessRules
             double Data1 = GetDouble(str被减数);
             double Data2 = GetDouble(str减数);
             
-            double Data3 = Data1 - Data2;
-
-            return Data3;
+            return Data1 - Data2;
         }
 
 

@@ -15,7 +15,7 @@ namespace ALVIREX.DataValidation.BusinessRules
         /// <summary>
         /// 导出Excel数据
         /// </summary>
-        public static void ExportExcel(DataTable TempTable, Cursor Cursor1,string ExcelHeadName,string DefaultExcelFilename)
+        public static void ExportExcel(DataTable DataSet_Table, Cursor Cursor1,string ExcelHeadName,string DefaultExcelFilename)
         {
             SaveFileDialog SaveFileDialog1 = new SaveFileDialog();
             SaveFileDialog1.FileName = DefaultExcelFilename;
@@ -23,7 +23,6 @@ namespace ALVIREX.DataValidation.BusinessRules
             if (SaveFileDialog1.ShowDialog() == DialogResult.OK)
             {
                 DefaultExcelFilename = SaveFileDialog1.FileName;
-                DataTable DataSet_Table = TempTable; 
                 DataSet_Table.AcceptChanges();
                 Cursor1 = Cursors.WaitCursor;
                 Cursor.Current = Cursor1;
@@ -64,9 +63,9 @@ namespace ALVIREX.DataValidation.BusinessRules
         /// <summary>
         /// 导出Excel数据，带进度条显示
         /// </summary>
-        public static void ExportExcel(DataTable TempTable, Cursor Cursor1, string ExcelHeadName, string DefaultExcelFilename, GxMessage msg, GxProgressBar progressBar)
+        public static void ExportExcel(DataTable DataSet_Table, Cursor Cursor1, string ExcelHeadName, string DefaultExcelFilename, GxMessage msg, GxProgressBar progressBar)
         {
-            if (TempTable != null && TempTable.Rows.Count > 0)
+            if (DataSet_Table != null && DataSet_Table.Rows.Count > 0)
             {
                 SaveFileDialog SaveFileDialog1 = new SaveFileDialog();
                 SaveFileDialog1.FileName = DefaultExcelFilename;
@@ -74,7 +73,6 @@ namespace ALVIREX.DataValidation.BusinessRules
                 if (SaveFileDialog1.ShowDialog() == DialogResult.OK)
                 {
                     DefaultExcelFilename = SaveFileDialog1.FileName;
-                    DataTable DataSet_Table = TempTable;
                     DataSet_Table.AcceptChanges();
                     Cursor1 = Cursors.WaitCursor;
                     Cursor.Current = Cursor1;
@@ -144,8 +142,6 @@ namespace ALVIREX.DataValidation.BusinessRules
         /// <param name="progressBar">导出显示进度条</param>
         public static void ExportExcel(DataTable[] TempTables,Cursor Cursor1, string ExcelHeadName, string DefaultExcelFilename, GxMessage msg, GxProgressBar progressBar)
         {
-            DataTable TempTable = null;
-
             if (TempTables.Length>0)
             {
                 SaveFileDialog SaveFileDialog1 = new SaveFileDialog();
@@ -160,9 +156,8 @@ namespace ALVIREX.DataValidation.BusinessRules
                     
                     for (int k = 0; k < TempTables.Length; k++)
                     {
-                        TempTable = TempTables[k];  //获取单页导出数据
                         DefaultExcelFilename = SaveFileDialog1.FileName;
-                        DataTable DataSet_Table = TempTable;
+                        DataTable DataSet_Table = TempTables[k];  //获取单页导出数据
                         DataSet_Table.AcceptChanges();
                         if (k == 0) 
                         {

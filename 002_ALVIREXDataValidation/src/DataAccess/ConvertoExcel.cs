@@ -10,14 +10,13 @@ namespace ALVIREX.DataValidation.DataAccess
             get { return ConvertoExcel._conString; }
             set { ConvertoExcel._conString = value; }
         }
-        public static DataTable InsertTable(string sqlwherre)
+        public static DataTable InsertTable(string strSQL)
         {
             OleDbConnection OleDbConn = new OleDbConnection();
             OleDbConn.ConnectionString = _conString;
             OleDbConn.Open();
             try
             {
-                string strSQL = sqlwherre;
                 OleDbDataAdapter da = new OleDbDataAdapter(strSQL, OleDbConn);
                 System.Data.DataTable dtTable = new System.Data.DataTable();
                 da.Fill(dtTable);

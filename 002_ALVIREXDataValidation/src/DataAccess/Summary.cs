@@ -647,8 +647,6 @@ namespace ALVIREX.DataValidation.DataAccess
 
             HZH1DataSet.HZH1DataTable dt = new global::Gallera.ALVIREX.ZHNB.DataBase.HZH1DataSet.HZH1DataTable();
 
-            DataRow dr;
-
             switch (table)
             {
                 case "HZH1":
@@ -683,17 +681,15 @@ namespace ALVIREX.DataValidation.DataAccess
             {
                 foreach (DataRow row in summaryTable.Rows)
                 {
-                    dr = row;
-                    dr.SetAdded();
-                    dt.ImportRow(dr);
+                    row.SetAdded();
+                    dt.ImportRow(row);
                 }
                 hJ1_2summaryTable = ViewHJ1_1.hJ1_2SummaryData(sqlstr, "5", "44", "电力、热力的生产和供应业", hC101SelectedValue);
 
                 foreach (DataRow row in hJ1_2summaryTable.Rows)
                 {
-                    dr = row;
-                    dr.SetAdded();
-                    dt.ImportRow(dr);
+                    row.SetAdded();
+                    dt.ImportRow(row);
                 }
 
                 return dt;
@@ -747,10 +743,9 @@ namespace ALVIREX.DataValidation.DataAccess
                             summaryTable = HZH1JSummaryDataExtend(hJ1_2summaryTable, summaryTable);
                             foreach (DataRow row in summaryTable.Rows)
                             {
-                                DataRow dr = row;
                                 summaryTable.AcceptChanges();
-                                dr.SetAdded();
-                                HZH1Table.ImportRow(dr);
+                                row.SetAdded();
+                                HZH1Table.ImportRow(row);
                             }
 
                         }
@@ -784,10 +779,9 @@ namespace ALVIREX.DataValidation.DataAccess
                             summaryTable = ViewHJ1_2.SummaryData(sqlstr, HZ001, HZ002, HZ003, hC101SelectedValue, i);
                             foreach (DataRow row in summaryTable.Rows)
                             {
-                                DataRow dr = row;
                                 summaryTable.AcceptChanges();
-                                dr.SetAdded();
-                                HZH3Table.ImportRow(dr);
+                                row.SetAdded();
+                                HZH3Table.ImportRow(row);
                             }
                         }
 
@@ -877,9 +871,8 @@ namespace ALVIREX.DataValidation.DataAccess
 
             foreach (DataRow row in summaryTable.Rows)
             {
-                DataRow dr = row;
-                dr.SetAdded();
-                dt.ImportRow(dr);
+                row.SetAdded();
+                dt.ImportRow(row);
             }
 
             summaryTable = hJ3TableAdapter.SummaryData(sqlstr, HZ001, "4", codeTableName, codeTableField1, codeTableField2, hC101SelectedValue, HJ1001.ToString());
@@ -887,9 +880,8 @@ namespace ALVIREX.DataValidation.DataAccess
 
             foreach (DataRow row in summaryTable.Rows)
             {
-                DataRow dr = row;
-                dr.SetAdded();
-                dt.ImportRow(dr);
+                row.SetAdded();
+                dt.ImportRow(row);
             }
 
 
@@ -1616,10 +1608,9 @@ namespace ALVIREX.DataValidation.DataAccess
 
                         foreach (DataRow row in dt.Rows)
                         {
-                            DataRow dr = row;
                             dt.AcceptChanges();
-                            dr.SetAdded();
-                            ZTable.ImportRow(dr);
+                            row.SetAdded();
+                            ZTable.ImportRow(row);
                         }
 
 
@@ -1629,22 +1620,20 @@ namespace ALVIREX.DataValidation.DataAccess
 
                         foreach (DataRow row in hZH2ZsummaryTable.Rows)
                         {
-                            DataRow dr = row;
-                            dr.SetAdded();
-                            ZTable.ImportRow(dr);
+                            row.SetAdded();
+                            ZTable.ImportRow(row);
                         }
 
                         HZ1总计JSummaryDataExtend(hZH2ZsummaryTable, dt);
 
                         foreach (DataRow row in dt.Rows)
                         {
-                            DataRow dr = row;
                             dt.AcceptChanges();
-                            if (dr.RowState != DataRowState.Added)
+                            if (row.RowState != DataRowState.Added)
                             {
-                                dr.SetAdded();
+                                row.SetAdded();
                             }
-                            ZTable.ImportRow(dr);
+                            ZTable.ImportRow(row);
                         }
                         break;
                     }
@@ -1686,10 +1675,9 @@ namespace ALVIREX.DataValidation.DataAccess
 
                             foreach (DataRow row in summaryTable.Rows)
                             {
-                                DataRow dr = row;
                                 summaryTable.AcceptChanges();
-                                dr.SetAdded();
-                                HZH1Table.ImportRow(dr);
+                                row.SetAdded();
+                                HZH1Table.ImportRow(row);
                             }
                         }
 
@@ -1732,10 +1720,9 @@ namespace ALVIREX.DataValidation.DataAccess
 
                             foreach (DataRow row in summaryTable.Rows)
                             {
-                                DataRow dr = row;
                                 summaryTable.AcceptChanges();
-                                dr.SetAdded();
-                                HZH3Table.ImportRow(dr);
+                                row.SetAdded();
+                                HZH3Table.ImportRow(row);
                             }
                         }
 
@@ -1835,10 +1822,9 @@ namespace ALVIREX.DataValidation.DataAccess
                     }
                     foreach (DataRow row in summaryTable.Rows)
                     {
-                        DataRow dr = row;
                         summaryTable.AcceptChanges();
-                        dr.SetAdded();
-                        HZH1Table.ImportRow(dr);
+                        row.SetAdded();
+                        HZH1Table.ImportRow(row);
                     }
                     break;
 
@@ -1896,9 +1882,8 @@ namespace ALVIREX.DataValidation.DataAccess
 
             foreach (DataRow row in summaryTable.Rows)
             {
-                DataRow dr = row;
-                dr.SetAdded();
-                dt.ImportRow(dr);
+                row.SetAdded();
+                dt.ImportRow(row);
             }
 
             return dt;
