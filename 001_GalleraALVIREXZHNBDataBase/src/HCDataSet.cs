@@ -445,44 +445,44 @@ namespace Gallera.ALVIREX.ZHNB.DataBase {
             public event HHClassRowChangeEventHandler HHClassRowChanging {
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.hq += value;
+                    this.rowChanging += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.hq -= value;
+                    this.rowChanging -= value;
                 }
             }
             
             public event HHClassRowChangeEventHandler HHClassRowChanged {
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.hr += value;
+                    this.rowChanged += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.hr -= value;
+                    this.rowChanged -= value;
                 }
             }
             
             public event HHClassRowChangeEventHandler HHClassRowDeleting {
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.hs += value;
+                    this.rowDeleting += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.hs -= value;
+                    this.rowDeleting -= value;
                 }
             }
             
             public event HHClassRowChangeEventHandler HHClassRowDeleted {
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.ht += value;
+                    this.rowDeleted += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.ht -= value;
+                    this.rowDeleted -= value;
                 }
             }
             
@@ -570,32 +570,32 @@ namespace Gallera.ALVIREX.ZHNB.DataBase {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.hr != null)) {
-                    this.hr(this, new HHClassRowChangeEvent(((HHClassRow)(e.Row)), e.Action));
+                if ((this.rowChanged != null)) {
+                    this.rowChanged(this, new HHClassRowChangeEvent(((HHClassRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.hq != null)) {
-                    this.hq(this, new HHClassRowChangeEvent(((HHClassRow)(e.Row)), e.Action));
+                if ((this.rowChanging != null)) {
+                    this.rowChanging(this, new HHClassRowChangeEvent(((HHClassRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.ht != null)) {
-                    this.ht(this, new HHClassRowChangeEvent(((HHClassRow)(e.Row)), e.Action));
+                if ((this.rowDeleted != null)) {
+                    this.rowDeleted(this, new HHClassRowChangeEvent(((HHClassRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.hs != null)) {
-                    this.hs(this, new HHClassRowChangeEvent(((HHClassRow)(e.Row)), e.Action));
+                if ((this.rowDeleting != null)) {
+                    this.rowDeleting(this, new HHClassRowChangeEvent(((HHClassRow)(e.Row)), e.Action));
                 }
             }
             

@@ -14,16 +14,16 @@ namespace Gallera.ALVIREX.ZHNB.DataBase {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.ig != null)) {
-                    this.ig(this, new HHREASONRowChangeEvent(((HHREASONRow)(e.Row)), e.Action));
+                if ((this.rowDeleting != null)) {
+                    this.rowDeleting(this, new HHREASONRowChangeEvent(((HHREASONRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.ih != null)) {
-                    this.ih(this, new HHREASONRowChangeEvent(((HHREASONRow)(e.Row)), e.Action));
+                if ((this.rowDeleted != null)) {
+                    this.rowDeleted(this, new HHREASONRowChangeEvent(((HHREASONRow)(e.Row)), e.Action));
                 }
             }
             

@@ -212,10 +212,10 @@ namespace Gallera.ALVIREX.ZHNB.DataBase
             private DataColumn column小类;
             private DataColumn column名称;
 
-            private HHClassRowChangeEventHandler hq;
-            private HHClassRowChangeEventHandler hr;
-            private HHClassRowChangeEventHandler hs;
-            private HHClassRowChangeEventHandler ht;
+            private HHClassRowChangeEventHandler rowChanging;
+            private HHClassRowChangeEventHandler rowChanged;
+            private HHClassRowChangeEventHandler rowDeleting;
+            private HHClassRowChangeEventHandler rowDeleted;
 
             [DebuggerNonUserCode]
             public HHClassDataTable()
@@ -260,8 +260,8 @@ namespace Gallera.ALVIREX.ZHNB.DataBase
             private DataColumn column是否排入污水处理厂;
             private DataColumn column排入污水处理厂代码;
 
-            private HHREASONRowChangeEventHandler ig;
-            private HHREASONRowChangeEventHandler ih;
+            private HHREASONRowChangeEventHandler rowDeleting;
+            private HHREASONRowChangeEventHandler rowDeleted;
 
             [DebuggerNonUserCode]
             public HHREASONDataTable()
@@ -310,14 +310,14 @@ namespace Gallera.ALVIREX.ZHNB.DataBase
 
             public event HHREASONRowChangeEventHandler HHREASONRowDeleting
             {
-                add { ig += value; }
-                remove { ig -= value; }
+                add { rowDeleting += value; }
+                remove { rowDeleting -= value; }
             }
 
             public event HHREASONRowChangeEventHandler HHREASONRowDeleted
             {
-                add { ih += value; }
-                remove { ih -= value; }
+                add { rowDeleted += value; }
+                remove { rowDeleted -= value; }
             }
 
             [DebuggerNonUserCode]
