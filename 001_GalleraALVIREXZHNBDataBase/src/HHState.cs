@@ -99,7 +99,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase
 
                 OleDbCommand sqlcom = new OleDbCommand(sqlCmd, DBconn);
 
-                int rtnValue = sqlcom.ExecuteNonQuery();
+                sqlcom.ExecuteNonQuery();
             }
             finally
             {
@@ -122,7 +122,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase
                 OleDbCommand sqlcom = new OleDbCommand(sqlCmd, DBconn);
                 sqlcom.Parameters.Add(new OleDbParameter(":hj1001", this.hj1001));
                 sqlcom.Parameters.Add(new OleDbParameter(":tableName", this.tableName));
-                int rtnValue = sqlcom.ExecuteNonQuery();
+                sqlcom.ExecuteNonQuery();
             }
             finally
             {
@@ -146,7 +146,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase
                 sqlcom.Parameters.Add(new OleDbParameter(":reason", this.reason));
                 sqlcom.Parameters.Add(new OleDbParameter(":hj1001", this.hj1001));
                 sqlcom.Parameters.Add(new OleDbParameter(":hc101",this.hc101));
-                int rtnValue = sqlcom.ExecuteNonQuery();
+                sqlcom.ExecuteNonQuery();
             }
             finally
             {
@@ -170,7 +170,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase
                 sqlcom.Parameters.Add(new OleDbParameter(":hj1001", this.hj1001));
                 sqlcom.Parameters.Add(new OleDbParameter(":hc101",this.hc101));
                 sqlcom.Parameters.Add(new OleDbParameter(":tableName", this.tableName));
-                int rtnValue = sqlcom.ExecuteNonQuery();
+                sqlcom.ExecuteNonQuery();
             }
             finally
             {
@@ -194,7 +194,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase
                 sqlcom.Parameters.Add(new OleDbParameter(":reason", this.reason));
                 sqlcom.Parameters.Add(new OleDbParameter(":tableName", this.tableName));
                 sqlcom.Parameters.Add(new OleDbParameter(":sumMode", this.sumMode));
-                int rtnValue = sqlcom.ExecuteNonQuery();
+                sqlcom.ExecuteNonQuery();
             }
             finally
             {
@@ -220,7 +220,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase
                 sqlcom.Parameters.Add(new OleDbParameter(":hj1001", this.hj1001));
                 sqlcom.Parameters.Add(new OleDbParameter(":hc101", this.hc101));
                 sqlcom.Parameters.Add(new OleDbParameter(":reason", this.reason));
-                int rtnValue = sqlcom.ExecuteNonQuery();
+                sqlcom.ExecuteNonQuery();
             }
             finally
             {
@@ -243,7 +243,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase
                 OleDbCommand sqlcom = new OleDbCommand(sqlCmd, DBconn);
                 sqlcom.Parameters.Add(new OleDbParameter(":hj1001", this.hj1001));
                 sqlcom.Parameters.Add(new OleDbParameter(":hc101", this.hc101));
-                int rtnValue = sqlcom.ExecuteNonQuery();
+                sqlcom.ExecuteNonQuery();
             }
             finally
             {
@@ -271,7 +271,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase
                 sqlcom.Parameters.Add(new OleDbParameter(":tableName", this.tableName));
                 sqlcom.Parameters.Add(new OleDbParameter(":sumMode", this.sumMode));
                 sqlcom.Parameters.Add(new OleDbParameter(":reason",this.reason));
-                int rtnValue = sqlcom.ExecuteNonQuery();
+                sqlcom.ExecuteNonQuery();
             }
             finally
             {
