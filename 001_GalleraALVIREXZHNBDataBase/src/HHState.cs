@@ -291,9 +291,9 @@ namespace Gallera.ALVIREX.ZHNB.DataBase
             {
                 string sqlCmd = "select * from " + TName + " " + mysql;
 
-                OleDbDataAdapter sqlcom = new OleDbDataAdapter(sqlCmd, DBconn);
+                OleDbDataAdapter adapter = new OleDbDataAdapter(sqlCmd, DBconn);
                 DataTable dt = new DataTable();
-                sqlcom.Fill(dt);
+                adapter.Fill(dt);
 
                 return dt;
             }
@@ -315,9 +315,9 @@ namespace Gallera.ALVIREX.ZHNB.DataBase
             {
                 string sqlCmd = "select DISTINCT hc101  from " + TName + " " + mysql;
 
-                OleDbDataAdapter sqlcom = new OleDbDataAdapter(sqlCmd, DBconn);
+                OleDbDataAdapter adapter = new OleDbDataAdapter(sqlCmd, DBconn);
                 DataTable dt = new DataTable();
-                sqlcom.Fill(dt);
+                adapter.Fill(dt);
 
                 return dt;
             }

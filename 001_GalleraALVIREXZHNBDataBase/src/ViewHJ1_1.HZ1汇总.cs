@@ -16,19 +16,19 @@ namespace Gallera.ALVIREX.ZHNB.DataBase {
             HZ002 = EscapeSqlLiteral(HZ002);
             HZ003 = EscapeSqlLiteral(HZ003);
             hc101 = EscapeSqlLiteral(hc101);
-            string edit = "SELECT HJ1001,'" + hc101 + "' AS HC101,'" + HZ001 + "' AS HZ001,'" + HZ002 + "' AS HZ002,'" + HZ003 + "' AS HZ003," +
+            string sql = "SELECT HJ1001,'" + hc101 + "' AS HC101,'" + HZ001 + "' AS HZ001,'" + HZ002 + "' AS HZ002,'" + HZ003 + "' AS HZ003," +
                 fieldHJ1_1 +
                 "FROM ViewHJ1_1 " +
                  WhereClause +
                 " And mid(ViewHJ1_1.hc401,'" + i + "',1)='1' GROUP BY HJ1001 ";
 
-            Adapter.SelectCommand.CommandText = edit;
-            global::System.Data.DataTable edittable = new global::System.Data.DataTable();
+            Adapter.SelectCommand.CommandText = sql;
+            global::System.Data.DataTable dataTable = new global::System.Data.DataTable();
             if (ClearBeforeFill == true) {
-                edittable.Clear();
+                dataTable.Clear();
             }
-            Adapter.Fill(edittable);
-            return edittable;
+            Adapter.Fill(dataTable);
+            return dataTable;
         }
 
         public static void 省hJ1_2ZSummaryData(
@@ -39,23 +39,23 @@ namespace Gallera.ALVIREX.ZHNB.DataBase {
             Connection.Open();
             try {
 
-            string edit = "INSERT INTO tempHZ1 " +
+            string sql = "INSERT INTO tempHZ1 " +
                                 "SELECT * FROM (SELECT HJ1001,HC101,'" + HZ001 + "' AS HZ001,'" + HZ002 + "' AS HZ002,'" + HZ003 + "' AS HZ003," + fieldhJ1_2Z +
                                             " FROM ViewHJ1_2 " + WhereClause +
                                             " and hj1_21000 = '合计' and HCI01 <> '8' GROUP BY HJ1001,HC101" +
                             " union SELECT HJ1001,left(HC101,4) +'01' as HC101,'" + HZ001 + "' AS HZ001,'" + HZ002 + "' AS HZ002,'" + HZ003 + "' AS HZ003," + fieldhJ1_2Z +
                                    " FROM ViewHJ1_2 " + WhereClause +
                                             " and hj1_21000 = '合计' and HCI01 <> '8' and mid(HC101,5,1) in ('0','1') and left(HC101,2) not in ('11','12','31','50')  and mid(HC101,3,2)<'21' GROUP BY HJ1001,left(HC101,4))";
-            OleDbCommand.CommandText = edit;
+            OleDbCommand.CommandText = sql;
             OleDbCommand.ExecuteNonQuery();
-            edit = "INSERT INTO tempHZ1 " +
+            sql = "INSERT INTO tempHZ1 " +
                 "SELECT * FROM (SELECT HJ1001,left(HC101,4)+'00' AS HC101,'" + HZ001 + "' AS HZ001,'" + HZ002 + "' AS HZ002,'" + HZ003 + "' AS HZ003," + fieldhJ1_2Z +
                             "FROM ViewHJ1_2 " + WhereClause +
                             " and hj1_21000 = '合计' and HCI01 <> '8' GROUP BY HJ1001, left(HC101,4)" +
                             " union SELECT HJ1001,left(HC101,2)+'0000' AS HC101,'" + HZ001 + "' AS HZ001,'" + HZ002 + "' AS HZ002,'" + HZ003 + "' AS HZ003," + fieldhJ1_2Z +
                             "FROM ViewHJ1_2 " + WhereClause +
                             " and hj1_21000 = '合计' and HCI01 <> '8' GROUP BY HJ1001, left(HC101,2))";
-            OleDbCommand.CommandText = edit;
+            OleDbCommand.CommandText = sql;
             OleDbCommand.ExecuteNonQuery();
             } finally {
             Connection.Close();
@@ -69,7 +69,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase {
             HZ003 = EscapeSqlLiteral(HZ003);
             Connection.Open();
             try {
-            string edit = "INSERT INTO tempHZ1 "+
+            string sql = "INSERT INTO tempHZ1 "+
                         "SELECT * FROM (SELECT HJ1001,HC101,'" + HZ001 + "' AS HZ001,'" + HZ002 + "' AS HZ002,'" + HZ003 + "' AS HZ003," + fieldhJ1_2Z +
                                                     " FROM ViewHJ1_2 " + WhereClause +
                                                     " and hj1_21000 = '合计' and HCI01 <> '8' GROUP BY HJ1001,HC101" +
@@ -77,14 +77,14 @@ namespace Gallera.ALVIREX.ZHNB.DataBase {
                                            " FROM ViewHJ1_2 " + WhereClause +
                                                     " and hj1_21000 = '合计' and HCI01 <> '8' and mid(HC101,5,1) in ('0','1') and left(HC101,2) not in ('11','12','31','50')  and mid(HC101,3,2)<'21' GROUP BY HJ1001,left(HC101,4))";
 
-            OleDbCommand.CommandText = edit;
+            OleDbCommand.CommandText = sql;
             OleDbCommand.ExecuteNonQuery();
 
-            edit = "INSERT INTO tempHZ1 " +
+            sql = "INSERT INTO tempHZ1 " +
                 "SELECT * FROM (SELECT HJ1001,left(HC101,4)+'00' AS HC101,'" + HZ001 + "' AS HZ001,'" + HZ002 + "' AS HZ002,'" + HZ003 + "' AS HZ003," + fieldhJ1_2Z +
                             " FROM ViewHJ1_2 " + WhereClause +
                             " and hj1_21000 = '合计' and HCI01 <> '8' GROUP BY HJ1001, left(HC101,4))";
-            OleDbCommand.CommandText = edit;
+            OleDbCommand.CommandText = sql;
             OleDbCommand.ExecuteNonQuery();
             } finally {
             Connection.Close();
@@ -98,7 +98,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase {
             HZ003 = EscapeSqlLiteral(HZ003);
             Connection.Open();
             try {
-            string edit = "INSERT INTO tempHZ1 "+
+            string sql = "INSERT INTO tempHZ1 "+
                         "SELECT * FROM (SELECT HJ1001,HC101,'" + HZ001 + "' AS HZ001,'" + HZ002 + "' AS HZ002,'" + HZ003 + "' AS HZ003," + fieldhJ1_2Z +
                                                     " FROM ViewHJ1_2 " + WhereClause +
                                                     " and hj1_21000 = '合计' and HCI01 <> '8' GROUP BY HJ1001,HC101" +
@@ -106,7 +106,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase {
                                            " FROM ViewHJ1_2 " + WhereClause +
                                                     " and hj1_21000 = '合计' and HCI01 <> '8' and mid(HC101,5,1) in ('0','1') and left(HC101,2) not in ('11','12','31','50')  and mid(HC101,3,2)<'21' GROUP BY HJ1001,left(HC101,4))";
 
-            OleDbCommand.CommandText = edit;
+            OleDbCommand.CommandText = sql;
             OleDbCommand.ExecuteNonQuery();
             } finally {
             Connection.Close();
@@ -121,12 +121,12 @@ namespace Gallera.ALVIREX.ZHNB.DataBase {
             Connection.Open();
             try {
 
-            string edit = "INSERT INTO tempHZ1 "+ 
+            string sql = "INSERT INTO tempHZ1 "+ 
                             "SELECT HJ1001,HC101,'" + HZ001 + "' AS HZ001,'" + HZ002 + "' AS HZ002,'" + HZ003 + "' AS HZ003," + fieldhJ1_2Z +
                             " FROM ViewHJ1_2 " + WhereClause +
                             " and hj1_21000 = '合计' and HCI01 <> '8' GROUP BY HJ1001,HC101";
 
-            OleDbCommand.CommandText = edit;
+            OleDbCommand.CommandText = sql;
             OleDbCommand.ExecuteNonQuery();
             } finally {
             Connection.Close();
@@ -144,19 +144,19 @@ namespace Gallera.ALVIREX.ZHNB.DataBase {
             HZ002 = EscapeSqlLiteral(HZ002);
             HZ003 = EscapeSqlLiteral(HZ003);
             hc101 = EscapeSqlLiteral(hc101);
-            global::System.Data.DataTable edittable = new global::System.Data.DataTable();
-            string edit = "SELECT HJ1001,'" + hc101 + "' AS HC101,'" + HZ001 + "' AS HZ001,'" + HZ002 + "' AS HZ002,'" + HZ003 + "' AS HZ003," +
+            global::System.Data.DataTable dataTable = new global::System.Data.DataTable();
+            string sql = "SELECT HJ1001,'" + hc101 + "' AS HC101,'" + HZ001 + "' AS HZ001,'" + HZ002 + "' AS HZ002,'" + HZ003 + "' AS HZ003," +
                         fieldhJ1_2Z +
                         " FROM ViewHJ1_2 " +
                          WhereClause +
                         " and hj1_21000 = '合计' and HCI01 <> '8'  GROUP BY HJ1001 ";
 
-            Adapter.SelectCommand.CommandText = edit;
+            Adapter.SelectCommand.CommandText = sql;
             if (ClearBeforeFill == true) {
-                edittable.Clear();
+                dataTable.Clear();
             }
-            Adapter.Fill(edittable);
-            return edittable;
+            Adapter.Fill(dataTable);
+            return dataTable;
         }
 
         public static void 省ZSummaryData(
@@ -166,23 +166,23 @@ namespace Gallera.ALVIREX.ZHNB.DataBase {
             HZ003 = EscapeSqlLiteral(HZ003);
             Connection.Open();
             try {
-            string edit = "INSERT INTO tempHZ1 " +
+            string sql = "INSERT INTO tempHZ1 " +
                          "SELECT * FROM (SELECT HJ1001,HC101,'" + HZ001 + "' AS HZ001,'" + HZ002 + "' AS HZ002,'" + HZ003 + "' AS HZ003," + field +
                                              " FROM ViewHJ1_1 " + WhereClause +
                                              " GROUP BY HJ1001,HC101" +
                   " union SELECT HJ1001,left(HC101,4) +'01' as HC101,'" + HZ001 + "' AS HZ001,'" + HZ002 + "' AS HZ002,'" + HZ003 + "' AS HZ003," + field +
                          " FROM ViewHJ1_1 " + WhereClause +
                                              " and mid(HC101,5,1) in ('0','1') and left(HC101,2) not in ('11','12','31','50')  and mid(HC101,3,2)<'21' GROUP BY HJ1001,left(HC101,4))";
-            OleDbCommand.CommandText = edit;
+            OleDbCommand.CommandText = sql;
             OleDbCommand.ExecuteNonQuery();
-            edit = "INSERT INTO tempHZ1 " +
+            sql = "INSERT INTO tempHZ1 " +
                 "SELECT * FROM (SELECT HJ1001,left(HC101,4)+'00' AS HC101,'" + HZ001 + "' AS HZ001,'" + HZ002 + "' AS HZ002,'" + HZ003 + "' AS HZ003," + field +
                             " FROM ViewHJ1_1 " + WhereClause +
                             " GROUP BY HJ1001, left(HC101,4)" +
                             " union SELECT HJ1001,left(HC101,2)+'0000' AS HC101,'" + HZ001 + "' AS HZ001,'" + HZ002 + "' AS HZ002,'" + HZ003 + "' AS HZ003," + field +
                             " FROM ViewHJ1_1 " + WhereClause +
                             " GROUP BY HJ1001, left(HC101,2))";
-            OleDbCommand.CommandText = edit;
+            OleDbCommand.CommandText = sql;
             OleDbCommand.ExecuteNonQuery();
             } finally {
             Connection.Close();
@@ -196,7 +196,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase {
             HZ003 = EscapeSqlLiteral(HZ003);
             Connection.Open();
             try {
-            string edit = "INSERT INTO tempHZ1 " +
+            string sql = "INSERT INTO tempHZ1 " +
                         "SELECT * FROM (SELECT HJ1001,HC101,'" + HZ001 + "' AS HZ001,'" + HZ002 + "' AS HZ002,'" + HZ003 + "' AS HZ003," + field +
                                             " FROM ViewHJ1_1 " + WhereClause +
                                             " GROUP BY HJ1001,HC101" +
@@ -204,14 +204,14 @@ namespace Gallera.ALVIREX.ZHNB.DataBase {
                             " FROM ViewHJ1_1 " + WhereClause +
                                             " and mid(HC101,5,1) in ('0','1') and left(HC101,2) not in ('11','12','31','50') and mid(HC101,3,2)<'21' GROUP BY HJ1001,left(HC101,4))";
 
-            OleDbCommand.CommandText = edit;
+            OleDbCommand.CommandText = sql;
             OleDbCommand.ExecuteNonQuery();
 
-            edit = "INSERT INTO tempHZ1 " +
+            sql = "INSERT INTO tempHZ1 " +
                 "SELECT * FROM (SELECT HJ1001,left(HC101,4)+'00' AS HC101,'" + HZ001 + "' AS HZ001,'" + HZ002 + "' AS HZ002,'" + HZ003 + "' AS HZ003," + field +
                             " FROM ViewHJ1_1 " + WhereClause +
                             " GROUP BY HJ1001, left(HC101,4))";
-            OleDbCommand.CommandText = edit;
+            OleDbCommand.CommandText = sql;
             OleDbCommand.ExecuteNonQuery();
             } finally {
             Connection.Close();
@@ -225,7 +225,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase {
             HZ003 = EscapeSqlLiteral(HZ003);
             Connection.Open();
             try {
-            string edit = "INSERT INTO tempHZ1 " +
+            string sql = "INSERT INTO tempHZ1 " +
                         "SELECT * FROM (SELECT HJ1001,HC101,'" + HZ001 + "' AS HZ001,'" + HZ002 + "' AS HZ002,'" + HZ003 + "' AS HZ003," + field +
                                             " FROM ViewHJ1_1 " + WhereClause +
                                             " GROUP BY HJ1001,HC101" +
@@ -233,7 +233,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase {
                             " FROM ViewHJ1_1 " + WhereClause +
                                             " and mid(HC101,5,1) in ('0','1') and left(HC101,2) not in ('11','12','31','50')  and mid(HC101,3,2)<'21' GROUP BY HJ1001,left(HC101,4))";
 
-            OleDbCommand.CommandText = edit;
+            OleDbCommand.CommandText = sql;
             OleDbCommand.ExecuteNonQuery();
             } finally {
             Connection.Close();
@@ -247,12 +247,12 @@ namespace Gallera.ALVIREX.ZHNB.DataBase {
             HZ003 = EscapeSqlLiteral(HZ003);
             Connection.Open();
             try {
-            string edit = "INSERT INTO tempHZ1 " +
+            string sql = "INSERT INTO tempHZ1 " +
                             "SELECT HJ1001,HC101,'" + HZ001 + "' AS HZ001,'" + HZ002 + "' AS HZ002,'" + HZ003 + "' AS HZ003," + field +
                             " FROM ViewHJ1_1 " + WhereClause +
                             " GROUP BY HJ1001,HC101";
 
-            OleDbCommand.CommandText = edit;
+            OleDbCommand.CommandText = sql;
             OleDbCommand.ExecuteNonQuery();
             } finally {
             Connection.Close();
@@ -269,17 +269,17 @@ namespace Gallera.ALVIREX.ZHNB.DataBase {
             HZ002 = EscapeSqlLiteral(HZ002);
             HZ003 = EscapeSqlLiteral(HZ003);
             hc101 = EscapeSqlLiteral(hc101);
-            string edit = "SELECT HJ1001,'" + hc101 + "' AS HC101,'" + HZ001 + "' AS HZ001,'" + HZ002 + "' AS HZ002,'" + HZ003 + "' AS HZ003," + field +
+            string sql = "SELECT HJ1001,'" + hc101 + "' AS HC101,'" + HZ001 + "' AS HZ001,'" + HZ002 + "' AS HZ002,'" + HZ003 + "' AS HZ003," + field +
                             " FROM ViewHJ1_1 " +
                             WhereClause +
                             " GROUP BY HJ1001 ";
-            Adapter.SelectCommand.CommandText = edit;
-            global::System.Data.DataTable edittable = new global::System.Data.DataTable();
+            Adapter.SelectCommand.CommandText = sql;
+            global::System.Data.DataTable dataTable = new global::System.Data.DataTable();
             if (ClearBeforeFill == true) {
-                edittable.Clear();
+                dataTable.Clear();
             }
-            Adapter.Fill(edittable);
-            return edittable;
+            Adapter.Fill(dataTable);
+            return dataTable;
         }
     }
 }

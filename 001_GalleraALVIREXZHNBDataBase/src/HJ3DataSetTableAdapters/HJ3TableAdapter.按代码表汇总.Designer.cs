@@ -18,23 +18,23 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ3DataSetTableAdapters {
                     limitnum = 4;
                     OtherHS = "9900";
                 }
-                string appented = WhereClause + " And Left(ViewHJ3." + CodeTableField1 + "," + limitnum + ")=" + CodeTableName + "." + CodeTableField1+ " and ViewHJ3.hc301 between '0610' and '4690'";//对于民营企业产业分类要加限制条件;
-                string appented2 = WhereClause+" and ViewHJ3.hc301 not between '0610' and '4690'";//对于民营企业产业分类要加限制条件;
-                sql = @"INSERT INTO HZ2 select * from (SELECT HJ1001, HC101, '" + HZ001 + @"' AS HZ001, " + CodeTableName + @"." + CodeTableField1 + @" as HZ002," + CodeTableField2 + @" AS HZ003," + Func + @" FROM  ViewHJ3," + CodeTableName + appented + @" GROUP BY HJ1001, HC101," + CodeTableName + "." + CodeTableField1 + "," + CodeTableField2
-                    + @" union SELECT HJ1001, HC101, '" + HZ001 + @"' AS HZ001, '" + OtherHS + @"' AS HZ002,'其它行业' AS HZ003," + Func + @" FROM  ViewHJ3 " + appented2 + @" GROUP BY HJ1001, HC101 " //对于省其它全部放到其它行业里
-                    + @"union SELECT HJ1001,left(HC101,4)+'01' as HC101, '" + HZ001 + @"' AS HZ001, " + CodeTableName + @"." + CodeTableField1 + @" as HZ002," + CodeTableField2 + @" AS HZ003," + Func + @" FROM  ViewHJ3, " + CodeTableName + appented + @" And mid(HC101,5,1) in ('0','1') and left(HC101,2) not in ('11','12','31','50')  and mid(HC101,3,2)<'21' GROUP BY HJ1001, left(HC101,4)," + CodeTableName + "." + CodeTableField1 + "," + CodeTableField2 //对于县市编码按市来统计，且对于为详细数据专门做了一行
-                    + @" union  SELECT HJ1001, left(HC101,4)+'01' as HC101, '" + HZ001 + @"' AS HZ001, '" + OtherHS + @"' AS HZ002,'其它行业' AS HZ003," + Func + @" FROM  ViewHJ3 " + appented2 + @" And mid(HC101,5,1) in ('0','1') and left(HC101,2) not in ('11','12','31','50') and mid(HC101,3,2)<'21' GROUP BY HJ1001, left(HC101,4))"; //对于省其它全部放到其它行业里
+                string codeTableWhere = WhereClause + " And Left(ViewHJ3." + CodeTableField1 + "," + limitnum + ")=" + CodeTableName + "." + CodeTableField1+ " and ViewHJ3.hc301 between '0610' and '4690'";//对于民营企业产业分类要加限制条件;
+                string otherIndustryWhere = WhereClause+" and ViewHJ3.hc301 not between '0610' and '4690'";//对于民营企业产业分类要加限制条件;
+                sql = @"INSERT INTO HZ2 select * from (SELECT HJ1001, HC101, '" + HZ001 + @"' AS HZ001, " + CodeTableName + @"." + CodeTableField1 + @" as HZ002," + CodeTableField2 + @" AS HZ003," + Func + @" FROM  ViewHJ3," + CodeTableName + codeTableWhere + @" GROUP BY HJ1001, HC101," + CodeTableName + "." + CodeTableField1 + "," + CodeTableField2
+                    + @" union SELECT HJ1001, HC101, '" + HZ001 + @"' AS HZ001, '" + OtherHS + @"' AS HZ002,'其它行业' AS HZ003," + Func + @" FROM  ViewHJ3 " + otherIndustryWhere + @" GROUP BY HJ1001, HC101 " //对于省其它全部放到其它行业里
+                    + @"union SELECT HJ1001,left(HC101,4)+'01' as HC101, '" + HZ001 + @"' AS HZ001, " + CodeTableName + @"." + CodeTableField1 + @" as HZ002," + CodeTableField2 + @" AS HZ003," + Func + @" FROM  ViewHJ3, " + CodeTableName + codeTableWhere + @" And mid(HC101,5,1) in ('0','1') and left(HC101,2) not in ('11','12','31','50')  and mid(HC101,3,2)<'21' GROUP BY HJ1001, left(HC101,4)," + CodeTableName + "." + CodeTableField1 + "," + CodeTableField2 //对于县市编码按市来统计，且对于为详细数据专门做了一行
+                    + @" union  SELECT HJ1001, left(HC101,4)+'01' as HC101, '" + HZ001 + @"' AS HZ001, '" + OtherHS + @"' AS HZ002,'其它行业' AS HZ003," + Func + @" FROM  ViewHJ3 " + otherIndustryWhere + @" And mid(HC101,5,1) in ('0','1') and left(HC101,2) not in ('11','12','31','50') and mid(HC101,3,2)<'21' GROUP BY HJ1001, left(HC101,4))"; //对于省其它全部放到其它行业里
                 Adapter.SelectCommand.CommandText = sql;
                 Adapter.SelectCommand.ExecuteNonQuery();
 
                 //将4位编码按市，市汇总，市=某代码+'00'
-                sql = @"INSERT INTO HZ2 select * from (SELECT HJ1001,left(HC101,4)+'00' as HC101, '" + HZ001 + @"' AS HZ001, " + CodeTableName + @"." + CodeTableField1 + @" as HZ002," + CodeTableField2 + @" AS HZ003," + Func + @" FROM  ViewHJ3, " + CodeTableName + appented
+                sql = @"INSERT INTO HZ2 select * from (SELECT HJ1001,left(HC101,4)+'00' as HC101, '" + HZ001 + @"' AS HZ001, " + CodeTableName + @"." + CodeTableField1 + @" as HZ002," + CodeTableField2 + @" AS HZ003," + Func + @" FROM  ViewHJ3, " + CodeTableName + codeTableWhere
                     + @" GROUP BY HJ1001, left(HC101,4)," + CodeTableName + "." + CodeTableField1 + "," + CodeTableField2
-                    + @" union  SELECT HJ1001, left(HC101,4)+'00' as HC101, '" + HZ001 + @"' AS HZ001, '" + OtherHS + @"' AS HZ002,'其它行业' AS HZ003," + Func + @" FROM  ViewHJ3 " + appented2 + @" GROUP BY HJ1001, left(HC101,4) "//对于省其它全部放到其它行业里
+                    + @" union  SELECT HJ1001, left(HC101,4)+'00' as HC101, '" + HZ001 + @"' AS HZ001, '" + OtherHS + @"' AS HZ002,'其它行业' AS HZ003," + Func + @" FROM  ViewHJ3 " + otherIndustryWhere + @" GROUP BY HJ1001, left(HC101,4) "//对于省其它全部放到其它行业里
                 //将2位代码按省，省=某代码+'0000'
-                    + @"union SELECT HJ1001,left(HC101,2)+'0000' as HC101, '" + HZ001 + @"' AS HZ001, " + CodeTableName + @"." + CodeTableField1 + @" as HZ002," + CodeTableField2 + @" AS HZ003," + Func + @" FROM  ViewHJ3, " + CodeTableName + appented
+                    + @"union SELECT HJ1001,left(HC101,2)+'0000' as HC101, '" + HZ001 + @"' AS HZ001, " + CodeTableName + @"." + CodeTableField1 + @" as HZ002," + CodeTableField2 + @" AS HZ003," + Func + @" FROM  ViewHJ3, " + CodeTableName + codeTableWhere
                     + @" GROUP BY HJ1001, left(HC101,2)," + CodeTableName + "." + CodeTableField1 + "," + CodeTableField2
-                    + @" union  SELECT HJ1001, left(HC101,2)+'0000' as HC101, '" + HZ001 + @"' AS HZ001, '" + OtherHS + @"' AS HZ002,'其它行业' AS HZ003," + Func + @" FROM  ViewHJ3 " + appented2
+                    + @" union  SELECT HJ1001, left(HC101,2)+'0000' as HC101, '" + HZ001 + @"' AS HZ001, '" + OtherHS + @"' AS HZ002,'其它行业' AS HZ003," + Func + @" FROM  ViewHJ3 " + otherIndustryWhere
                     + @" GROUP BY HJ1001, left(HC101,2))";
                 Adapter.SelectCommand.CommandText = sql;
                 Adapter.SelectCommand.ExecuteNonQuery();
@@ -71,17 +71,17 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ3DataSetTableAdapters {
                     limitnum = 4;
                     OtherHS = "9900";
                 }
-                string appented = WhereClause + " And Left(ViewHJ3." + CodeTableField1 + "," + limitnum + ")=" + CodeTableName + "." + CodeTableField1 +" and ViewHJ3.hc301 between '0610' and '4690'";//对于民营企业产业分类要加限制条件;
-                string appented2 = WhereClause + " and ViewHJ3.hc301 not between '0610' and '4690'";//对于民营企业产业分类要加限制条件;
-                sql = @"INSERT INTO tempHZ2 select * from (SELECT HJ1001, HC101, '" + HZ001 + @"' AS HZ001,HZ002,HZ003, count(HJ1002) AS HZ201  FROM (SELECT distinct(HJ1002),HJ1001,HC101," + CodeTableName + @"." + CodeTableField1 + @" AS HZ002," + CodeTableField2 + @" AS HZ003 from ViewHJ3, " + CodeTableName + appented
+                string codeTableWhere = WhereClause + " And Left(ViewHJ3." + CodeTableField1 + "," + limitnum + ")=" + CodeTableName + "." + CodeTableField1 +" and ViewHJ3.hc301 between '0610' and '4690'";//对于民营企业产业分类要加限制条件;
+                string otherIndustryWhere = WhereClause + " and ViewHJ3.hc301 not between '0610' and '4690'";//对于民营企业产业分类要加限制条件;
+                sql = @"INSERT INTO tempHZ2 select * from (SELECT HJ1001, HC101, '" + HZ001 + @"' AS HZ001,HZ002,HZ003, count(HJ1002) AS HZ201  FROM (SELECT distinct(HJ1002),HJ1001,HC101," + CodeTableName + @"." + CodeTableField1 + @" AS HZ002," + CodeTableField2 + @" AS HZ003 from ViewHJ3, " + CodeTableName + codeTableWhere
                     + @")  GROUP BY HJ1001, HC101,HZ002,HZ003"
-                    + @" union SELECT HJ1001, HC101, '" + HZ001 + @"' AS HZ001,HZ002,HZ003, count(HJ1002) AS HZ201  FROM (SELECT distinct(HJ1002),HJ1001,HC101,'" + OtherHS + @"' AS HZ002,'其它行业' AS HZ003 from ViewHJ3 " + appented2 + ")  GROUP BY HJ1001, HC101,HZ002,HZ003"
-                    + @" union SELECT HJ1001, left(HC101,4)+'01' as HC101, '" + HZ001 + @"' AS HZ001, HZ002,HZ003, count(HJ1002) AS HZ201  FROM (SELECT distinct(HJ1002),HJ1001,HC101," + CodeTableName + @"." + CodeTableField1 + @" as HZ002," + CodeTableField2 + @" AS HZ003 from ViewHJ3," + CodeTableName + appented
+                    + @" union SELECT HJ1001, HC101, '" + HZ001 + @"' AS HZ001,HZ002,HZ003, count(HJ1002) AS HZ201  FROM (SELECT distinct(HJ1002),HJ1001,HC101,'" + OtherHS + @"' AS HZ002,'其它行业' AS HZ003 from ViewHJ3 " + otherIndustryWhere + ")  GROUP BY HJ1001, HC101,HZ002,HZ003"
+                    + @" union SELECT HJ1001, left(HC101,4)+'01' as HC101, '" + HZ001 + @"' AS HZ001, HZ002,HZ003, count(HJ1002) AS HZ201  FROM (SELECT distinct(HJ1002),HJ1001,HC101," + CodeTableName + @"." + CodeTableField1 + @" as HZ002," + CodeTableField2 + @" AS HZ003 from ViewHJ3," + CodeTableName + codeTableWhere
                     + @" And mid(HC101,5,1) in ('0','1') and left(HC101,2) not in ('11','12','31','50') and mid(HC101,3,2)<'21') GROUP BY HJ1001, left(HC101,4),HZ002,HZ003"
-                    + @" union SELECT HJ1001, left(HC101,4)+'01' as HC101, '" + HZ001 + @"' AS HZ001,HZ002,HZ003, count(HJ1002) AS HZ201  FROM (SELECT distinct(HJ1002),HJ1001,HC101,'" + OtherHS + @"' AS HZ002,'其它行业' AS HZ003 from ViewHJ3 " + appented2 + @" And mid(HC101,5,1) in ('0','1') and left(HC101,2) not in ('11','12','31','50') and mid(HC101,3,2)<'21')  GROUP BY HJ1001, left(HC101,4),HZ002,HZ003"
-                    + @" union SELECT HJ1001, left(HC101,4)+'00' as HC101, '" + HZ001 + @"' AS HZ001, HZ002,HZ003, count(HJ1002) AS HZ201  FROM (SELECT distinct(HJ1002),HJ1001,HC101," + CodeTableName + @"." + CodeTableField1 + @" as HZ002," + CodeTableField2 + @" AS HZ003 from ViewHJ3," + CodeTableName + appented
+                    + @" union SELECT HJ1001, left(HC101,4)+'01' as HC101, '" + HZ001 + @"' AS HZ001,HZ002,HZ003, count(HJ1002) AS HZ201  FROM (SELECT distinct(HJ1002),HJ1001,HC101,'" + OtherHS + @"' AS HZ002,'其它行业' AS HZ003 from ViewHJ3 " + otherIndustryWhere + @" And mid(HC101,5,1) in ('0','1') and left(HC101,2) not in ('11','12','31','50') and mid(HC101,3,2)<'21')  GROUP BY HJ1001, left(HC101,4),HZ002,HZ003"
+                    + @" union SELECT HJ1001, left(HC101,4)+'00' as HC101, '" + HZ001 + @"' AS HZ001, HZ002,HZ003, count(HJ1002) AS HZ201  FROM (SELECT distinct(HJ1002),HJ1001,HC101," + CodeTableName + @"." + CodeTableField1 + @" as HZ002," + CodeTableField2 + @" AS HZ003 from ViewHJ3," + CodeTableName + codeTableWhere
                     + @") GROUP BY HJ1001, left(HC101,4),HZ002,HZ003"
-                    + @" union SELECT HJ1001, left(HC101,4)+'00' as HC101, '" + HZ001 + @"' AS HZ001,HZ002,HZ003, count(HJ1002) AS HZ201  FROM (SELECT distinct(HJ1002),HJ1001,HC101,'" + OtherHS + @"' AS HZ002,'其它行业' AS HZ003 from ViewHJ3 " + appented2 + ")  GROUP BY HJ1001, left(HC101,4),HZ002,HZ003 )";
+                    + @" union SELECT HJ1001, left(HC101,4)+'00' as HC101, '" + HZ001 + @"' AS HZ001,HZ002,HZ003, count(HJ1002) AS HZ201  FROM (SELECT distinct(HJ1002),HJ1001,HC101,'" + OtherHS + @"' AS HZ002,'其它行业' AS HZ003 from ViewHJ3 " + otherIndustryWhere + ")  GROUP BY HJ1001, left(HC101,4),HZ002,HZ003 )";
                 Adapter.SelectCommand.CommandText = sql;
                 Adapter.SelectCommand.ExecuteNonQuery();
             }
@@ -122,17 +122,17 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ3DataSetTableAdapters {
                     limitnum = 4;
                     OtherHS = "9900";
                 }
-                string appented = WhereClause + " And Left(ViewHJ3." + CodeTableField1 + "," + limitnum + ")=" + CodeTableName + "." + CodeTableField1 + " and ViewHJ3.hc301 between '0610' and '4690'";//对于民营企业产业分类要加限制条件;
-                string appented2 = WhereClause + " and ViewHJ3.hc301 not between '0610' and '4690'";//对于民营企业产业分类要加限制条件;
-                sql = @"INSERT INTO HZ2 select * from (SELECT HJ1001, HC101, '" + HZ001 + @"' AS HZ001, " + CodeTableName + @"." + CodeTableField1 + @" as HZ002," + CodeTableField2 + @" AS HZ003," + Func + @" FROM  ViewHJ3," + CodeTableName + appented
+                string codeTableWhere = WhereClause + " And Left(ViewHJ3." + CodeTableField1 + "," + limitnum + ")=" + CodeTableName + "." + CodeTableField1 + " and ViewHJ3.hc301 between '0610' and '4690'";//对于民营企业产业分类要加限制条件;
+                string otherIndustryWhere = WhereClause + " and ViewHJ3.hc301 not between '0610' and '4690'";//对于民营企业产业分类要加限制条件;
+                sql = @"INSERT INTO HZ2 select * from (SELECT HJ1001, HC101, '" + HZ001 + @"' AS HZ001, " + CodeTableName + @"." + CodeTableField1 + @" as HZ002," + CodeTableField2 + @" AS HZ003," + Func + @" FROM  ViewHJ3," + CodeTableName + codeTableWhere
                     + @" GROUP BY HJ1001, HC101," + CodeTableName + "." + CodeTableField1 + "," + CodeTableField2
-                    + @" union SELECT HJ1001, HC101, '" + HZ001 + @"' AS HZ001, '" + OtherHS + @"' AS HZ002,'其它行业' AS HZ003," + Func + @" FROM  ViewHJ3 " + appented2 + @" GROUP BY HJ1001, HC101 " //对于省其它全部放到其它行业里
-                    + @"union SELECT HJ1001,left(HC101,4)+'01' as HC101, '" + HZ001 + @"' AS HZ001, " + CodeTableName + @"." + CodeTableField1 + @" as HZ002," + CodeTableField2 + @" AS HZ003," + Func + @" FROM  ViewHJ3, " + CodeTableName + appented + @" And mid(HC101,5,1) in ('0','1') and left(HC101,2) not in ('11','12','31','50')  and mid(HC101,3,2)<'21' GROUP BY HJ1001, left(HC101,4)," + CodeTableName + "." + CodeTableField1 + "," + CodeTableField2 //对于县市编码按市来统计，且对于为详细数据专门做了一行
-                    + @" union  SELECT HJ1001, left(HC101,4)+'01' as HC101, '" + HZ001 + @"' AS HZ001, '" + OtherHS + @"' AS HZ002,'其它行业' AS HZ003," + Func + @" FROM  ViewHJ3 " + appented2 + @" And mid(HC101,5,1) in ('0','1') and left(HC101,2) not in ('11','12','31','50') and mid(HC101,3,2)<'21' GROUP BY HJ1001, left(HC101,4))"; //对于直辖市编码按市来统计
+                    + @" union SELECT HJ1001, HC101, '" + HZ001 + @"' AS HZ001, '" + OtherHS + @"' AS HZ002,'其它行业' AS HZ003," + Func + @" FROM  ViewHJ3 " + otherIndustryWhere + @" GROUP BY HJ1001, HC101 " //对于省其它全部放到其它行业里
+                    + @"union SELECT HJ1001,left(HC101,4)+'01' as HC101, '" + HZ001 + @"' AS HZ001, " + CodeTableName + @"." + CodeTableField1 + @" as HZ002," + CodeTableField2 + @" AS HZ003," + Func + @" FROM  ViewHJ3, " + CodeTableName + codeTableWhere + @" And mid(HC101,5,1) in ('0','1') and left(HC101,2) not in ('11','12','31','50')  and mid(HC101,3,2)<'21' GROUP BY HJ1001, left(HC101,4)," + CodeTableName + "." + CodeTableField1 + "," + CodeTableField2 //对于县市编码按市来统计，且对于为详细数据专门做了一行
+                    + @" union  SELECT HJ1001, left(HC101,4)+'01' as HC101, '" + HZ001 + @"' AS HZ001, '" + OtherHS + @"' AS HZ002,'其它行业' AS HZ003," + Func + @" FROM  ViewHJ3 " + otherIndustryWhere + @" And mid(HC101,5,1) in ('0','1') and left(HC101,2) not in ('11','12','31','50') and mid(HC101,3,2)<'21' GROUP BY HJ1001, left(HC101,4))"; //对于直辖市编码按市来统计
                 Adapter.SelectCommand.CommandText = sql;
                 Adapter.SelectCommand.ExecuteNonQuery();
-                sql = @"INSERT INTO HZ2 select * from (SELECT HJ1001,left(HC101,4)+'00' as HC101, '" + HZ001 + @"' AS HZ001, " + CodeTableName + @"." + CodeTableField1 + @" as HZ002," + CodeTableField2 + @" AS HZ003," + Func + @" FROM  ViewHJ3, " + CodeTableName + appented + @" GROUP BY HJ1001, left(HC101,4)," + CodeTableName + "." + CodeTableField1 + "," + CodeTableField2 //将4位编码按市汇总，市=4位下所有编码
-                     + @" union  SELECT HJ1001, left(HC101,4)+'00' as HC101, '" + HZ001 + @"' AS HZ001, '" + OtherHS + @"' AS HZ002,'其它行业' AS HZ003," + Func + @" FROM  ViewHJ3 " + appented2 + @" GROUP BY HJ1001, left(HC101,4))";
+                sql = @"INSERT INTO HZ2 select * from (SELECT HJ1001,left(HC101,4)+'00' as HC101, '" + HZ001 + @"' AS HZ001, " + CodeTableName + @"." + CodeTableField1 + @" as HZ002," + CodeTableField2 + @" AS HZ003," + Func + @" FROM  ViewHJ3, " + CodeTableName + codeTableWhere + @" GROUP BY HJ1001, left(HC101,4)," + CodeTableName + "." + CodeTableField1 + "," + CodeTableField2 //将4位编码按市汇总，市=4位下所有编码
+                     + @" union  SELECT HJ1001, left(HC101,4)+'00' as HC101, '" + HZ001 + @"' AS HZ001, '" + OtherHS + @"' AS HZ002,'其它行业' AS HZ003," + Func + @" FROM  ViewHJ3 " + otherIndustryWhere + @" GROUP BY HJ1001, left(HC101,4))";
                 Adapter.SelectCommand.CommandText = sql;
                 Adapter.SelectCommand.ExecuteNonQuery();
             }
@@ -170,15 +170,15 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ3DataSetTableAdapters {
                     limitnum = 4;
                     OtherHS = "9900";
                 }
-                string appented = WhereClause + " And Left(ViewHJ3." + CodeTableField1 + "," + limitnum + ")=" + CodeTableName + "." + CodeTableField1 + " and ViewHJ3.hc301 between '0610' and '4690'";//对于民营企业产业分类要加限制条件;
-                string appented2 = WhereClause + " and ViewHJ3.hc301 not between '0610' and '4690'";//对于民营企业产业分类要加限制条件;
+                string codeTableWhere = WhereClause + " And Left(ViewHJ3." + CodeTableField1 + "," + limitnum + ")=" + CodeTableName + "." + CodeTableField1 + " and ViewHJ3.hc301 between '0610' and '4690'";//对于民营企业产业分类要加限制条件;
+                string otherIndustryWhere = WhereClause + " and ViewHJ3.hc301 not between '0610' and '4690'";//对于民营企业产业分类要加限制条件;
 
-                sql = @"INSERT INTO tempHZ2 select * from (SELECT HJ1001, HC101, '" + HZ001 + @"' AS HZ001,HZ002,HZ003, count(HJ1002) AS HZ201  FROM (SELECT distinct(HJ1002),HJ1001,HC101," + CodeTableName + @"." + CodeTableField1 + @" AS HZ002," + CodeTableField2 + @" AS HZ003 from ViewHJ3, " + CodeTableName + appented
+                sql = @"INSERT INTO tempHZ2 select * from (SELECT HJ1001, HC101, '" + HZ001 + @"' AS HZ001,HZ002,HZ003, count(HJ1002) AS HZ201  FROM (SELECT distinct(HJ1002),HJ1001,HC101," + CodeTableName + @"." + CodeTableField1 + @" AS HZ002," + CodeTableField2 + @" AS HZ003 from ViewHJ3, " + CodeTableName + codeTableWhere
                     + @")  GROUP BY HJ1001, HC101,HZ002,HZ003"
-                    + @" union SELECT HJ1001, HC101, '" + HZ001 + @"' AS HZ001,HZ002,HZ003, count(HJ1002) AS HZ201  FROM (SELECT distinct(HJ1002),HJ1001,HC101,'" + OtherHS + @"' AS HZ002,'其它行业' AS HZ003 from ViewHJ3 " + appented2 + ")  GROUP BY HJ1001, HC101,HZ002,HZ003"
-                    + @" union SELECT HJ1001, left(HC101,4)+'01' as HC101, '" + HZ001 + @"' AS HZ001, HZ002,HZ003, count(HJ1002) AS HZ201  FROM (SELECT distinct(HJ1002),HJ1001,HC101," + CodeTableName + @"." + CodeTableField1 + @" as HZ002," + CodeTableField2 + @" AS HZ003 from ViewHJ3," + CodeTableName + appented
+                    + @" union SELECT HJ1001, HC101, '" + HZ001 + @"' AS HZ001,HZ002,HZ003, count(HJ1002) AS HZ201  FROM (SELECT distinct(HJ1002),HJ1001,HC101,'" + OtherHS + @"' AS HZ002,'其它行业' AS HZ003 from ViewHJ3 " + otherIndustryWhere + ")  GROUP BY HJ1001, HC101,HZ002,HZ003"
+                    + @" union SELECT HJ1001, left(HC101,4)+'01' as HC101, '" + HZ001 + @"' AS HZ001, HZ002,HZ003, count(HJ1002) AS HZ201  FROM (SELECT distinct(HJ1002),HJ1001,HC101," + CodeTableName + @"." + CodeTableField1 + @" as HZ002," + CodeTableField2 + @" AS HZ003 from ViewHJ3," + CodeTableName + codeTableWhere
                     + @" And mid(HC101,5,1) in ('0','1') and left(HC101,2) not in ('11','12','31','50') and mid(HC101,3,2)<'21') GROUP BY HJ1001, left(HC101,4),HZ002,HZ003"
-                    + @" union SELECT HJ1001, left(HC101,4)+'01' as HC101, '" + HZ001 + @"' AS HZ001,HZ002,HZ003, count(HJ1002) AS HZ201  FROM (SELECT distinct(HJ1002),HJ1001,HC101,'" + OtherHS + @"' AS HZ002,'其它行业' AS HZ003 from ViewHJ3 " + appented2 + @" And mid(HC101,5,1) in ('0','1') and left(HC101,2) not in ('11','12','31','50') and mid(HC101,3,2)<'21')  GROUP BY HJ1001, left(HC101,4),HZ002,HZ003 )";
+                    + @" union SELECT HJ1001, left(HC101,4)+'01' as HC101, '" + HZ001 + @"' AS HZ001,HZ002,HZ003, count(HJ1002) AS HZ201  FROM (SELECT distinct(HJ1002),HJ1001,HC101,'" + OtherHS + @"' AS HZ002,'其它行业' AS HZ003 from ViewHJ3 " + otherIndustryWhere + @" And mid(HC101,5,1) in ('0','1') and left(HC101,2) not in ('11','12','31','50') and mid(HC101,3,2)<'21')  GROUP BY HJ1001, left(HC101,4),HZ002,HZ003 )";
                 Adapter.SelectCommand.CommandText = sql;
                 Adapter.SelectCommand.ExecuteNonQuery();
             }

@@ -7,7 +7,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ3DataSetTableAdapters {
             HZ001 = HZ001 == null ? null : HZ001.Replace("'", "''");
             hj1001 = hj1001 == null ? null : hj1001.Replace("'", "''");
             string codeWhere = WhereClause + " and left(ViewHJ3.HC701," + i + ")=left(HC71.HC701," + i + ")";
-            string __cmdtext = "SELECT HJ1001,'" + hc101 + "' AS HC101,'" + HZ001 + "' AS HZ001,left(HC71.hc701," + i + ") AS HZ002" +
+            string sql = "SELECT HJ1001,'" + hc101 + "' AS HC101,'" + HZ001 + "' AS HZ001,left(HC71.hc701," + i + ") AS HZ002" +
                 ",HZ002 AS HZ003" +
                 ",(select count(HJ1002) from (SELECT distinct HJ1002, left(ViewHJ3.HC701," + i + ") AS HZF from ViewHJ3 " + WhereClause + ") where HZF=left(HC71.HC701," + i + ")) AS HZ201" +
                 ", (select count(HJ3001) from ViewHJ3 " + codeWhere + " and (Year(HJ3002)='" + hj1001 + "' Or (Year(HJ3002)<'" + hj1001 + "' and (" +
@@ -59,7 +59,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ3DataSetTableAdapters {
                 ",(select sum(IIF(HJ3011 is null ,null,CDbl((HJ3011)))) from ViewHJ3 " + codeWhere + "  and HCG01 = \'4\') AS HZ239" +
                 " FROM ViewHJ3, HC71 " + WhereClause + "  and left(ViewHJ3.HC701," + i + ")=left(HC71.HC701," + i + ")" +
                 "  GROUP BY HJ1001,left(HC71.hc701," + i + ")";
-            this.CommandCollection[0].CommandText = __cmdtext;
+            this.CommandCollection[0].CommandText = sql;
             this.Adapter.SelectCommand = this.CommandCollection[0];
             global::System.Data.DataTable dataTable = new global::System.Data.DataTable();
             this.Adapter.Fill(dataTable);

@@ -4,19 +4,19 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ5DataSetTableAdapters {
         public void 县区SummaryDataHZ414(string WhereClause1, string HZ001, string CodeTableName, string CodeTableField1, string CodeTableField2) {
             if (HZ001 != "8") {
                 string cmdtext="";
-                string CodeTalbe = "";
-                CodeTalbe = WhereClause1 + " And ViewHJ1_1." + CodeTableField1 + "=" + CodeTableName + "." + CodeTableField1 + "";
+                string codeTableWhere = "";
+                codeTableWhere = WhereClause1 + " And ViewHJ1_1." + CodeTableField1 + "=" + CodeTableName + "." + CodeTableField1 + "";
                 this.Connection.Open();
                 try {
                 cmdtext = "insert into tempHZ4_1 SELECT HJ1001,HC101,'" + EscapeSqlText(HZ001) + "' AS HZ001," + CodeTableName + "." + CodeTableField1 + " AS HZ002," + CodeTableField2 + " AS HZ003,sum(IIF(HJ1074 is null ,0,CDbl(HJ1074)))*0.0001 as HZ414 "
-                     + " FROM ViewHJ1_1, " + CodeTableName + CodeTalbe
+                     + " FROM ViewHJ1_1, " + CodeTableName + codeTableWhere
                      + " group by HJ1001,HC101," + CodeTableName + "." + CodeTableField1 + "," + CodeTableField2 + "";
                 this.CommandCollection[0].CommandText = cmdtext;
                 this.Adapter.SelectCommand = this.CommandCollection[0];
                 this.Adapter.SelectCommand.ExecuteNonQuery();
-                CodeTalbe = WhereClause1 + " And ViewHJ1_2." + CodeTableField1 + "=" + CodeTableName + "." + CodeTableField1 + "";
+                codeTableWhere = WhereClause1 + " And ViewHJ1_2." + CodeTableField1 + "=" + CodeTableName + "." + CodeTableField1 + "";
                 cmdtext = "insert into tempHZ4_1 SELECT  HJ1001,HC101,'" + EscapeSqlText(HZ001) + "' AS HZ001," + CodeTableName + "." + CodeTableField1 + " AS HZ002," + CodeTableField2 + " AS HZ003,sum(IIF(HJ1_2033 is null ,0,CDbl(HJ1_2033)))*0.0001 as HZ414"
-                     + " FROM ViewHJ1_2 , " + CodeTableName + CodeTalbe
+                     + " FROM ViewHJ1_2 , " + CodeTableName + codeTableWhere
                      + " and HCI01 <> '8'and HJ1_21000 = '合计' group by HJ1001,HC101," + CodeTableName + "." + CodeTableField1 + "," + CodeTableField2 + "";
                 this.CommandCollection[0].CommandText = cmdtext;
                 this.Adapter.SelectCommand = this.CommandCollection[0];
@@ -65,12 +65,12 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ5DataSetTableAdapters {
 
         public global::System.Data.DataTable SummaryData(string WhereClause, string HZ001, string CodeTableName, string CodeTableField1, string CodeTableField2,string hc101,string HJ1001) {
             string cmdtext="";
-            string CodeTalbe = "";
-            CodeTalbe = WhereClause + " And HJ5." + CodeTableField1 + "=" + CodeTableName + "." + CodeTableField1 + "";
+            string codeTableWhere = "";
+            codeTableWhere = WhereClause + " And HJ5." + CodeTableField1 + "=" + CodeTableName + "." + CodeTableField1 + "";
             cmdtext="select HJ1001,HC101,HZ001,HZ002,HZ003,HZ401,HZ402,HZ403,HZ404,HZ405,HZ406,HZ407,HZ408,HZ409,HZ410,HZ411,HZ412,"
                       + "sum(HZ413) as HZ413,IIF(HZ414_1 is null ,0,HZ414_1)+IIF(HZ414_2 is null,0,HZ414_2)+IIF(HZ414_3 is null,0,HZ414_3)as HZ414,sum(HZ415) as HZ415,sum(HZ417) as HZ417,sum(HZ419) as HZ419,sum(HZ420) as HZ420,sum(HZ421) as HZ421,"
-                      + "sum(HZ422) as HZ422,sum(HZ423) as HZ423,sum(HZ424) as HZ424,sum(HZ425) as HZ425,sum(HZ426) as HZ426,sum(HZ427)as HZ427 from (SELECT HJ1001,'" + EscapeSqlText(hc101) + "' AS HC101,'" + EscapeSqlText(HZ001) + "' AS HZ001," + CodeTableName + "." + CodeTableField1 + " AS HZ002," + CodeTableField2 + " AS HZ003, " + Getfield(CodeTalbe,HJ1001,WhereClause) + " FROM HJ5, " + CodeTableName +
-                         CodeTalbe +
+                      + "sum(HZ422) as HZ422,sum(HZ423) as HZ423,sum(HZ424) as HZ424,sum(HZ425) as HZ425,sum(HZ426) as HZ426,sum(HZ427)as HZ427 from (SELECT HJ1001,'" + EscapeSqlText(hc101) + "' AS HC101,'" + EscapeSqlText(HZ001) + "' AS HZ001," + CodeTableName + "." + CodeTableField1 + " AS HZ002," + CodeTableField2 + " AS HZ003, " + Getfield(codeTableWhere,HJ1001,WhereClause) + " FROM HJ5, " + CodeTableName +
+                         codeTableWhere +
                          " GROUP BY HJ1001,HJ1002," + CodeTableName + "." + CodeTableField1 + "," + CodeTableField2 + ") GROUP BY HJ1001,HC101,HZ001,HZ002,HZ003,HZ401,HZ402,HZ403,HZ404,HZ405,HZ406,HZ407,HZ408,HZ409,HZ410,HZ411,HZ412,HZ414_1,HZ414_2,HZ414_3 ";
             this.CommandCollection[0].CommandText = cmdtext;
             this.Adapter.SelectCommand = this.CommandCollection[0];
