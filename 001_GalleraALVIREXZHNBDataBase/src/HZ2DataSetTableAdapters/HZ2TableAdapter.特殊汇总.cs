@@ -28,13 +28,13 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ2DataSetTableAdapters {
 
             else
             {
-                string thbWhere = WhereClause.Insert(WhereClause.Length - 19, " OR (right(HZ2.HC101,2) = '00' AND right(HZ2.HC101,4) <> '0000')") + " and HZ2.HC101 =HC11.HC101 And HC11." + hC11Field + " = " + tableName + "." + TableField1 + "";
+                string regionWhereClause = WhereClause.Insert(WhereClause.Length - 19, " OR (right(HZ2.HC101,2) = '00' AND right(HZ2.HC101,4) <> '0000')") + " and HZ2.HC101 =HC11.HC101 And HC11." + hC11Field + " = " + tableName + "." + TableField1 + "";
                 WhereClause = WhereClause + "  and HZ2.HC101 =HC11.HC101 And HC11." + hC11Field + " = " + tableName + "." + TableField1 + "";
                 sql = "insert into HZ2 select * from (SELECT HJ1001, HC11.HC101 AS HC101, '" + HZ001 + "' AS HZ001, " + tableName + "." + TableField1 + " AS HZ002, " + tableName + "." + TableField2 + " AS HZ003," + Sfield + "FROM HZ2, HC11, " + tableName + "" + WhereClause + " And HZ001='1' GROUP BY HJ1001,HC11.HC101,"
                     + tableName + "." + TableField1 + ", " + tableName + "." + TableField2 + " union SELECT HJ1001, left(HC11.HC101,4)+'01' AS HC101, '" + HZ001 + "' AS HZ001, " + tableName + "." + TableField1 + " AS HZ002, " + tableName + "." + TableField2 + " AS HZ003," + Sfield + "FROM HZ2, HC11, " + tableName + "" + WhereClause + " And mid(HC11.HC101,5,1) in ('0','1') and left(HC11.HC101,2) not in ('11','12','31','50') and mid(HC11.HC101,3,2)<'21'And HZ001='1' GROUP BY HJ1001,left(HC11.HC101,4),"
-                    + tableName + "." + TableField1 + ", " + tableName + "." + TableField2 + " union SELECT HJ1001, left(HC11.HC101,4)+'00' AS HC101, '" + HZ001 + "' AS HZ001, " + tableName + "." + TableField1 + " AS HZ002, " + tableName + "." + TableField2 + " AS HZ003," + Sfield + "FROM HZ2, HC11, " + tableName + "" + thbWhere + " And HZ001='1' GROUP BY HJ1001,left(HC11.HC101,4),"
+                    + tableName + "." + TableField1 + ", " + tableName + "." + TableField2 + " union SELECT HJ1001, left(HC11.HC101,4)+'00' AS HC101, '" + HZ001 + "' AS HZ001, " + tableName + "." + TableField1 + " AS HZ002, " + tableName + "." + TableField2 + " AS HZ003," + Sfield + "FROM HZ2, HC11, " + tableName + "" + regionWhereClause + " And HZ001='1' GROUP BY HJ1001,left(HC11.HC101,4),"
                     + tableName + "." + TableField1 + ", " + tableName + "." + TableField2 + ""
-                    + " union SELECT HJ1001, left(HC11.HC101,2)+'0000' AS HC101, '" + HZ001 + "' AS HZ001, " + tableName + "." + TableField1 + " AS HZ002, " + tableName + "." + TableField2 + " AS HZ003," + Sfield + "FROM HZ2, HC11, " + tableName + "" + thbWhere + " And HZ001='1' GROUP BY HJ1001,left(HC11.HC101,2),"
+                    + " union SELECT HJ1001, left(HC11.HC101,2)+'0000' AS HC101, '" + HZ001 + "' AS HZ001, " + tableName + "." + TableField1 + " AS HZ002, " + tableName + "." + TableField2 + " AS HZ003," + Sfield + "FROM HZ2, HC11, " + tableName + "" + regionWhereClause + " And HZ001='1' GROUP BY HJ1001,left(HC11.HC101,2),"
                     + tableName + "." + TableField1 + ", " + tableName + "." + TableField2 + ""
                     + ")";
                 (this.CommandCollection[0]).CommandText = sql;
@@ -86,11 +86,11 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ2DataSetTableAdapters {
 
             else
             {
-                string thbWhere = WhereClause.Insert(WhereClause.Length - 19, " OR (right(HZ2.HC101,2) = '00' AND right(HZ2.HC101,4) <> '0000')") + " and HZ2.HC101 =HC11.HC101 And HC11." + hC11Field + " = " + tableName + "." + TableField1 + "";
+                string regionWhereClause = WhereClause.Insert(WhereClause.Length - 19, " OR (right(HZ2.HC101,2) = '00' AND right(HZ2.HC101,4) <> '0000')") + " and HZ2.HC101 =HC11.HC101 And HC11." + hC11Field + " = " + tableName + "." + TableField1 + "";
                 WhereClause = WhereClause + " and HZ2.HC101 =HC11.HC101 And HC11." + hC11Field + " = " + tableName + "." + TableField1 + "";
                 sql = "insert into HZ2 select * from (SELECT HJ1001, HC11.HC101 AS HC101, '" + HZ001 + "' AS HZ001, " + tableName + "." + TableField1 + " AS HZ002, " + tableName + "." + TableField2 + " AS HZ003," + Sfield + "FROM HZ2, HC11, " + tableName + "" + WhereClause + " And HZ001='1' GROUP BY HJ1001,HC11.HC101,"
                     + tableName + "." + TableField1 + ", " + tableName + "." + TableField2 + " union SELECT HJ1001, left(HC11.HC101,4)+'01' AS HC101, '" + HZ001 + "' AS HZ001, " + tableName + "." + TableField1 + " AS HZ002, " + tableName + "." + TableField2 + " AS HZ003," + Sfield + "FROM HZ2, HC11, " + tableName + "" + WhereClause + " And mid(HC11.HC101,5,1) in ('0','1') and left(HC11.HC101,2) not in ('11','12','31','50') and mid(HC11.HC101,3,2)<'21'And HZ001='1' GROUP BY HJ1001,left(HC11.HC101,4),"
-                    + tableName + "." + TableField1 + ", " + tableName + "." + TableField2 + " union SELECT HJ1001, left(HC11.HC101,4)+'00' AS HC101, '" + HZ001 + "' AS HZ001, " + tableName + "." + TableField1 + " AS HZ002, " + tableName + "." + TableField2 + " AS HZ003," + Sfield + "FROM HZ2, HC11, " + tableName + "" + thbWhere + " And HZ001='1' GROUP BY HJ1001,left(HC11.HC101,4),"
+                    + tableName + "." + TableField1 + ", " + tableName + "." + TableField2 + " union SELECT HJ1001, left(HC11.HC101,4)+'00' AS HC101, '" + HZ001 + "' AS HZ001, " + tableName + "." + TableField1 + " AS HZ002, " + tableName + "." + TableField2 + " AS HZ003," + Sfield + "FROM HZ2, HC11, " + tableName + "" + regionWhereClause + " And HZ001='1' GROUP BY HJ1001,left(HC11.HC101,4),"
                     + tableName + "." + TableField1 + ", " + tableName + "." + TableField2 + ""
                     + ")";
                 (this.CommandCollection[0]).CommandText = sql;
@@ -99,9 +99,9 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ2DataSetTableAdapters {
 
 
 
-                sql = "insert into HZ2 select * from (SELECT HJ1001, left(HC11.HC101,2)+'0000' AS HC101, '" + HZ001 + "' AS HZ001, " + tableName + "." + TableField1 + " AS HZ002, " + tableName + "." + TableField2 + " AS HZ003," + Sfield + "FROM HZ2, HC11, " + tableName + "" + thbWhere + " And HZ001='1' GROUP BY HJ1001,left(HC11.HC101,2),"
+                sql = "insert into HZ2 select * from (SELECT HJ1001, left(HC11.HC101,2)+'0000' AS HC101, '" + HZ001 + "' AS HZ001, " + tableName + "." + TableField1 + " AS HZ002, " + tableName + "." + TableField2 + " AS HZ003," + Sfield + "FROM HZ2, HC11, " + tableName + "" + regionWhereClause + " And HZ001='1' GROUP BY HJ1001,left(HC11.HC101,2),"
                     + tableName + "." + TableField1 + ", " + tableName + "." + TableField2 + ""
-                    + " union SELECT HJ1001, '100000' AS HC101, '" + HZ001 + "' AS HZ001, " + tableName + "." + TableField1 + " AS HZ002, " + tableName + "." + TableField2 + " AS HZ003," + Sfield + "FROM HZ2, HC11, " + tableName + "" + thbWhere + " And HZ001='1' GROUP BY HJ1001,"
+                    + " union SELECT HJ1001, '100000' AS HC101, '" + HZ001 + "' AS HZ001, " + tableName + "." + TableField1 + " AS HZ002, " + tableName + "." + TableField2 + " AS HZ003," + Sfield + "FROM HZ2, HC11, " + tableName + "" + regionWhereClause + " And HZ001='1' GROUP BY HJ1001,"
                     + tableName + "." + TableField1 + ", " + tableName + "." + TableField2 + ""
                     + ")";
                 (this.CommandCollection[0]).CommandText = sql;

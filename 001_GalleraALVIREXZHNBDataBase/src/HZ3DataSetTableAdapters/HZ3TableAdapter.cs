@@ -598,8 +598,8 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ3DataSetTableAdapters
         /// <returns>返回值</returns>
         public int Del(HZ3DataSet.HZ3DataTable dataTable, String WhereClause)
         {
-            string sql883 = "DELETE FROM HZ3 " + WhereClause;
-            CommandCollection[0].CommandText = sql883;
+            string sql = "DELETE FROM HZ3 " + WhereClause;
+            CommandCollection[0].CommandText = sql;
             Adapter.SelectCommand = CommandCollection[0];
             if (this.ClearBeforeFill == true)
             {

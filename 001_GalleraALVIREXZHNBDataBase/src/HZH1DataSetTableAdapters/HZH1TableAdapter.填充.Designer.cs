@@ -4,7 +4,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZH1DataSetTableAdapters {
     public partial class HZH1TableAdapter : global::System.ComponentModel.Component {        
 
         public int Fill非重点(HZH1DataSet.HZH1DataTable dataTable, string WhereClause) {
-            string ssttrr = "SELECT "
+            string sstr = "SELECT "
                 + "Round(HZH1004,9) as HZH1004,"
                 + "Round(HZH1005,9) as HZH1005,"
                 + "Round(HZH1006,9) as HZH1006,"
@@ -117,7 +117,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZH1DataSetTableAdapters {
                 + "Round(HZH1113,9) as HZH1113,"
                 + "Round(HZH1114,9) as HZH1114 "
                 + "FROM HZH1" + WhereClause;
-            this.CommandCollection[0].CommandText = ssttrr;
+            this.CommandCollection[0].CommandText = sstr;
             this.Adapter.SelectCommand = this.CommandCollection[0];
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();

@@ -44,10 +44,10 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZH3DataSetTableAdapters {
             }
             else
             {
-                string pubWhere;
+                string regionWhereClause;
                 //特殊处理"市辖区" 跟其他数组不同的处
-                pubWhere = WhereClause.Insert(WhereClause.Length - 19, @" OR (right(HZH3.HC101,2) = '00' AND right(HZH3.HC101,4) <> '0000')");
-                pubWhere = pubWhere + " and HZH3.HC101 =HC11.HC101 And HC11." + hC11Field + " = " + tableName + "." + TableField1;
+                regionWhereClause = WhereClause.Insert(WhereClause.Length - 19, @" OR (right(HZH3.HC101,2) = '00' AND right(HZH3.HC101,4) <> '0000')");
+                regionWhereClause = regionWhereClause + " and HZH3.HC101 =HC11.HC101 And HC11." + hC11Field + " = " + tableName + "." + TableField1;
                 przyspWhere = WhereClause;
                
                 WhereClause = WhereClause + "  and HZH3.HC101 =HC11.HC101 And HC11." + hC11Field + " = " + tableName + "." + TableField1 + "";
@@ -57,7 +57,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZH3DataSetTableAdapters {
                     "FROM HZH3, HC11, " + tableName + " " + WhereClause + " And HZ001='1' GROUP BY HJ1001,HC11.HC101," + tableName + "." +
                     TableField1 + ", " + tableName + "." + TableField2 +" union SELECT HJ1001, left(HC11.HC101,4)+'00' AS HC101, '" +
                     HZ001 + "' AS HZ001, " + tableName + "." + TableField1 + " AS HZ002, " + tableName + "." + TableField2 + " AS HZ003," + field +
-                    "FROM HZH3, HC11, " + tableName + " " + pubWhere + " And HZ001='1' GROUP BY HJ1001,left(HC11.HC101,4)," + tableName + "." +
+                    "FROM HZH3, HC11, " + tableName + " " + regionWhereClause + " And HZ001='1' GROUP BY HJ1001,left(HC11.HC101,4)," + tableName + "." +
                     TableField1 + ", " + tableName + "." + TableField2 + ")";
                 CommandCollection[0].CommandText = tmpstr;
                 Adapter.SelectCommand = CommandCollection[0];
@@ -68,7 +68,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZH3DataSetTableAdapters {
                     "FROM HZH3, HC11, " + tableName + " " + WhereClause + @" And mid(HC11.HC101,5,1) in ('0','1') and left(HC11.HC101,2) not in ('11','12','31','50') and mid(HC11.HC101,3,2)<'21' And HZ001='1' GROUP BY HJ1001,left(HC11.HC101,4)," + tableName +
                     "." + TableField1 + ", " + tableName + "." + TableField2 +
                     " union SELECT HJ1001, left(HC11.HC101,2)+'0000' AS HC101, '" + HZ001 + "' AS HZ001, " + tableName + "." + TableField1 + " AS HZ002, " + tableName + "." + TableField2 + " AS HZ003," + field +
-                    "FROM HZH3, HC11, " + tableName + " " + pubWhere + " And HZ001='1' GROUP BY HJ1001,left(HC11.HC101,2)," + tableName + "." +
+                    "FROM HZH3, HC11, " + tableName + " " + regionWhereClause + " And HZ001='1' GROUP BY HJ1001,left(HC11.HC101,2)," + tableName + "." +
                     TableField1 + ", " + tableName + "." + TableField2 + ")";
                 CommandCollection[0].CommandText = tmpstr;
                 Adapter.SelectCommand = CommandCollection[0];
@@ -127,10 +127,10 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZH3DataSetTableAdapters {
             }
             else
             {
-                string pubWhere;
+                string regionWhereClause;
                 //特殊处理"市辖区" 跟其他数组不同的处
-                pubWhere = WhereClause.Insert(WhereClause.Length - 19, @" OR (right(HZH3.HC101,2) = '00' AND right(HZH3.HC101,4) <> '0000')");
-                pubWhere = pubWhere + " and HZH3.HC101 =HC11.HC101 And HC11." + hC11Field + " = " + tableName + "." + TableField1;
+                regionWhereClause = WhereClause.Insert(WhereClause.Length - 19, @" OR (right(HZH3.HC101,2) = '00' AND right(HZH3.HC101,4) <> '0000')");
+                regionWhereClause = regionWhereClause + " and HZH3.HC101 =HC11.HC101 And HC11." + hC11Field + " = " + tableName + "." + TableField1;
                 przyspWhere = WhereClause;
 
                 WhereClause = WhereClause + " and HZH3.HC101 =HC11.HC101 And HC11." + hC11Field + " = " + tableName + "." + TableField1 + "";
@@ -140,7 +140,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZH3DataSetTableAdapters {
                     "FROM HZH3, HC11, " + tableName + " " + WhereClause + " And HZ001='1' GROUP BY HJ1001,HC11.HC101," + tableName + "." +
                     TableField1 + ", " + tableName + "." + TableField2 + " union SELECT HJ1001, left(HC11.HC101,4)+'00' AS HC101, '" +
                     HZ001 + "' AS HZ001, " + tableName + "." + TableField1 + " AS HZ002, " + tableName + "." + TableField2 + " AS HZ003," + field +
-                    "FROM HZH3, HC11, " + tableName + " " + pubWhere + " And HZ001='1' GROUP BY HJ1001,left(HC11.HC101,4)," + tableName + "." +
+                    "FROM HZH3, HC11, " + tableName + " " + regionWhereClause + " And HZ001='1' GROUP BY HJ1001,left(HC11.HC101,4)," + tableName + "." +
                     TableField1 + ", " + tableName + "." + TableField2 + ")";
                 CommandCollection[0].CommandText = tmpstr;
                 Adapter.SelectCommand = CommandCollection[0];
@@ -156,10 +156,10 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZH3DataSetTableAdapters {
                
                 tmpstr =
                     "insert into HZH3 select * from (SELECT HJ1001, left(HC11.HC101,2)+'0000' AS HC101, '" + HZ001 + "' AS HZ001, " + tableName + "." + TableField1 + " AS HZ002, " + tableName + "." + TableField2 + " AS HZ003," + field +
-                    "FROM HZH3, HC11, " + tableName + " " + pubWhere + " And HZ001='1' GROUP BY HJ1001,left(HC11.HC101,2)," + tableName + "." +
+                    "FROM HZH3, HC11, " + tableName + " " + regionWhereClause + " And HZ001='1' GROUP BY HJ1001,left(HC11.HC101,2)," + tableName + "." +
                     TableField1 + ", " + tableName + "." + TableField2 +
                     " union SELECT HJ1001, '100000' AS HC101, '" + HZ001 + "' AS HZ001, " + tableName + "." + TableField1 + " AS HZ002, " + tableName + "." + TableField2 + " AS HZ003," + field +
-                    "FROM HZH3, HC11, " + tableName + " " + pubWhere + " And HZ001='1' GROUP BY HJ1001," + tableName + "." +
+                    "FROM HZH3, HC11, " + tableName + " " + regionWhereClause + " And HZ001='1' GROUP BY HJ1001," + tableName + "." +
                     TableField1 + ", " + tableName + "." + TableField2 + ")";
                 CommandCollection[0].CommandText = tmpstr;
                 Adapter.SelectCommand = CommandCollection[0];
