@@ -11,10 +11,8 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZH3DataSetTableAdapters {
             Connection.Open();
             try
             {
-            string przyspWhere;
             if (HZ001.Trim() == "F")
             {
-                przyspWhere = WhereClause;
 
                 WhereClause = WhereClause + " and HZH3.HC101 =HC108.HC101 and IIf(len(TRIM(" + tableName + "." + TableField1 +
                               "))>2," + tableName + "." + TableField1 + "=HC108." + hC11Field + ",left(" + tableName + "." + TableField1 +
@@ -48,7 +46,6 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZH3DataSetTableAdapters {
                 //特殊处理"市辖区" 跟其他数组不同的处
                 regionWhereClause = WhereClause.Insert(WhereClause.Length - 19, @" OR (right(HZH3.HC101,2) = '00' AND right(HZH3.HC101,4) <> '0000')");
                 regionWhereClause = regionWhereClause + " and HZH3.HC101 =HC11.HC101 And HC11." + hC11Field + " = " + tableName + "." + TableField1;
-                przyspWhere = WhereClause;
                
                 WhereClause = WhereClause + "  and HZH3.HC101 =HC11.HC101 And HC11." + hC11Field + " = " + tableName + "." + TableField1 + "";
 
@@ -86,10 +83,8 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZH3DataSetTableAdapters {
             Connection.Open();
             try
             {
-            string przyspWhere;
             if (HZ001.Trim() == "F")
             {
-                przyspWhere = WhereClause;
 
                 WhereClause = WhereClause + " and HZH3.HC101 =HC108.HC101 and IIf(len(TRIM(" + tableName + "." + TableField1 +
                               "))>2," + tableName + "." + TableField1 + "=HC108." + hC11Field + ",left(" + tableName + "." + TableField1 +
@@ -131,7 +126,6 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZH3DataSetTableAdapters {
                 //特殊处理"市辖区" 跟其他数组不同的处
                 regionWhereClause = WhereClause.Insert(WhereClause.Length - 19, @" OR (right(HZH3.HC101,2) = '00' AND right(HZH3.HC101,4) <> '0000')");
                 regionWhereClause = regionWhereClause + " and HZH3.HC101 =HC11.HC101 And HC11." + hC11Field + " = " + tableName + "." + TableField1;
-                przyspWhere = WhereClause;
 
                 WhereClause = WhereClause + " and HZH3.HC101 =HC11.HC101 And HC11." + hC11Field + " = " + tableName + "." + TableField1 + "";
 
