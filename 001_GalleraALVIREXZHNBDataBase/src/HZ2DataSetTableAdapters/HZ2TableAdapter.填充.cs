@@ -116,7 +116,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ2DataSetTableAdapters {
             "GROUP BY HJ1001,HZ001, HZ002, HZ003"  ;
             this.CommandCollection[0].CommandText = cmdStr;
             this.CommandCollection[0].Parameters.Clear();
-            this.CommandCollection[0].Parameters.AddWithValue("HZ001", (object)HZ001 ?? string.Empty);
+            this.CommandCollection[0].Parameters.AddWithValue("HZ001", HZ001 ?? string.Empty);
             this.Adapter.SelectCommand = this.CommandCollection[0];          
             this.Adapter.SelectCommand.ExecuteNonQuery();  
 
