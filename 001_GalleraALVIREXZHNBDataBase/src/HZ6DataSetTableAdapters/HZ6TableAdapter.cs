@@ -147,8 +147,8 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ6DataSetTableAdapters {
             if ((this.Connection.State != global::System.Data.ConnectionState.Open)) {
                 this.Connection.Open();
             }
-            string delete3 = "DELETE FROM HZ6" + whereClause;
-            this.CommandCollection[0].CommandText = delete3;
+            string sql = "DELETE FROM HZ6" + whereClause;
+            this.CommandCollection[0].CommandText = sql;
             this.Adapter.SelectCommand = this.CommandCollection[0]; 
             try {
                 this.Adapter.SelectCommand.ExecuteNonQuery();
