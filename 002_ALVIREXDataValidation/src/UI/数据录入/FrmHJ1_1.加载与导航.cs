@@ -507,7 +507,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
                         this.hJ1_11BindingSource.EndEdit();
                         this.hJ1_11TableAdapter.Update(this.hJ1_1DataSet.HJ1_11);
                         //根据标识码更改企业基本信息表的企业代码/20170708y
-                        if (((int)HJ1_1状态 != 0) || (hj1002旧代码 != hj1002新代码) || (hc101旧代码 != hc101新代码))
+                        if ((HJ1_1状态 != 录入状态.添加) || (hj1002旧代码 != hj1002新代码) || (hc101旧代码 != hc101新代码))
                         {
                             Update企业基本信息();
                         }
@@ -545,7 +545,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
                     this.hJ1_11BindingSource.EndEdit();
                     this.hJ1_11TableAdapter.Update(this.hJ1_1DataSet.HJ1_11);
                     //根据标识码更改企业基本信息表的企业代码/20170708y
-                    if ((HJ1_1状态 != 0) || (hj1002旧代码 != hj1002新代码) || (hc101旧代码 != hc101新代码))
+                    if ((HJ1_1状态 != 录入状态.添加) || (hj1002旧代码 != hj1002新代码) || (hc101旧代码 != hc101新代码))
                     {
                         Update企业基本信息();
                     }
