@@ -53,8 +53,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
                     if (strMessageOthers != string.Empty)
                     {
                         //系统询问是否继续保存
-                        int strTemplate = strMessageOthers.Length;
-                        strMessageOthers = strMessageOthers.Substring(0, strTemplate - 1);
+                        strMessageOthers = strMessageOthers.Substring(0, strMessageOthers.Length - 1);
                         DialogResult dlgResult = MessageBox.Show(strMessageOthers + "\n是否进行保存？", "系统消息", MessageBoxButtons.OKCancel, MessageBoxIcon.Information);
                         if (dlgResult == DialogResult.OK)
                         {
@@ -154,8 +153,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
                 {
                     #region 不能保存处理
                     //系统显示不成功
-                    int strMsgKey用户新增重复 = strMessageKey用户新增重复.Length;
-                    strMessageKey用户新增重复 = strMessageKey用户新增重复.Substring(0, strMsgKey用户新增重复 - 1);
+                    strMessageKey用户新增重复 = strMessageKey用户新增重复.Substring(0, strMessageKey用户新增重复.Length - 1);
                     MessageBox.Show(strMessageKey用户新增重复 + "\n不能进行保存！", "填写内容错误", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     #endregion
 
@@ -194,8 +192,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
                     if (strMessageOthers != string.Empty)
                     {
                         //系统询问是否继续保存
-                        int strTemplate = strMessageOthers.Length;
-                        strMessageOthers = strMessageOthers.Substring(0, strTemplate - 1);
+                        strMessageOthers = strMessageOthers.Substring(0, strMessageOthers.Length - 1);
                         DialogResult dlgResult = MessageBox.Show(strMessageOthers + "\n是否进行保存？", "系统消息", MessageBoxButtons.OKCancel, MessageBoxIcon.Information);
                         if (dlgResult == DialogResult.OK)
                         {
@@ -282,8 +279,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
                 {
                     #region 不能保存处理
                     //系统显示不成功
-                    int strMsgKey用户新增重复 = strMessageKey用户新增重复.Length;
-                    strMessageKey用户新增重复 = strMessageKey用户新增重复.Substring(0, strMsgKey用户新增重复 - 1);
+                    strMessageKey用户新增重复 = strMessageKey用户新增重复.Substring(0, strMessageKey用户新增重复.Length - 1);
                     MessageBox.Show(strMessageKey用户新增重复 + "\n不能进行保存！", "填写内容错误", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     #endregion
                 }
@@ -321,8 +317,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
                     if (strMessageOthers != string.Empty)
                     {
                         //系统询问是否继续保存
-                        int strTemplate = strMessageOthers.Length;
-                        strMessageOthers = strMessageOthers.Substring(0, strTemplate - 1);
+                        strMessageOthers = strMessageOthers.Substring(0, strMessageOthers.Length - 1);
                         DialogResult dlgResult = MessageBox.Show(strMessageOthers + "\n是否进行保存？", "系统消息", MessageBoxButtons.OKCancel, MessageBoxIcon.Information);
                         if (dlgResult == DialogResult.OK)
                         {
@@ -409,8 +404,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
                 {
                     #region 不能保存处理
                     //系统显示不成功
-                    int strMsgKey用户新增重复 = strMessageKey用户新增重复.Length;
-                    strMessageKey用户新增重复 = strMessageKey用户新增重复.Substring(0, strMsgKey用户新增重复 - 1);
+                    strMessageKey用户新增重复 = strMessageKey用户新增重复.Substring(0, strMessageKey用户新增重复.Length - 1);
                     MessageBox.Show(strMessageKey用户新增重复 + "\n不能进行保存！", "填写内容错误", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     #endregion
                 }

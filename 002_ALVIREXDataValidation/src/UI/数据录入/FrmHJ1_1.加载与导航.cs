@@ -483,8 +483,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
                 string hc101 = hC101ComboBox.SelectedValue.ToString();
                 if (others != string.Empty)
                 {
-                    int i = others.Length;
-                    others = others.Substring(0, i - 1);
+                    others = others.Substring(0, others.Length - 1);
 
                     DialogResult dr = MessageBox.Show(others + "\n是否进行保存？", "系统消息", MessageBoxButtons.OKCancel, MessageBoxIcon.Asterisk);
                     if (dr == DialogResult.OK)
@@ -567,8 +566,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             }
             else
             {
-                int i = error.Length;
-                error = error.Substring(0, i - 1);
+                error = error.Substring(0, error.Length - 1);
                 MessageBox.Show(error + "\n不能进行保存！", "填写内容错误", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
 

@@ -517,8 +517,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             {
                 if (strErrors2 != string.Empty)
                 {
-                    int myCount2 = strErrors2.Length;
-                    strErrors2 = strErrors2.Substring(0, myCount2 - 1);
+                    strErrors2 = strErrors2.Substring(0, strErrors2.Length - 1);
                 }
             }
 
@@ -567,8 +566,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             }
             else
             {
-                int myCount = strErrors.Length;
-                strErrors = strErrors.Substring(0, myCount - 1);
+                strErrors = strErrors.Substring(0, strErrors.Length - 1);
                 DialogResult myds = MessageBox.Show(strErrors
                                              + "\n不能进行保存？",
                                             "填写错误内容",
