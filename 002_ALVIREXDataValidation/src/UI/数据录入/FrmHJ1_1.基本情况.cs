@@ -321,8 +321,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
         {
             GetHJ1002企业法人代码();
             m_HJ1_1Data.HJ1002 = this.hJ1002TextBox.Value.ToString();
-            string strResult = m_HJ1_1Data.CheckHJ1002();
-            return strResult;
+            return m_HJ1_1Data.CheckHJ1002();
         }
 
         private void hJ1003TextBox_Leave(object sender, System.EventArgs e)

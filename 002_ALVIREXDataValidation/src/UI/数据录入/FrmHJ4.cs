@@ -474,8 +474,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
         }
         private bool check()
         {
-            bool isOk = true;
-            return isOk;
+            return true;
         }
         string str连续移动 = string.Empty;
         private void hJ4BindingNavigatorSaveItem_Click(object sender, EventArgs e)

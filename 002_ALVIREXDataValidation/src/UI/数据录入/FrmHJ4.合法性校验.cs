@@ -368,8 +368,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             GetHJ1002企业法人代码();
             
             m_HJ4Data.HJ1002 = hJ1002TextBox.Value.ToString();
-            string ErrorString = m_HJ4Data.CheckHJ1002();
-            return ErrorString;
+            return m_HJ4Data.CheckHJ1002();
         }
 
         private void hJ1003TextBox_Leave(object sender, EventArgs e)

@@ -460,8 +460,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             // HZInputRules as "350" and "1000". Null arguments throw at Replace.
             分量 = 分量.Replace(" ", "");
             总量 = 总量.Replace(" ", "");
-            double a = HZInputRules.Get百分率(分量, 总量);
-            return a;
+            return HZInputRules.Get百分率(分量, 总量);
         }
         /// <summary>
         /// Three-part overload: two component strings and a total, passed to HZInputRules in the
@@ -476,8 +475,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             分量N = 分量N.Replace(" ", "");
             分量T = 分量T.Replace(" ", "");
             总量 = 总量.Replace(" ", "");
-            double a = HZInputRules.Get百分率(分量N, 分量T, 总量);
-            return a;
+            return HZInputRules.Get百分率(分量N, 分量T, 总量);
         }
     }
 }

@@ -344,8 +344,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
 
         private bool Validation率值(string str率值)
         {
-            bool _b率值状态 = true;
-            return _b率值状态;
+            return true;
         }
 
         #endregion
