@@ -488,7 +488,6 @@ namespace ALVIREX.DataValidation.UI.数据录入
                         string strHJ1002 = this.hJ1002TextBox.Value.ToString();
                         string strHJ1002_2 = string.Empty;
 
-                        int int总长度 = strHJ1002.Length;
                         int int符合位置 = strHJ1002.IndexOf("(");
                         int int括号位置 = strHJ1002.IndexOf(")");
 
@@ -545,7 +544,6 @@ namespace ALVIREX.DataValidation.UI.数据录入
                         string strHJ1002 = this.hJ1002TextBox.Value.ToString();
                         string strHJ1002_3 = string.Empty;
 
-                        int int总长度 = strHJ1002.Length;
                         int int符合位置 = strHJ1002.IndexOf("(");
                         int int括号位置 = strHJ1002.IndexOf(")");
 

@@ -575,7 +575,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
         private void GetHJ1002企业法人代码()
         {
             string 企业标识 = hJ1002TextBox.Text.Replace(" ", "");
-            int a = 企业标识.Length;//00839701(hj17851)
+            //00839701(hj17851)
             int empty = 企业标识.IndexOf("(");
             int hj1785 = 企业标识.IndexOf(")");
             if (hj1785 - empty == 1)

@@ -583,7 +583,6 @@ namespace ALVIREX.DataValidation.UI.数据录入
         private void GetHJ1002企业法人代码()
         {
             string strtext = hJ1002TextBox.Text.ToString().Replace(" ", "");
-            int n1 = strtext.Length;
             int n2 = strtext.IndexOf("(");
             int n3 = strtext.IndexOf(")");
             if (n3 - n2 == 1)

@@ -382,7 +382,6 @@ namespace ALVIREX.DataValidation.UI.数据录入
                             this.Validate();
                             this.hZH2BindingSource.EndEdit();
                             this.hZH2TableAdapter.Update(this.hZH2DataSet.HZH2);
-                            string strwhere = AreaRules.GetConditonForHZ(HJ1001, HC101);
                             string strsql;
                             if (ckb市直属.Checked)
                             {
@@ -408,7 +407,6 @@ namespace ALVIREX.DataValidation.UI.数据录入
                         this.Validate();
                         this.hZH2BindingSource.EndEdit();
                         this.hZH2TableAdapter.Update(this.hZH2DataSet.HZH2);
-                        string strwhere = AreaRules.GetConditonForHZ(HJ1001, HC101);
                         string strsql;
                         if (ckb市直属.Checked)
                         {

@@ -38,7 +38,6 @@ namespace ALVIREX.DataValidation.UI.数据录入
                 HC101 = this.treeView1.Nodes[0].Tag.ToString().Trim();
                 HC102 = this.treeView1.Nodes[0].Text.ToString();
             }
-            String sqlcondition = AreaRules.GetConditonForHZ(HJ1001, HC101);
             String sqlcondition2 = string.Empty;
 
             // Toggling the checkbox changes only the filter, so the same region can load a
