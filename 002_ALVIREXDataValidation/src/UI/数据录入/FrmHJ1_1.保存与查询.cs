@@ -488,12 +488,12 @@ namespace ALVIREX.DataValidation.UI.数据录入
                         string strHJ1002 = this.hJ1002TextBox.Value.ToString();
                         string strHJ1002_2 = string.Empty;
 
-                        int int符合位置 = strHJ1002.IndexOf("(");
-                        int int括号位置 = strHJ1002.IndexOf(")");
+                        int int左括号位置 = strHJ1002.IndexOf("(");
+                        int int右括号位置 = strHJ1002.IndexOf(")");
 
-                        if (int括号位置 - int符合位置 == 1)
+                        if (int右括号位置 - int左括号位置 == 1)
                         {
-                            strHJ1002_2 = strHJ1002.Substring(0, int符合位置);
+                            strHJ1002_2 = strHJ1002.Substring(0, int左括号位置);
                         }
                         else
                         {
@@ -544,12 +544,12 @@ namespace ALVIREX.DataValidation.UI.数据录入
                         string strHJ1002 = this.hJ1002TextBox.Value.ToString();
                         string strHJ1002_3 = string.Empty;
 
-                        int int符合位置 = strHJ1002.IndexOf("(");
-                        int int括号位置 = strHJ1002.IndexOf(")");
+                        int int左括号位置 = strHJ1002.IndexOf("(");
+                        int int右括号位置 = strHJ1002.IndexOf(")");
 
-                        if (int括号位置 - int符合位置 == 1)
+                        if (int右括号位置 - int左括号位置 == 1)
                         {
-                            strHJ1002_3 = strHJ1002.Substring(0, int符合位置);
+                            strHJ1002_3 = strHJ1002.Substring(0, int左括号位置);
                         }
                         else
                         {

@@ -576,11 +576,11 @@ namespace ALVIREX.DataValidation.UI.数据录入
         {
             string 企业标识 = hJ1002TextBox.Text.Replace(" ", "");
             //00839701(hj17851)
-            int empty = 企业标识.IndexOf("(");
-            int hj1785 = 企业标识.IndexOf(")");
-            if (hj1785 - empty == 1)
+            int 左括号位置 = 企业标识.IndexOf("(");
+            int 右括号位置 = 企业标识.IndexOf(")");
+            if (右括号位置 - 左括号位置 == 1)
             {
-                hJ1002TextBox.Value = 企业标识.Substring(0, empty);
+                hJ1002TextBox.Value = 企业标识.Substring(0, 左括号位置);
             }
             else
             {

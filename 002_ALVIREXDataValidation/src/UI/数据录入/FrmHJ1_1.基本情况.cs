@@ -629,8 +629,8 @@ namespace ALVIREX.DataValidation.UI.数据录入
             {
                 int 位置 = hc701和hc702.IndexOf("|");
                 int 长度 = hc701和hc702.Length;
-                string str锅炉数量 = hc701和hc702.Substring(位置 + 1, 长度 - 位置 - 1);
-                this.hC702TextBox.Text = str锅炉数量;
+                string str受纳水体名称 = hc701和hc702.Substring(位置 + 1, 长度 - 位置 - 1);
+                this.hC702TextBox.Text = str受纳水体名称;
                 this.hC702TextBox.ForeColor = SystemColors.WindowText;
             }
             this.hC701ComboBox.ForeColor = SystemColors.WindowText;
@@ -911,49 +911,49 @@ namespace ALVIREX.DataValidation.UI.数据录入
             }
 
             //台蒸吨
-            string str蒸发量和数量1 = string.Empty;
-            string str蒸发量和数量2 = string.Empty;
-            string str台蒸吨2 = string.Empty;
-            string str台蒸吨4 = string.Empty;
-            string str台蒸吨23 = string.Empty;
-            string str台蒸吨24 = string.Empty;
+            string str蒸发量 = string.Empty;
+            string str锅炉数量 = string.Empty;
+            string str蒸发量2 = string.Empty;
+            string str锅炉数量2 = string.Empty;
+            string str蒸发量3 = string.Empty;
+            string str锅炉数量3 = string.Empty;
 
             if (this.hJ1037TextBox.Text != string.Empty)
             {
-                str蒸发量和数量1 = this.hJ1037TextBox.Text;
+                str蒸发量 = this.hJ1037TextBox.Text;
             }
             if (this.hJ1038TextBox.Text != string.Empty)
             {
-                str蒸发量和数量2 = this.hJ1038TextBox.Text;
+                str锅炉数量 = this.hJ1038TextBox.Text;
             }
             if (this.hJ1039TextBox.Text != string.Empty)
             {
-                str台蒸吨2 = this.hJ1039TextBox.Text;
+                str蒸发量2 = this.hJ1039TextBox.Text;
             }
             if (this.hJ1040TextBox.Text != string.Empty)
             {
-                str台蒸吨4 = this.hJ1040TextBox.Text;
+                str锅炉数量2 = this.hJ1040TextBox.Text;
             }
             if (this.hJ1041TextBox.Text != string.Empty)
             {
-                str台蒸吨23 = this.hJ1041TextBox.Text;
+                str蒸发量3 = this.hJ1041TextBox.Text;
             }
             if (this.hJ1042TextBox.Text != string.Empty)
             {
-                str台蒸吨24 = this.hJ1042TextBox.Text;
+                str锅炉数量3 = this.hJ1042TextBox.Text;
             }
 
-            if (str蒸发量和数量1 != string.Empty || str蒸发量和数量2 != string.Empty)
+            if (str蒸发量 != string.Empty || str锅炉数量 != string.Empty)
             {
-                txt台蒸吨.Value = str蒸发量和数量1 + "/" + str蒸发量和数量2;
+                txt台蒸吨.Value = str蒸发量 + "/" + str锅炉数量;
             }
-            if (str台蒸吨2 != string.Empty || str台蒸吨4 != string.Empty)
+            if (str蒸发量2 != string.Empty || str锅炉数量2 != string.Empty)
             {
-                txt台蒸吨2.Value = str台蒸吨2 + "/" + str台蒸吨4;
+                txt台蒸吨2.Value = str蒸发量2 + "/" + str锅炉数量2;
             }
-            if (str台蒸吨23 != string.Empty || str台蒸吨24 != string.Empty)
+            if (str蒸发量3 != string.Empty || str锅炉数量3 != string.Empty)
             {
-                txt台蒸吨3.Value = str台蒸吨23 + "/" + str台蒸吨24;
+                txt台蒸吨3.Value = str蒸发量3 + "/" + str锅炉数量3;
             }
         }
 

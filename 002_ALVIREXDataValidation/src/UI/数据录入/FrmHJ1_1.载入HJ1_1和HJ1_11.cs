@@ -15,15 +15,15 @@ namespace ALVIREX.DataValidation.UI.数据录入
             if (hJ1001TextBox.Text!=String.Empty&&hJ1002TextBox.Text!=String.Empty)
             {
                 int hj1=Convert.ToInt16(hJ1001TextBox.Text);
-                String strLHJ=null;
+                String strHC101=null;
                 GetHJ1002企业法人代码();
                 String hj1002=hJ1002TextBox.Value.ToString();
                 String c101 = hC101ComboBox.Text;
                 if (hJBindingSource.Current!=null)
                 {
-                    strLHJ = ((DataRowView)hJBindingSource.Current).Row["hC101"].ToString();
+                    strHC101 = ((DataRowView)hJBindingSource.Current).Row["hC101"].ToString();
                 }
-                String where = " where HJ1001=" + hj1 + " and HJ1002='" + hj1002.Replace("'", "''") + "' and HC101='" + (strLHJ == null ? null : strLHJ.Replace("'", "''")) + "'";
+                String where = " where HJ1001=" + hj1 + " and HJ1002='" + hj1002.Replace("'", "''") + "' and HC101='" + (strHC101 == null ? null : strHC101.Replace("'", "''")) + "'";
                 int r1 = this.hJ1_1TableAdapter.Fill(this.hJ1_1DataSet.HJ1_1,where);
                 int r2 = this.hJ1_11TableAdapter.Fill(this.hJ1_1DataSet.HJ1_11,where);
                 
@@ -38,7 +38,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
                         hJ1_1BindingSource.AddNew();
                         hJ1001TextBox2.Text = hj1.ToString(); ;
                         hJ1002TextBox2.Value = hj1002;
-                        hC101TextBox2.Value = strLHJ; ;
+                        hC101TextBox2.Value = strHC101; ;
                         this.Validate();
                         this.hJ1_1BindingSource.EndEdit();
                         this.hJ1_1TableAdapter.Update(this.hJ1_1DataSet.HJ1_1);
@@ -52,7 +52,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
                         hJ1_11BindingSource.AddNew();
                         hJ1001TextBox3.Text = hj1.ToString(); ;
                         hJ1002TextBox3.Value = hj1002;
-                        hC101TextBox3.Value = strLHJ; ;
+                        hC101TextBox3.Value = strHC101; ;
                         this.Validate();
                         this.hJ1_11BindingSource.EndEdit();
                         this.hJ1_11TableAdapter.Update(this.hJ1_1DataSet.HJ1_11);

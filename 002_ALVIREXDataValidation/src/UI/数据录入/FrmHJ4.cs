@@ -583,11 +583,11 @@ namespace ALVIREX.DataValidation.UI.数据录入
         private void GetHJ1002企业法人代码()
         {
             string strtext = hJ1002TextBox.Text.ToString().Replace(" ", "");
-            int n2 = strtext.IndexOf("(");
-            int n3 = strtext.IndexOf(")");
-            if (n3 - n2 == 1)
+            int 左括号位置 = strtext.IndexOf("(");
+            int 右括号位置 = strtext.IndexOf(")");
+            if (右括号位置 - 左括号位置 == 1)
             {
-                this.hJ1002TextBox.Value = strtext.Substring(0, n2);
+                this.hJ1002TextBox.Value = strtext.Substring(0, 左括号位置);
             }
             else
             {

@@ -581,8 +581,8 @@ namespace ALVIREX.DataValidation.UI.数据录入
 
                 if (str1 != string.Empty)
                 {
-                    int iPosition = (this.hJ4DataSet.HJ4).Rows.Count;
-                    for (int i = 0; i < iPosition; i++)
+                    int iCount = (this.hJ4DataSet.HJ4).Rows.Count;
+                    for (int i = 0; i < iCount; i++)
                     {
                         if (this.hJ4DataSet.HJ4.Rows[i]["HJ1002"].ToString() == str1 & this.hJ4DataSet.HJ4.Rows[i]["HC101"].ToString() == str2)
                         {
