@@ -7,7 +7,6 @@ using ALVIREX.DataValidation.BusinessRules.Data;
 using Excel = Microsoft.Office.Interop.Excel;
 using Gallera.ALVIREX.ZHNB.DataBase;
 
-using ALVIREX.DataValidation.BusinessRules;
 using DevExpress.XtraCharts;
 using System.Data.OleDb;
 
