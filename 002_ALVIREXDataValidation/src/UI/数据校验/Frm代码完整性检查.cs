@@ -187,7 +187,6 @@ namespace ALVIREX.DataValidation.UI.数据校验
         {
             GxProgressBar prgBar = new GxProgressBar(this.ParentForm);
             GxMessage msg = null;
-            string SaveFileName;
             msg = new GxMessage(this.ParentForm);
             msg.Message = "代码完整性检查...";
             DataExchangeRules.ExportExcel((DataTable)(dataGridView1.DataSource), this.Cursor, "代码完整性检查", "代码完整性检查结果" + DateTime.Now.ToString().Replace(":", "-").Replace("/", "-") + ".xls", msg, prgBar);

@@ -229,7 +229,6 @@ namespace ALVIREX.DataValidation.UI.数据校验
             summaryObj = new Summary();
             summaryObj.HJ1001 = HJ1001;
 
-            HZ6DataSet.HZ6DataTable table = new HZ6DataSet.HZ6DataTable();
             sqlimp = new SqlImplimentation();
             string strSql = "delete From tempHZ1";
             sqlimp.SqlExcuteAccess(strSql, AppConfig.GxConStringValidate);

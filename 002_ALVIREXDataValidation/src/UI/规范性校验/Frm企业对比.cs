@@ -221,10 +221,8 @@ namespace ALVIREX.DataValidation.UI.规范性校验 {
         }
 
         private void dataCalData_CellDoubleClick(object sender, DataGridViewCellEventArgs e) {
-            DataTable dt = null;
             if (e.RowIndex == -1) { return; }
 
-            dt = (DataTable)dataCalData.DataSource;
             DataRow dr = ((DataRowView)dataCalData.Rows[e.RowIndex].DataBoundItem).Row;
             string tablename = null;
             string keydata = null;
@@ -241,10 +239,8 @@ namespace ALVIREX.DataValidation.UI.规范性校验 {
         }
 
         private void dataComData_CellDoubleClick(object sender, DataGridViewCellEventArgs e) {
-            DataTable dt = null;
             if (e.RowIndex == -1) { return; }
 
-            dt = (DataTable)dataComData.DataSource;
             DataRow dr = ((DataRowView)dataComData.Rows[e.RowIndex].DataBoundItem).Row;
             string tablename = null;
             string keydata = null;
@@ -262,10 +258,8 @@ namespace ALVIREX.DataValidation.UI.规范性校验 {
         }
 
         private void dataAdddata_CellDoubleClick(object sender, DataGridViewCellEventArgs e) {
-            DataTable dt = null;
             if (e.RowIndex == -1) { return; }
 
-            dt = (DataTable)dataAdddata.DataSource;
             DataRow dr = ((DataRowView)dataAdddata.Rows[e.RowIndex].DataBoundItem).Row;
 
             string tablename = null;
@@ -282,10 +276,8 @@ namespace ALVIREX.DataValidation.UI.规范性校验 {
         }
 
         private void dataDelData_CellDoubleClick(object sender, DataGridViewCellEventArgs e) {
-            DataTable dt = null;
             if (e.RowIndex == -1) { return; }
 
-            dt = (DataTable)dataDelData.DataSource;
             DataRow dr = ((DataRowView)dataDelData.Rows[e.RowIndex].DataBoundItem).Row;
             string tablename = null;
             string keydata = null;

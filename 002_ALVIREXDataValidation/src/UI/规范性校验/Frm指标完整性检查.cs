@@ -271,11 +271,9 @@ namespace ALVIREX.DataValidation.UI.规范性校验
 
         private void dataGridView1_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
-            DataTable dt = null;
             string keydata = null;
             if (e.RowIndex != -1)
             {
-                dt = (DataTable)this.dataGridView1.DataSource;
                 DataRow dr = ((DataRowView)this.dataGridView1.Rows[e.RowIndex].DataBoundItem).Row;
                 if (this.ReturnTablename().Substring(0, 2) == "HZ")
                 {
