@@ -644,7 +644,7 @@ namespace ALVIREX.DataValidation.UI.数据校验
             if (bindTable != null)
             {
 
-                ALVIREX.DataValidation.BusinessRules.DataExchangeRules.ExportExcel(bindTable, this.Cursor, hC102ComboBox.Text.ToString() + "上报情况", hC102ComboBox.Text.ToString() + "上报情况" + DateTime.Now.ToString().Replace(":", "-").Replace("/", "-") + ".xls", m_msg, bar);
+                ALVIREX.DataValidation.BusinessRules.DataExchangeRules.ExportExcel(bindTable, this.Cursor, hC102ComboBox.Text + "上报情况", hC102ComboBox.Text + "上报情况" + DateTime.Now.ToString().Replace(":", "-").Replace("/", "-") + ".xls", m_msg, bar);
             }
             else
             {

@@ -60,14 +60,14 @@ namespace ALVIREX.DataValidation.UI.规范性校验
             {
                 if (this.cmbHC101.SelectedValue.ToString().Substring(2, 4) == "0000")//省级
                 {
-                    string str = this.cmbHC101.SelectedValue.ToString().Substring(0, 2).ToString().Replace("'", "''");
+                    string str = this.cmbHC101.SelectedValue.ToString().Substring(0, 2).Replace("'", "''");
                     this.sqllink = " HC101 like '" + str + "%' and HJ1001=" + this.mnuCalYear.Value + "";
                 }
                 else
                 {
                     if (this.cmbHC101.SelectedValue.ToString().Substring(4, 2) == "00")//地市
                     {
-                        string str = this.cmbHC101.SelectedValue.ToString().Substring(0, 4).ToString().Replace("'", "''");
+                        string str = this.cmbHC101.SelectedValue.ToString().Substring(0, 4).Replace("'", "''");
                         this.sqllink = " HC101 like '" + str + "%' and HJ1001=" + this.mnuCalYear.Value + "";
                     }
                     else//地市和矿区汇总

@@ -97,14 +97,14 @@ namespace ALVIREX.DataValidation.UI.逻辑校验
                         int n = 0;
                         for (int j = 0; j < arrStrOld.Length; j++)
                         {
-                            if (arrStrOld[j].ToString() != arrStrNew[i].ToString())
+                            if (arrStrOld[j] != arrStrNew[i])
                             {
                                 n++;
                             }
                         }
                         if (n == arrStrOld.Length)
                         {
-                            HJsql = HJsql + "," + arrStrNew[i].ToString();
+                            HJsql = HJsql + "," + arrStrNew[i];
                         }
                     }
                     
@@ -164,12 +164,12 @@ namespace ALVIREX.DataValidation.UI.逻辑校验
                 string SQLHC101;
                 if (comboBox1.SelectedValue.ToString().Substring(2, 4) == "0000")//切分市级
                 {
-                    SQLHC101 = comboBox1.SelectedValue.ToString().Substring(0, 2).ToString();
+                    SQLHC101 = comboBox1.SelectedValue.ToString().Substring(0, 2);
                     sqlhj = " where HC101 like '" + SQLHC101 + "%' and HJ1001=" + hJ1001numericUpDown.Value.ToString() + "";
                 }
                 else if (comboBox1.SelectedValue.ToString().Substring(4, 2) == "00")//切分县市级
                 {
-                    SQLHC101 = comboBox1.SelectedValue.ToString().Substring(0, 4).ToString();
+                    SQLHC101 = comboBox1.SelectedValue.ToString().Substring(0, 4);
 
                     sqlhj = " where HC101 like '" + SQLHC101 + "%' and HJ1001=" + hJ1001numericUpDown.Value.ToString() + "";
                 }
@@ -271,12 +271,12 @@ namespace ALVIREX.DataValidation.UI.逻辑校验
                 string SQLHC101;
                 if (comboBox1.SelectedValue.ToString().Substring(2, 4) == "0000")//切分市级
                 {
-                    SQLHC101 = comboBox1.SelectedValue.ToString().Substring(0, 2).ToString();
+                    SQLHC101 = comboBox1.SelectedValue.ToString().Substring(0, 2);
                     sqllink = " and HJ1_1.HC101 like '" + SQLHC101 + "%' and HJ1_1.HJ1001=" + hJ1001numericUpDown.Value.ToString() + "";
                 }
                 else if (comboBox1.SelectedValue.ToString().Substring(4, 2) == "00")//切分县市级
                 {
-                    SQLHC101 = comboBox1.SelectedValue.ToString().Substring(0, 4).ToString();
+                    SQLHC101 = comboBox1.SelectedValue.ToString().Substring(0, 4);
 
                     sqllink = " and HJ1_1.HC101 like '" + SQLHC101 + "%' and HJ1_1.HJ1001=" + hJ1001numericUpDown.Value.ToString() + "";
                 }
@@ -401,12 +401,12 @@ namespace ALVIREX.DataValidation.UI.逻辑校验
                     string SQLHC101;
                     if (comboBox1.SelectedValue.ToString().Substring(2, 4) == "0000")//切分市级
                     {
-                        SQLHC101 = comboBox1.SelectedValue.ToString().Substring(0, 2).ToString();
+                        SQLHC101 = comboBox1.SelectedValue.ToString().Substring(0, 2);
                         sqllink = " and HJ1_2.HC101 like '" + SQLHC101 + "%' and HJ1_2.HJ1001=" + hJ1001numericUpDown.Value.ToString() + "";
                     }
                     else if (comboBox1.SelectedValue.ToString().Substring(4, 2) == "00")//切分县市级
                     {
-                        SQLHC101 = comboBox1.SelectedValue.ToString().Substring(0, 4).ToString();
+                        SQLHC101 = comboBox1.SelectedValue.ToString().Substring(0, 4);
 
                         sqllink = " and HJ1_2.HC101 like '" + SQLHC101 + "%' and HJ1_2.HJ1001=" + hJ1001numericUpDown.Value.ToString() + "";
                     }
@@ -437,12 +437,12 @@ namespace ALVIREX.DataValidation.UI.逻辑校验
                     string SQLHC101;
                     if (comboBox1.SelectedValue.ToString().Substring(2, 4) == "0000")//切分市级
                     {
-                        SQLHC101 = comboBox1.SelectedValue.ToString().Substring(0, 2).ToString();
+                        SQLHC101 = comboBox1.SelectedValue.ToString().Substring(0, 2);
                         sqllink = " and HJ1_2.HC101 like '" + SQLHC101 + "%' and HJ1_2.HJ1001=" + hJ1001numericUpDown.Value.ToString() + "";
                     }
                     else if (comboBox1.SelectedValue.ToString().Substring(4, 2) == "00")//切分县市级
                     {
-                        SQLHC101 = comboBox1.SelectedValue.ToString().Substring(0, 4).ToString();
+                        SQLHC101 = comboBox1.SelectedValue.ToString().Substring(0, 4);
 
                         sqllink = " and HJ1_2.HC101 like '" + SQLHC101 + "%' and HJ1_2.HJ1001=" + hJ1001numericUpDown.Value.ToString() + "";
                     }
@@ -473,12 +473,12 @@ namespace ALVIREX.DataValidation.UI.逻辑校验
                     string SQLHC101;
                     if (comboBox1.SelectedValue.ToString().Substring(2, 4) == "0000")//切分市级
                     {
-                        SQLHC101 = comboBox1.SelectedValue.ToString().Substring(0, 2).ToString();
+                        SQLHC101 = comboBox1.SelectedValue.ToString().Substring(0, 2);
                         sqllink = " and HJ1_2.HC101 like '" + SQLHC101 + "%' and HJ1_2.HJ1001=" + hJ1001numericUpDown.Value.ToString() + "";
                     }
                     else if (comboBox1.SelectedValue.ToString().Substring(4, 2) == "00")//切分县市级
                     {
-                        SQLHC101 = comboBox1.SelectedValue.ToString().Substring(0, 4).ToString();
+                        SQLHC101 = comboBox1.SelectedValue.ToString().Substring(0, 4);
 
                         sqllink = " and HJ1_2.HC101 like '" + SQLHC101 + "%' and HJ1_2.HJ1001=" + hJ1001numericUpDown.Value.ToString() + "";
                     }
@@ -757,12 +757,12 @@ namespace ALVIREX.DataValidation.UI.逻辑校验
                 string SQLHC101;
                 if (comboBox1.SelectedValue.ToString().Substring(2, 4) == "0000")//切分市级
                 {
-                    SQLHC101 = comboBox1.SelectedValue.ToString().Substring(0, 2).ToString();
+                    SQLHC101 = comboBox1.SelectedValue.ToString().Substring(0, 2);
                     sqllink = " and HZH1.HC101 like '" + SQLHC101 + "%' and HZH1.HJ1001=" + hJ1001numericUpDown.Value.ToString() + "";
                 }
                 else if (comboBox1.SelectedValue.ToString().Substring(4, 2) == "00")//切分县市级
                 {
-                    SQLHC101 = comboBox1.SelectedValue.ToString().Substring(0, 4).ToString();
+                    SQLHC101 = comboBox1.SelectedValue.ToString().Substring(0, 4);
 
                     sqllink = " and HZH1.HC101 like '" + SQLHC101 + "%' and HZH1.HJ1001=" + hJ1001numericUpDown.Value.ToString() + "";
                 }
@@ -855,12 +855,12 @@ namespace ALVIREX.DataValidation.UI.逻辑校验
                 string SQLHC101;
                 if (comboBox1.SelectedValue.ToString().Substring(2, 4) == "0000")//切分市级
                 {
-                    SQLHC101 = comboBox1.SelectedValue.ToString().Substring(0, 2).ToString();
+                    SQLHC101 = comboBox1.SelectedValue.ToString().Substring(0, 2);
                     sqllink = " and HZH2.HC101 like '" + SQLHC101 + "%' and HZH2.HJ1001=" + hJ1001numericUpDown.Value.ToString() + "";
                 }
                 else if (comboBox1.SelectedValue.ToString().Substring(4, 2) == "00")//切分县市级
                 {
-                    SQLHC101 = comboBox1.SelectedValue.ToString().Substring(0, 4).ToString();
+                    SQLHC101 = comboBox1.SelectedValue.ToString().Substring(0, 4);
 
                     sqllink = " and HZH2.HC101 like '" + SQLHC101 + "%' and HZH2.HJ1001=" + hJ1001numericUpDown.Value.ToString() + "";
                 }
@@ -937,12 +937,12 @@ namespace ALVIREX.DataValidation.UI.逻辑校验
                 string SQLHC101;
                 if (comboBox1.SelectedValue.ToString().Substring(2, 4) == "0000")//切分市级
                 {
-                    SQLHC101 = comboBox1.SelectedValue.ToString().Substring(0, 2).ToString();
+                    SQLHC101 = comboBox1.SelectedValue.ToString().Substring(0, 2);
                     sqllink = " and HZ6.HC101 like '" + SQLHC101 + "%' and HZ6.HJ1001=" + hJ1001numericUpDown.Value.ToString() + "";
                 }
                 else if (comboBox1.SelectedValue.ToString().Substring(4, 2) == "00")//切分县市级
                 {
-                    SQLHC101 = comboBox1.SelectedValue.ToString().Substring(0, 4).ToString();
+                    SQLHC101 = comboBox1.SelectedValue.ToString().Substring(0, 4);
 
                     sqllink = " and HZ6.HC101 like '" + SQLHC101 + "%' and HZ6.HJ1001=" + hJ1001numericUpDown.Value.ToString() + "";
                 }
@@ -1042,12 +1042,12 @@ namespace ALVIREX.DataValidation.UI.逻辑校验
                 string SQLHC101;
                 if (comboBox1.SelectedValue.ToString().Substring(2, 4) == "0000")//切分市级
                 {
-                    SQLHC101 = comboBox1.SelectedValue.ToString().Substring(0, 2).ToString();
+                    SQLHC101 = comboBox1.SelectedValue.ToString().Substring(0, 2);
                     sqllink = " and HZ1K.HC101 like '" + SQLHC101 + "%' and HZ1K.HJ1001=" + hJ1001numericUpDown.Value.ToString() + "";
                 }
                 else if (comboBox1.SelectedValue.ToString().Substring(4, 2) == "00")//切分县市级
                 {
-                    SQLHC101 = comboBox1.SelectedValue.ToString().Substring(0, 4).ToString();
+                    SQLHC101 = comboBox1.SelectedValue.ToString().Substring(0, 4);
 
                     sqllink = " and HZ1K.HC101 like '" + SQLHC101 + "%' and HZ1K.HJ1001=" + hJ1001numericUpDown.Value.ToString() + "";
                 }
@@ -1241,12 +1241,12 @@ namespace ALVIREX.DataValidation.UI.逻辑校验
                 string SQLHC101;
                 if (comboBox1.SelectedValue.ToString().Substring(2,4) == "0000")//切分市级
                 {
-                    SQLHC101 = comboBox1.SelectedValue.ToString().Substring(0, 2).ToString();
+                    SQLHC101 = comboBox1.SelectedValue.ToString().Substring(0, 2);
                     sqllink =" and HC101 like '" + SQLHC101 + "%' and HJ1001=" + hJ1001numericUpDown.Value.ToString()+ "";
                 }
                 else if (comboBox1.SelectedValue.ToString().Substring(4,2) == "00")//切分县市级
                 {
-                    SQLHC101 = comboBox1.SelectedValue.ToString().Substring(0, 4).ToString();
+                    SQLHC101 = comboBox1.SelectedValue.ToString().Substring(0, 4);
 
                     sqllink = " and HC101 like '" + SQLHC101 + "%' and HJ1001=" + hJ1001numericUpDown.Value.ToString() + "";
                 }
@@ -1770,12 +1770,12 @@ namespace ALVIREX.DataValidation.UI.逻辑校验
                 string SQLHC101;
                 if (comboBox1.SelectedValue.ToString().Substring(2, 4) == "0000")//切分市级
                 {
-                    SQLHC101 = comboBox1.SelectedValue.ToString().Substring(0, 2).ToString();
+                    SQLHC101 = comboBox1.SelectedValue.ToString().Substring(0, 2);
                     sqllink = " and HC101 like '" + SQLHC101 + "%' and HJ1001=" + hJ1001numericUpDown.Value.ToString() + "";
                 }
                 else if (comboBox1.SelectedValue.ToString().Substring(4, 2) == "00")//切分县市级
                 {
-                    SQLHC101 = comboBox1.SelectedValue.ToString().Substring(0, 4).ToString();
+                    SQLHC101 = comboBox1.SelectedValue.ToString().Substring(0, 4);
 
                     sqllink = " and HC101 like '" + SQLHC101 + "%' and HJ1001=" + hJ1001numericUpDown.Value.ToString() + "";
                 }
@@ -1874,12 +1874,12 @@ namespace ALVIREX.DataValidation.UI.逻辑校验
                 string SQLHC101;
                 if (comboBox1.SelectedValue.ToString().Substring(2, 4) == "0000")//切分市级
                 {
-                    SQLHC101 = comboBox1.SelectedValue.ToString().Substring(0, 2).ToString();
+                    SQLHC101 = comboBox1.SelectedValue.ToString().Substring(0, 2);
                     sqllink = " and HC101 like '" + SQLHC101 + "%' and HJ1001=" + hJ1001numericUpDown.Value.ToString() + "";
                 }
                 else if (comboBox1.SelectedValue.ToString().Substring(4, 2) == "00")//切分县市级
                 {
-                    SQLHC101 = comboBox1.SelectedValue.ToString().Substring(0, 4).ToString();
+                    SQLHC101 = comboBox1.SelectedValue.ToString().Substring(0, 4);
 
                     sqllink = " and HC101 like '" + SQLHC101 + "%' and HJ1001=" + hJ1001numericUpDown.Value.ToString() + "";
                 }
