@@ -524,19 +524,19 @@ namespace ALVIREX.DataValidation.UI.数据校验
             ds.Tables.Add(hc101表);
 
             ALVIREX.DataValidation.FrameWork.GxProgressBar bar = null;
-            String str劳动者统计 = null;
-            String str城镇污水处理统计 = null;
-            String str城镇垃圾处理统计 = null;
-            String str农林牧渔综合统计 = null;
-            String str乡镇企业统计 = null;
-            String str工业行业 = null;
-            String str村庄排水统计 = null;
-            String str乡镇污染处理统计 = null;
-            String str乡镇基本情况 = null;
-            String str排水户一般情况 = null;
-            String str排水户月排水 = null;
-            String str排水口规划 = null;
-            String str产业新分类 = null;
+            String str基1_1 = null;
+            String str基1_2或综4 = null;
+            String str基2或综5 = null;
+            String str基3 = null;
+            String str基4 = null;
+            String str基5 = null;
+            String str综1 = null;
+            String str综1_1 = null;
+            String str综1_2 = null;
+            String str综1_3 = null;
+            String str综2 = null;
+            String str综3 = null;
+            String str综6 = null;
 
             bar = new ALVIREX.DataValidation.FrameWork.GxProgressBar(this.ParentForm);
 
@@ -557,39 +557,39 @@ namespace ALVIREX.DataValidation.UI.数据校验
                 if ((dr["行政区名称"].ToString() != "市辖区") && (!(str行政区代码.EndsWith("00"))))
                 {
                     bar.StepCount = 6;
-                    str劳动者统计 = hj11resulr(" where hc101='" + str行政区代码 + "' and HJ1001=" + HJ1001NumericUpDown.Value.ToString() + "");
+                    str基1_1 = hj11resulr(" where hc101='" + str行政区代码 + "' and HJ1001=" + HJ1001NumericUpDown.Value.ToString() + "");
                     bar.PerformStep();
-                    str城镇污水处理统计 = hj12resulr(" where hc101='" + str行政区代码 + "' and HJ1001=" + HJ1001NumericUpDown.Value.ToString() + "");
+                    str基1_2或综4 = hj12resulr(" where hc101='" + str行政区代码 + "' and HJ1001=" + HJ1001NumericUpDown.Value.ToString() + "");
                     bar.PerformStep();
-                    str城镇垃圾处理统计 = hj2resulr(" where hc101='" + str行政区代码 + "' and HJ1001=" + HJ1001NumericUpDown.Value.ToString() + "");
+                    str基2或综5 = hj2resulr(" where hc101='" + str行政区代码 + "' and HJ1001=" + HJ1001NumericUpDown.Value.ToString() + "");
                     bar.PerformStep();
-                    str农林牧渔综合统计 = hj3resulr(" where hc101='" + str行政区代码 + "' and HJ1001=" + HJ1001NumericUpDown.Value.ToString() + "");
+                    str基3 = hj3resulr(" where hc101='" + str行政区代码 + "' and HJ1001=" + HJ1001NumericUpDown.Value.ToString() + "");
                     bar.PerformStep();
-                    str乡镇企业统计 = hj4resulr(" where hc101='" + str行政区代码 + "' and HJ1001=" + HJ1001NumericUpDown.Value.ToString() + "");
+                    str基4 = hj4resulr(" where hc101='" + str行政区代码 + "' and HJ1001=" + HJ1001NumericUpDown.Value.ToString() + "");
                     bar.PerformStep();
-                    str工业行业 = hj5resulr(" where hc101='" + str行政区代码 + "' and HJ1001=" + HJ1001NumericUpDown.Value.ToString() + "");
+                    str基5 = hj5resulr(" where hc101='" + str行政区代码 + "' and HJ1001=" + HJ1001NumericUpDown.Value.ToString() + "");
                     bar.PerformStep();
                 }
                 else//=====市县――――――――――――――――――――――――――――――――――――――――
                 {
                     bar.StepCount = 9;
-                    str村庄排水统计 = hz1resulr(" where hc101='" + str行政区代码 + "' and HJ1001=" + HJ1001NumericUpDown.Value.ToString() + "");
+                    str综1 = hz1resulr(" where hc101='" + str行政区代码 + "' and HJ1001=" + HJ1001NumericUpDown.Value.ToString() + "");
                     bar.PerformStep();
-                    str乡镇污染处理统计 = hzh1resulr(" where hc101='" + str行政区代码 + "' and HJ1001=" + HJ1001NumericUpDown.Value.ToString() + "");
+                    str综1_1 = hzh1resulr(" where hc101='" + str行政区代码 + "' and HJ1001=" + HJ1001NumericUpDown.Value.ToString() + "");
                     bar.PerformStep();
-                    str乡镇基本情况 = hzh2resulr(" where hc101='" + str行政区代码 + "' and HJ1001=" + HJ1001NumericUpDown.Value.ToString() + "");
+                    str综1_2 = hzh2resulr(" where hc101='" + str行政区代码 + "' and HJ1001=" + HJ1001NumericUpDown.Value.ToString() + "");
                     bar.PerformStep();
-                    str排水户一般情况 = hzh3resulr(" where hc101='" + str行政区代码 + "' and HJ1001=" + HJ1001NumericUpDown.Value.ToString() + "");
+                    str综1_3 = hzh3resulr(" where hc101='" + str行政区代码 + "' and HJ1001=" + HJ1001NumericUpDown.Value.ToString() + "");
                     bar.PerformStep();
-                    str排水户月排水 = hz2resulr(" where hc101='" + str行政区代码 + "' and HJ1001=" + HJ1001NumericUpDown.Value.ToString() + "");
+                    str综2 = hz2resulr(" where hc101='" + str行政区代码 + "' and HJ1001=" + HJ1001NumericUpDown.Value.ToString() + "");
                     bar.PerformStep();
-                    str排水口规划 = hz3resulr(" where hc101='" + str行政区代码 + "' and HJ1001=" + HJ1001NumericUpDown.Value.ToString() + "");
+                    str综3 = hz3resulr(" where hc101='" + str行政区代码 + "' and HJ1001=" + HJ1001NumericUpDown.Value.ToString() + "");
                     bar.PerformStep();
-                    str城镇污水处理统计 = hz4resulr(" where hc101='" + str行政区代码 + "' and HJ1001=" + HJ1001NumericUpDown.Value.ToString() + "");
+                    str基1_2或综4 = hz4resulr(" where hc101='" + str行政区代码 + "' and HJ1001=" + HJ1001NumericUpDown.Value.ToString() + "");
                     bar.PerformStep();
-                    str城镇垃圾处理统计 = hz5resulr(" where hc101='" + str行政区代码 + "' and HJ1001=" + HJ1001NumericUpDown.Value.ToString() + "");
+                    str基2或综5 = hz5resulr(" where hc101='" + str行政区代码 + "' and HJ1001=" + HJ1001NumericUpDown.Value.ToString() + "");
                     bar.PerformStep();
-                    str产业新分类 = hz6resulr(" where hc101='" + str行政区代码 + "' and HJ1001=" + HJ1001NumericUpDown.Value.ToString() + "");
+                    str综6 = hz6resulr(" where hc101='" + str行政区代码 + "' and HJ1001=" + HJ1001NumericUpDown.Value.ToString() + "");
                     bar.PerformStep();
                 }
 
@@ -597,25 +597,25 @@ namespace ALVIREX.DataValidation.UI.数据校验
 
                 if ((dr["行政区名称"].ToString() != "市辖区") && (!(str行政区代码.EndsWith("00"))))
                 {
-                    if (str劳动者统计.Length > 0) { str缺失 = str缺失 + str劳动者统计 + ";"; }
-                    if (str城镇污水处理统计.Length > 0) { str缺失 = str缺失 + str城镇污水处理统计 + ";"; }
-                    if (str城镇垃圾处理统计.Length > 0) { str缺失 = str缺失 + str城镇垃圾处理统计 + ";"; }
-                    if (str农林牧渔综合统计.Length > 0) { str缺失 = str缺失 + str农林牧渔综合统计 + ";"; }
-                    if (str乡镇企业统计.Length > 0) { str缺失 = str缺失 + str乡镇企业统计 + ";"; }
-                    if (str工业行业.Length > 0) { str缺失 = str缺失 + str工业行业 + ";"; }
+                    if (str基1_1.Length > 0) { str缺失 = str缺失 + str基1_1 + ";"; }
+                    if (str基1_2或综4.Length > 0) { str缺失 = str缺失 + str基1_2或综4 + ";"; }
+                    if (str基2或综5.Length > 0) { str缺失 = str缺失 + str基2或综5 + ";"; }
+                    if (str基3.Length > 0) { str缺失 = str缺失 + str基3 + ";"; }
+                    if (str基4.Length > 0) { str缺失 = str缺失 + str基4 + ";"; }
+                    if (str基5.Length > 0) { str缺失 = str缺失 + str基5 + ";"; }
 
                 }
                 else//=====市县――――――――――――――――――――――――――――――――――――――――
                 {
-                    if (str村庄排水统计.Length > 0) { str缺失 = str缺失 + str村庄排水统计 + ";"; }
-                    if (str乡镇污染处理统计.Length > 0) { str缺失 = str缺失 + str乡镇污染处理统计 + ";"; }
-                    if (str乡镇基本情况.Length > 0) { str缺失 = str缺失 + str乡镇基本情况 + ";"; }
-                    if (str排水户一般情况.Length > 0) { str缺失 = str缺失 + str排水户一般情况 + ";"; }
-                    if (str排水户月排水.Length > 0) { str缺失 = str缺失 + str排水户月排水 + ";"; }
-                    if (str排水口规划.Length > 0) { str缺失 = str缺失 + str排水口规划 + ";"; }
-                    if (str城镇污水处理统计.Length > 0) { str缺失 = str缺失 + str城镇污水处理统计 + ";"; }
-                    if (str城镇垃圾处理统计.Length > 0) { str缺失 = str缺失 + str城镇垃圾处理统计 + ";"; }
-                    if (str产业新分类.Length > 0) { str缺失 = str缺失 + str产业新分类 + ";"; }
+                    if (str综1.Length > 0) { str缺失 = str缺失 + str综1 + ";"; }
+                    if (str综1_1.Length > 0) { str缺失 = str缺失 + str综1_1 + ";"; }
+                    if (str综1_2.Length > 0) { str缺失 = str缺失 + str综1_2 + ";"; }
+                    if (str综1_3.Length > 0) { str缺失 = str缺失 + str综1_3 + ";"; }
+                    if (str综2.Length > 0) { str缺失 = str缺失 + str综2 + ";"; }
+                    if (str综3.Length > 0) { str缺失 = str缺失 + str综3 + ";"; }
+                    if (str基1_2或综4.Length > 0) { str缺失 = str缺失 + str基1_2或综4 + ";"; }
+                    if (str基2或综5.Length > 0) { str缺失 = str缺失 + str基2或综5 + ";"; }
+                    if (str综6.Length > 0) { str缺失 = str缺失 + str综6 + ";"; }
                     if (str缺失.Length == 0) { str缺失 = "(无)"; };
                 }
                 dr["缺报表"] = str缺失;
