@@ -63,7 +63,7 @@ namespace ALVIREX.DataValidation.UI.逻辑校验
         private Gallera.ALVIREX.ZHNB.DataBase.HZ1KDataSet hZ1KDataSet;
         private int selectyear;//用来传设置的年份值
         private string sqllink = "";
-        private bool kip = false;
+        private bool 是综表 = false;
         private System.Windows.Forms.BindingSource bindsource = new System.Windows.Forms.BindingSource();//绑定类
         private DataTable bindTable;//记录显示用的Table
         private DataTable bindTablezong;//记录显示用的Table
@@ -1285,7 +1285,7 @@ namespace ALVIREX.DataValidation.UI.逻辑校验
 
             if (rb基表校验.Checked)
             {
-                kip = false;
+                是综表 = false;
                 bindTablezong = null;
                 bindTable = new DataTable();
                 bindTable.Columns.Add("序号", Type.GetType("System.Int32"));
@@ -1331,7 +1331,7 @@ namespace ALVIREX.DataValidation.UI.逻辑校验
             }
             else if (rb综表校验.Checked)
             {
-                kip = true;
+                是综表 = true;
                 bindTable = null;
                 bindTablezong = new DataTable();
                 bindTablezong.Columns.Add("序号", Type.GetType("System.Int32"));
@@ -1585,7 +1585,7 @@ namespace ALVIREX.DataValidation.UI.逻辑校验
                     dataSingleBind.Parentform = this.ParentForm;
                     dr = ((DataRowView)dataGridView1.Rows[e.RowIndex].DataBoundItem).Row;
                     tablename = dr[1].ToString();
-                    if (!kip)
+                    if (!是综表)
                     {
                         key = dr[5].ToString();
                     }
@@ -1695,7 +1695,7 @@ namespace ALVIREX.DataValidation.UI.逻辑校验
                     dataSingleBind.Selectyear = selectyear;
                     dataSingleBind.Parentform = this.ParentForm;
                     tablename = dr[1].ToString();
-                    if (!kip)
+                    if (!是综表)
                     {
                         key = dr[5].ToString();
                     }
