@@ -110,28 +110,28 @@ namespace ALVIREX.DataValidation.UI.系统设置
             {
             
             string sqlA = "";
-            string QyxmA = "";
+            string idsA = "";
             string sqlB = "";
-            string QyxmB = "";
+            string idsB = "";
             for (int iA = 0; iA < listBox1.Items.Count; iA++)
             {
-                QyxmA=QyxmA+((DataRowView)listBox1.Items[iA]).Row[0].ToString()+",";
+                idsA=idsA+((DataRowView)listBox1.Items[iA]).Row[0].ToString()+",";
             }
-            if (QyxmA.Length>0)
+            if (idsA.Length>0)
             {
-                QyxmA = QyxmA.Substring(0, QyxmA.Length - 1);
-            sqlA = " 序号 in (" + QyxmA + ")";
+                idsA = idsA.Substring(0, idsA.Length - 1);
+            sqlA = " 序号 in (" + idsA + ")";
             CheckDataAccess.UpdateNoHHERR_REASON(tablename, sqlA);
 
             }
             for (int iB = 0; iB < listBox2.Items.Count; iB++)
             {
-                QyxmB = QyxmB + ((DataRowView)listBox2.Items[iB]).Row[0].ToString()+",";
+                idsB = idsB + ((DataRowView)listBox2.Items[iB]).Row[0].ToString()+",";
             }
-            if (QyxmB.Length > 0)
+            if (idsB.Length > 0)
             {
-                QyxmB = QyxmB.Substring(0, QyxmB.Length - 1);
-                sqlB = " 序号 in (" + QyxmB + ")";
+                idsB = idsB.Substring(0, idsB.Length - 1);
+                sqlB = " 序号 in (" + idsB + ")";
                 CheckDataAccess.UpdateHHERR_REASON(tablename, sqlB);
             }
             MessageBox.Show("校验规则设置成功！", "系统消息", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -300,16 +300,16 @@ namespace ALVIREX.DataValidation.UI.系统设置
 
         private void btn多条增加_Click(object sender, EventArgs e)
         {
-            string QyxmA = "";
+            string idsA = "";
             string sqlA = "";
             for (int i = 0; i < listBox1.SelectedItems.Count; i++)
             {
-                QyxmA = QyxmA + "'" + ((DataRowView)listBox1.SelectedItems[i]).Row[0].ToString() + "'" + ",";
+                idsA = idsA + "'" + ((DataRowView)listBox1.SelectedItems[i]).Row[0].ToString() + "'" + ",";
             }
-            if (QyxmA.Length > 0)
+            if (idsA.Length > 0)
             {
-                QyxmA = QyxmA.Substring(0, QyxmA.Length - 1);
-                sqlA = "序号 in (" + QyxmA + ")";
+                idsA = idsA.Substring(0, idsA.Length - 1);
+                sqlA = "序号 in (" + idsA + ")";
             }
             if (sqlA.Length > 0)
             {
@@ -330,16 +330,16 @@ namespace ALVIREX.DataValidation.UI.系统设置
 
         private void btn多条移除_Click(object sender, EventArgs e)
         {
-            string QyxmA = "";
+            string idsA = "";
             string sqlA = "";
             for (int i = 0; i < listBox2.SelectedItems.Count; i++)
             {
-                QyxmA = QyxmA + "'" + ((DataRowView)listBox2.SelectedItems[i]).Row[0].ToString() + "'" + ",";
+                idsA = idsA + "'" + ((DataRowView)listBox2.SelectedItems[i]).Row[0].ToString() + "'" + ",";
             }
-            if (QyxmA.Length > 0)
+            if (idsA.Length > 0)
             {
-                QyxmA = QyxmA.Substring(0, QyxmA.Length - 1);
-                sqlA = "序号 in (" + QyxmA + ")";
+                idsA = idsA.Substring(0, idsA.Length - 1);
+                sqlA = "序号 in (" + idsA + ")";
             }
             if (sqlA.Length > 0)
             {
