@@ -60,7 +60,7 @@ namespace ALVIREX.DataValidation.FrameWork
           
       }
 
-      void t() 
+      void DelayS() 
       {
           int i = 0;
           do
@@ -69,18 +69,18 @@ namespace ALVIREX.DataValidation.FrameWork
           } while (i<10000000);
       }
 
-      void tt() 
+      void TimeStep() 
       {
           for (int i=0;i<20;i++)
           {
-              t();
+              DelayS();
           }
         
       }
 
       private void 汇总()
       {
-          tt();
+          TimeStep();
 
       
       }
