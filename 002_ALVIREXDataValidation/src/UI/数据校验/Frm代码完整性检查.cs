@@ -30,8 +30,8 @@ namespace ALVIREX.DataValidation.UI.数据校验
         private void Frm代码完整性检查_Load(object sender, EventArgs e)
         {
             //绑定下拉框
-            string sql行政区名称登录 = AreaRules.行政区代码;
-            string sql = AreaRules.GetConditon_HC101查询(sql行政区名称登录);
+            string 行政区代码 = AreaRules.行政区代码;
+            string sql = AreaRules.GetConditon_HC101查询(行政区代码);
             DataTable dtHC11 = hC11TableAdapter.FillUnite(sql);
             cmbHC101.DataSource = dtHC11;
             cmbHC101.DisplayMember = "hc102";
