@@ -22,7 +22,7 @@ namespace ALVIREX.DataValidation.UI.Reports
 
         //加和方式站点
         private ComboBox cmb加和方式 = null;
-        //label22站点
+        //labJH站点
         private Label labJH = null;
         //zbComboBox站点
         private ComboBox zbComboBox = null;
