@@ -84,8 +84,8 @@ namespace ALVIREX.DataValidation.UI.规范性校验
             int int年份 = Convert.ToInt16( this.hJ1001NumericUpDown.Value.ToString());
             string str地区 = this.hC101ComboBox.SelectedValue.ToString();
 
-            string configHC101;
-            configHC101 = AreaRules.GetConditon_HJ1001HC101录入(int年份, str地区);
+            string strWhere;
+            strWhere = AreaRules.GetConditon_HJ1001HC101录入(int年份, str地区);
 
             //制定行业代码范围
             string strHC301 = string.Empty;
@@ -104,12 +104,12 @@ namespace ALVIREX.DataValidation.UI.规范性校验
            if (TableName == "HJ" && Field=="HC301")
             {
                 sqlStr = " Select HJ1001 as 统计年份 ,HJ1002 as 企业法人代码 ,HJ1003 as 企业详细名称 ,HC101 as 行政地区,HC301 AS 行业类别  from "
-                    + TableName + configHC101 + " and  (mid(HC301,1,2)  not in " + strHC301+" or HC301 is null)" ;
+                    + TableName + strWhere + " and  (mid(HC301,1,2)  not in " + strHC301+" or HC301 is null)" ;
             }
             else if(TableName == "HJ1_2" && Field=="HC301")
             {
                 sqlStr = " Select HJ1001 as 统计年份 ,HJ1002 as 企业法人代码 ,HJ1003 as 企业详细名称 ,HC101 as 行政地区,HC301 AS 行业类别  from "
-                    + TableName +configHC101+" and  (HC301  not in "+ strHC301+ " or HC301 is null)";
+                    + TableName +strWhere+" and  (HC301  not in "+ strHC301+ " or HC301 is null)";
             }
             else if (Field == "HC701")
             {
@@ -138,7 +138,7 @@ namespace ALVIREX.DataValidation.UI.规范性校验
                 int k = codeStr.Length;
                 codeStr = "(" + codeStr.Substring(0, k - 1) + ")";
                 sqlStr = " Select HJ1001 as 统计年份 ,HJ1002 as 企业法人代码 ,HJ1003 as 企业详细名称 ,HC101 as 行政地区,HC701 AS 受纳水体代码 ,HC702  AS 受纳水体名称 from "
-                    + TableName + configHC101 + " and ((len(HC701)>2  and mid(HC701,1,4) not in " + codeStr+") or (HC701 is null and HC702 is  not null))";
+                    + TableName + strWhere + " and ((len(HC701)>2  and mid(HC701,1,4) not in " + codeStr+") or (HC701 is null and HC702 is  not null))";
 
             }
             else
@@ -163,13 +163,13 @@ namespace ALVIREX.DataValidation.UI.规范性校验
 
             if (Field == "HC701")
             {
-                if (configHC101.LastIndexOf("and") == (-1))
+                if (strWhere.LastIndexOf("and") == (-1))
                 {
                     sqlStr = "select distinct hc108 from hc108 ";
                 }
                 else
                 {
-                    sqlStr = "select distinct hc108 from hc108 " + configHC101.Substring(0, configHC101.LastIndexOf("and"));
+                    sqlStr = "select distinct hc108 from hc108 " + strWhere.Substring(0, strWhere.LastIndexOf("and"));
                 }
                 SqlImplimentation dbApp = new SqlImplimentation();
                 DataTable tb = null;
@@ -185,7 +185,7 @@ namespace ALVIREX.DataValidation.UI.规范性校验
                 strCodeTwo = strCodeTwo.Substring(0, strCodeTwo.Length - 1);
 
                 sqlStr = " Select HJ1001 as 统计年份 ,HJ1002 as 企业法人代码 ,HJ1003 as 企业详细名称 ,HC101 as 行政地区,HC701 AS 受纳水体代码 ,HC702  AS 受纳水体名称 from "
-                    + TableName + configHC101 + " and left(hc701,1) not in (" + strCodeTwo + ")";
+                    + TableName + strWhere + " and left(hc701,1) not in (" + strCodeTwo + ")";
 
                 tb = hJ5TableAdapter.FillByWhereClause(sqlStr);
                 foreach (DataRow row in tb.Rows)
