@@ -95,7 +95,7 @@ public class DataChecksTests : IDisposable
     /// opened shows in the named box.</summary>
     string SortedOpened(Form frm, string grid, string column, string box)
     {
-        DataGridView view = C<DataGridView>(frm, grid);
+        DataGridView view = Find<DataGridView>(frm, grid);
         view.Sort(view.Columns[column], ListSortDirection.Descending);
         Form[] before = mdi.MdiChildren;
         foreach (string handler in new[] { "OnCellClick", "OnCellDoubleClick" })
@@ -110,7 +110,7 @@ public class DataChecksTests : IDisposable
         return frm;
     }
 
-    static T C<T>(Form frm, string name) where T : Control { return (T)frm.Controls.Find(name, true).Single(); }
+    static T Find<T>(Form frm, string name) where T : Control { return (T)frm.Controls.Find(name, true).Single(); }
 
     /// <summary>Clicks the button; a MessageBox that comes up is closed and its text returned.</summary>
     static string Click(Form frm, string button)
@@ -125,7 +125,7 @@ public class DataChecksTests : IDisposable
             box.Close();
         };
         timer.Start();
-        try { C<Button>(frm, button).PerformClick(); }
+        try { Find<Button>(frm, button).PerformClick(); }
         finally { timer.Stop(); }
         return text;
     }
@@ -133,7 +133,7 @@ public class DataChecksTests : IDisposable
     /// <summary>The grid's rows as "column:column..." (its DataTable, given directly or through a BindingSource).</summary>
     static string[] Grid(Form frm, string grid, params string[] columns)
     {
-        object source = C<DataGridView>(frm, grid).DataSource;
+        object source = Find<DataGridView>(frm, grid).DataSource;
         DataTable table = source as DataTable ?? (DataTable)source?.GetType().GetProperty("DataSource").GetValue(source);
         return table == null ? new string[0] : table.Rows.Cast<DataRow>().Select(r => string.Join(":", columns.Select(c => r[c]))).ToArray();
     }
@@ -141,8 +141,8 @@ public class DataChecksTests : IDisposable
     /// <summary>Chooses the radio button, clicks the button and lists the grid's rows.</summary>
     static string[] Check(Form frm, string radio, string button, string grid, params string[] columns)
     {
-        C<RadioButton>(frm, radio).Checked = true;
-        C<DataGridView>(frm, grid).DataSource = null;
+        Find<RadioButton>(frm, radio).Checked = true;
+        Find<DataGridView>(frm, grid).DataSource = null;
         Click(frm, button);
         return Grid(frm, grid, columns);
     }
@@ -161,9 +161,9 @@ public class DataChecksTests : IDisposable
 
         Frm综表校验 frm = Open(new Frm综表校验());
         Assert.Equal(new[] { "130121" }, Check(frm, "rbHZH1", "btnOK", "dataGridView1", "HC101"));
-        C<ComboBox>(frm, "cmbHC101").SelectedValue = "130121";   // 县区
+        Find<ComboBox>(frm, "cmbHC101").SelectedValue = "130121";   // 县区
         Assert.Equal(new[] { "130121" }, Check(frm, "rbHZH1", "btnOK", "dataGridView1", "HC101"));
-        C<ComboBox>(frm, "cmbHC101").SelectedValue = "130100";
+        Find<ComboBox>(frm, "cmbHC101").SelectedValue = "130100";
         stored.Rows[1]["HZH1005"] = 7.0;
         hzh1.Update(stored);
         Assert.Equal("综表汇总结果正确！", Click(frm, "btnOK"));
@@ -203,7 +203,7 @@ public class DataChecksTests : IDisposable
         new HZ6TableAdapter { Connection = AppConfig.GxConnection }.Update(hz6);
 
         Frm综表校验 frm = Open(new Frm综表校验());
-        C<RadioButton>(frm, "rbHZ6").Checked = true;
+        Find<RadioButton>(frm, "rbHZ6").Checked = true;
         Assert.Equal("综表汇总结果正确！", Click(frm, "btnOK"));
     }
 
@@ -221,7 +221,7 @@ public class DataChecksTests : IDisposable
         Frm综表校验 frm = Open(new Frm综表校验());
         Check(frm, "rbHZH2", "btnOK", "dataGridView1");
         // 按所占比例从大到小；比例字段（名称含“率”）的比例是重点量减非重点量
-        Assert.Equal(new[] { "工业用水总量:30:10:75", "新鲜水用量:90:95:50", "工业重复用水率:8:20:12" }, C<DataGridView>(frm, "dataGridView1").Rows.Cast<DataGridViewRow>().Take(3)
+        Assert.Equal(new[] { "工业用水总量:30:10:75", "新鲜水用量:90:95:50", "工业重复用水率:8:20:12" }, Find<DataGridView>(frm, "dataGridView1").Rows.Cast<DataGridViewRow>().Take(3)
             .Select(r => string.Join(":", new[] { "字段中文名", "非重点量", "重点量", "所占比例" }.Select(c => r.Cells[c].Value))));
     }
 
@@ -247,7 +247,7 @@ public class DataChecksTests : IDisposable
         Assert.Equal("S1", Opened(frm, "btn_修改", "hJ1002TextBox"));          // 以火电厂的基本信息添加
         Assert.Equal(new[] { "A:130102|长安区", "T2:130102|长安区" }, tidy("radioBtn条件3"));    // 污水处理厂不在HJ5中
         Assert.Equal("A", Opened(frm, "btn_修改", "hJ1002TextBox"));
-        C<DataGridView>(frm, "dataGridView检查").CurrentCell = C<DataGridView>(frm, "dataGridView检查")[0, 1];
+        Find<DataGridView>(frm, "dataGridView检查").CurrentCell = Find<DataGridView>(frm, "dataGridView检查")[0, 1];
         Assert.Equal("T2", Opened(frm, "btn_修改", "HJ1002"));
         Assert.Equal(new[] { "C:130102|长安区" }, tidy("radioBtn条件4"));    // 排入污水处理厂却没填它
         Assert.Equal(new[] { "T1:130102|长安区" }, tidy("radioBtn条件2"));   // 独立火电厂也在HJ中
@@ -306,7 +306,7 @@ public class DataChecksTests : IDisposable
 
         Frm指标完整性检查 frm = Open(new Frm指标完整性检查());
         Assert.Equal(new[] { "A:医院等级;总床数;病床使用率", "B:" }, Check(frm, "rbHJ6", "btn校验", "dataGridView1", "企业法人代码", "未填字段"));
-        C<DataGridView>(frm, "dataGridView1").Rows[1].Selected = true;
+        Find<DataGridView>(frm, "dataGridView1").Rows[1].Selected = true;
         Assert.Equal("B", Opened(frm, "btn修改错误", "HJ1002"));
         Assert.Equal("B", SortedOpened(frm, "dataGridView1", "企业法人代码", "HJ1002"));
     }
@@ -330,8 +330,8 @@ public class DataChecksTests : IDisposable
         Assert.Equal(new[] { "B:工业企业", "C:工业企业" }, list("dataComData"));
         Assert.Equal(new[] { "A:工业企业", "T1:火电企业" }, list("dataAdddata"));
         Assert.Equal(new[] { "C:工业企业" }, list("dataDelData"));
-        C<TabControl>(frm, "tabControl1").SelectedIndex = 2;
-        C<DataGridView>(frm, "dataAdddata").Rows[1].Selected = true;
+        Find<TabControl>(frm, "tabControl1").SelectedIndex = 2;
+        Find<DataGridView>(frm, "dataAdddata").Rows[1].Selected = true;
         Assert.Equal("T1", Opened(frm, "btn修改错误", "HJ1002"));
         Assert.Equal("T1", SortedOpened(frm, "dataAdddata", "企业法人代码", "HJ1002"));
     }

@@ -38,7 +38,7 @@ public class RegionRulesCheckTests : IDisposable
         return frm;
     }
 
-    static T C<T>(Form frm, string name) where T : Control { return (T)frm.Controls.Find(name, true).Single(); }
+    static T Find<T>(Form frm, string name) where T : Control { return (T)frm.Controls.Find(name, true).Single(); }
 
     /// <summary>Clicks the control; a MessageBox that comes up is closed and its text returned.</summary>
     static string Click(Form frm, string name)
@@ -53,7 +53,7 @@ public class RegionRulesCheckTests : IDisposable
             box.Close();
         };
         timer.Start();
-        Control c = C<Control>(frm, name);
+        Control c = Find<Control>(frm, name);
         if (c is RadioButton) ((RadioButton)c).PerformClick(); else ((Button)c).PerformClick();
         timer.Stop();
         return text;
@@ -65,15 +65,15 @@ public class RegionRulesCheckTests : IDisposable
         foreach (string r in new[] { "130000|河北省", "130100|石家庄市", "130101|市辖区", "130102|长安区", "130200|唐山市", "130203|路北区" })
             Sql("insert into HC1 (HC101, HC102) values ('" + r.Replace("|", "', '") + "')");
         Frm变量设置 frm = Open(new Frm变量设置());
-        C<ListBox>(frm, "listBox省").SelectedValue = "130000";
-        Assert.Equal(new[] { "130100", "130200" }, C<ListBox>(frm, "listBox市").Items.Cast<DataRowView>().Select(v => v["HC101"].ToString()));
-        C<ListBox>(frm, "listBox市").SelectedValue = "130100";
-        C<ListBox>(frm, "listBox县").SelectedValue = "130101";
+        Find<ListBox>(frm, "listBox省").SelectedValue = "130000";
+        Assert.Equal(new[] { "130100", "130200" }, Find<ListBox>(frm, "listBox市").Items.Cast<DataRowView>().Select(v => v["HC101"].ToString()));
+        Find<ListBox>(frm, "listBox市").SelectedValue = "130100";
+        Find<ListBox>(frm, "listBox县").SelectedValue = "130101";
         Assert.Contains("市辖区", Click(frm, "button1"));
         Assert.Empty(Sql("select * from HC11").Rows);
 
-        C<ListBox>(frm, "listBox县").SelectedValue = "130102";
-        C<NumericUpDown>(frm, "numericUpDown年份").Value = 2009;
+        Find<ListBox>(frm, "listBox县").SelectedValue = "130102";
+        Find<NumericUpDown>(frm, "numericUpDown年份").Value = 2009;
         Click(frm, "button1");
         Assert.Equal(new[] { "130102" }, Sql("select HC101 from HC11").Rows.Cast<DataRow>().Select(r => r[0].ToString()));
         Assert.Equal("2009", Sql("select HJ1001 from HJ1001").Rows.Cast<DataRow>().Single()[0].ToString());
@@ -92,18 +92,18 @@ public class RegionRulesCheckTests : IDisposable
         Func<Form> chosen = () =>
         {
             Form f = Open(open());
-            foreach (string rb in choose) { Assert.True(C<Control>(f, rb).Visible, rb); Click(f, rb); }
+            foreach (string rb in choose) { Assert.True(Find<Control>(f, rb).Visible, rb); Click(f, rb); }
             return f;
         };
 
         Form frm = chosen();
-        C<ListBox>(frm, "listBox2").SelectedIndex = 0;
+        Find<ListBox>(frm, "listBox2").SelectedIndex = 0;
         Click(frm, "btn多条移除");
         Assert.Contains("成功", Click(frm, "btn确定"));
         Assert.Equal("规则一=True,规则二=False", stored());
 
         frm = chosen();
-        Assert.Equal("规则一", ((DataRowView)C<ListBox>(frm, "listBox1").Items.Cast<object>().Single())["校验信息"]);
+        Assert.Equal("规则一", ((DataRowView)Find<ListBox>(frm, "listBox1").Items.Cast<object>().Single())["校验信息"]);
         Click(frm, "btn全部增加");
         Click(frm, "btn确定");
         Assert.Equal("规则一=False,规则二=False", stored());
@@ -130,12 +130,12 @@ public class RegionRulesCheckTests : IDisposable
     static string Result(Form frm)
     {
         Click(frm, "btn校验");
-        return string.Join(";", ((System.Collections.IList)C<DataGridView>(frm, "dataGridView1").DataSource).Cast<DataRowView>().Select(r => string.Join("|", r.Row.ItemArray.Skip(1))));
+        return string.Join(";", ((System.Collections.IList)Find<DataGridView>(frm, "dataGridView1").DataSource).Cast<DataRowView>().Select(r => string.Join("|", r.Row.ItemArray.Skip(1))));
     }
 
     static void Grid(Form frm, string handler, int row)
     {
-        typeof(DataGridView).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(C<DataGridView>(frm, "dataGridView1"), new object[] { new DataGridViewCellEventArgs(0, row) });
+        typeof(DataGridView).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Find<DataGridView>(frm, "dataGridView1"), new object[] { new DataGridViewCellEventArgs(0, row) });
     }
 
     [Fact]
@@ -148,12 +148,12 @@ public class RegionRulesCheckTests : IDisposable
             Sql("insert into HJ (HJ1001, HJ1002, HJ1003, HC101, HJ1026) values (2008, '" + v[0] + "', '" + v[1] + "', '" + v[4] + "', " + v[3] + ")");
             Sql("insert into HJ1_1 (HJ1001, HJ1002, HC101, HJ1068) values (2008, '" + v[0] + "', '" + v[4] + "', " + v[2] + ")");
         }
-        C<ComboBox>(frm, "comboBox1").SelectedValue = "130102";
+        Find<ComboBox>(frm, "comboBox1").SelectedValue = "130102";
         Assert.Equal("环年基1-1表|A|甲厂|工业用水总量为负|2008,A,130102;环年基1-1表|B|乙厂|工业总产值为负|2008,B,130102", Result(frm));
 
         Grid(frm, "OnCellClick", 1);
         Click(frm, "btn修改错误");
-        Assert.Equal("乙厂", C<Control>(mdi.MdiChildren.OfType<FrmHJ1_1>().Single(), "hJ1003TextBox").Text);
+        Assert.Equal("乙厂", Find<Control>(mdi.MdiChildren.OfType<FrmHJ1_1>().Single(), "hJ1003TextBox").Text);
 
         Sql("update HJ set HJ1026 = 1");
         Sql("update HJ1_1 set HJ1068 = 1");
@@ -166,16 +166,16 @@ public class RegionRulesCheckTests : IDisposable
         Frm逻辑校验_合理校验_ frm = Check("HZ1K|HZ1K01 < 0|化学需氧量为负");
         Sql("insert into HZ1K (HJ1001, HC101, HZ001, HZ002, HZ003, HZ1K01) values (2008, '130100', '1', '1', '原表', 1)");
         Sql("insert into HZ1K (HJ1001, HC101, HZ001, HZ002, HZ003, HZ1K01) values (2008, '130102', '1', '1', '原表', -1)");
-        Func<string> heads = () => string.Join(",", C<DataGridView>(frm, "dataGridView1").Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).Select(c => c.HeaderText));
+        Func<string> heads = () => string.Join(",", Find<DataGridView>(frm, "dataGridView1").Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).Select(c => c.HeaderText));
         Assert.Equal("", Result(frm));   // a base-table check first, in the same window
         Click(frm, "rb综表校验");
-        C<RadioButton>(frm, "rbHZ1K").Checked = true;
+        Find<RadioButton>(frm, "rbHZ1K").Checked = true;
         Assert.Equal("环年综快表|130102|长安区|按原表汇总|原表|化学需氧量为负|2008,130102,1,1", Result(frm));
         Assert.Equal("序号,表名,地区代码,汇总方式,加和方式,出错信息", heads());
 
         Grid(frm, "OnCellClick", 0);
         Grid(frm, "OnCellDoubleClick", 0);
-        Assert.Equal("-1", C<TextBox>(mdi.MdiChildren.OfType<FrmHZ1K>().Single(), "HZ1K01").Text);
+        Assert.Equal("-1", Find<TextBox>(mdi.MdiChildren.OfType<FrmHZ1K>().Single(), "HZ1K01").Text);
 
         Click(frm, "rb基表校验");
         Assert.Equal("", Result(frm));
@@ -195,7 +195,7 @@ public class RegionRulesCheckTests : IDisposable
         bind.HJ3SingleData("2008,A,污水工程,130102");
         bind.HJ3SingleData("甲厂,A,130102");
         FrmHJ3[] frms = mdi.MdiChildren.OfType<FrmHJ3>().ToArray();
-        Assert.Equal(new[] { 1, 2 }, frms.Select(f => C<DataGridView>(f, "hJ3DataGridView").Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow)));
-        Assert.Equal("污水工程", C<Control>(frms[0], "hJ3001TextBox").Text);
+        Assert.Equal(new[] { 1, 2 }, frms.Select(f => Find<DataGridView>(f, "hJ3DataGridView").Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow)));
+        Assert.Equal("污水工程", Find<Control>(frms[0], "hJ3001TextBox").Text);
     }
 }
