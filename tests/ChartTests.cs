@@ -25,9 +25,9 @@ public class ChartTests
             hc11.Rows.Add(null, "110101", "东城区", false, null);
             hc11.Rows.Add(null, "110102", "西城区", false, null);
             hc11.Rows.Add(null, "110105", "朝阳区", false, null);
-            HC11TableAdapter t = new HC11TableAdapter();
-            t.Connection.ConnectionString = con;
-            t.Update(hc11);
+            HC11TableAdapter adapter = new HC11TableAdapter();
+            adapter.Connection.ConnectionString = con;
+            adapter.Update(hc11);
         }
         new HJ1001TableAdapter { Connection = AppConfig.GxConnection }.Insert((short)2008);
         HZ1DataSet.HZ1DataTable hz1 = new HZ1DataSet.HZ1DataTable();
