@@ -29,7 +29,7 @@ public class ChartTests
             adapter.Connection.ConnectionString = con;
             adapter.Update(hc11);
         }
-        new HJ1001TableAdapter { Connection = AppConfig.GxConnection }.Insert((short)2008);
+        new HJ1001TableAdapter { Connection = AppConfig.GxConnection }.Insert(2008);
         HZ1DataSet.HZ1DataTable hz1 = new HZ1DataSet.HZ1DataTable();
         foreach (string hc101 in new[] { "110101", "110102" })
         {

@@ -48,7 +48,7 @@ public class HCDataTests
         hc11.Update(dt省11);
         HJ1001TableAdapter year = new HJ1001TableAdapter { Connection = AppConfig.GxConnection };
         year.Delete();
-        year.Insert((short)2008);
+        year.Insert(2008);
 
         Assert.Equal("110000", Area.GetHC101());
         Assert.Equal("北京市", Area.GetHC102());
