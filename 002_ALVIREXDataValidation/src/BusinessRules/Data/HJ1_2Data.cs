@@ -766,18 +766,18 @@ namespace ALVIREX.DataValidation.BusinessRules.Data
             {
                 return checkMsg;
             }
-            double HJ1005Max_Du = CheckRules.GetDouble(纬度_度max);
-            double HJ1005Max_Fen = CheckRules.GetDouble(纬度_分max);
-            double HJ1005Max = HJ1005Max_Du + (HJ1005Max_Fen / 60.0);
-            double HJ1005Min_Du = CheckRules.GetDouble(纬度_度min);
-            double HJ1005Min_Fen = CheckRules.GetDouble(纬度_分min);
-            double HJ1005Min = HJ1005Min_Du + (HJ1005Min_Fen / 60.0);
-            double HJ1005Max_Du2 = CheckRules.GetDouble(this.HJ1008);
-            double HJ1005Max_Fen2 = CheckRules.GetDouble(this.HJ1009);
-            double str2 = HJ1005Max_Du2 + (HJ1005Max_Fen2 / 60.0);
-            string str4 = (纬度_度max + "度") + HJ1005Max_Fen + "分";
-            string str3 = (HJ1005Min_Du + "度") + HJ1005Min_Fen + "分";
-            return CheckRules.Check区间(HJ1005Min.ToString(), str2.ToString(), HJ1005Max.ToString(), "【中心纬度】< " + str3 + "或者【中心纬度】>" + str4);
+            double HJ1008Max_Du = CheckRules.GetDouble(纬度_度max);
+            double HJ1008Max_Fen = CheckRules.GetDouble(纬度_分max);
+            double HJ1008Max = HJ1008Max_Du + (HJ1008Max_Fen / 60.0);
+            double HJ1008Min_Du = CheckRules.GetDouble(纬度_度min);
+            double HJ1008Min_Fen = CheckRules.GetDouble(纬度_分min);
+            double HJ1008Min = HJ1008Min_Du + (HJ1008Min_Fen / 60.0);
+            double HJ1008Max_Du2 = CheckRules.GetDouble(this.HJ1008);
+            double HJ1008Max_Fen2 = CheckRules.GetDouble(this.HJ1009);
+            double str2 = HJ1008Max_Du2 + (HJ1008Max_Fen2 / 60.0);
+            string str4 = (纬度_度max + "度") + HJ1008Max_Fen + "分";
+            string str3 = (HJ1008Min_Du + "度") + HJ1008Min_Fen + "分";
+            return CheckRules.Check区间(HJ1008Min.ToString(), str2.ToString(), HJ1008Max.ToString(), "【中心纬度】< " + str3 + "或者【中心纬度】>" + str4);
         }
 
         internal string CheckHJ1010()
@@ -787,21 +787,21 @@ namespace ALVIREX.DataValidation.BusinessRules.Data
             {
                 return checkMsg;
             }
-            double HJ1005Max_Du = CheckRules.GetDouble(纬度_度max);
-            double HJ1005Max_Fen = CheckRules.GetDouble(纬度_分max);
-            double HJ1005Max_Miao = CheckRules.GetDouble(纬度_秒max);
-            double HJ1005Max = (HJ1005Max_Du + (HJ1005Max_Fen / 60.0)) + (HJ1005Max_Miao / 3600.0);
-            double HJ1005Min_Du = CheckRules.GetDouble(纬度_度min);
-            double HJ1005Min_Fen = CheckRules.GetDouble(纬度_分min);
-            double HJ1005Min_Miao = CheckRules.GetDouble(纬度_秒min);
-            double HJ1005Min = (HJ1005Min_Du + (HJ1005Min_Fen / 60.0)) + (HJ1005Min_Miao / 3600.0);
-            double HJ1005Max_Du2 = CheckRules.GetDouble(this.HJ1008);
-            double HJ1005Max_Fen2 = CheckRules.GetDouble(this.HJ1009);
-            double HJ1007 = CheckRules.GetDouble(this.HJ1010);
-            double str2 = (HJ1005Max_Du2 + (HJ1005Max_Fen2 / 60.0)) + (HJ1007 / 3600.0);
-            string str4 = ((纬度_度max + "度") + HJ1005Max_Fen + "分") + 纬度_秒max + "秒";
-            string str3 = ((HJ1005Min_Du + "度") + HJ1005Min_Fen + "分") + 纬度_秒min + "秒";
-            return CheckRules.Check区间(HJ1005Min.ToString(), str2.ToString(), HJ1005Max.ToString(), "【中心纬度】< " + str3 + "或者【中心纬度】>" + str4);
+            double HJ1008Max_Du = CheckRules.GetDouble(纬度_度max);
+            double HJ1008Max_Fen = CheckRules.GetDouble(纬度_分max);
+            double HJ1008Max_Miao = CheckRules.GetDouble(纬度_秒max);
+            double HJ1008Max = (HJ1008Max_Du + (HJ1008Max_Fen / 60.0)) + (HJ1008Max_Miao / 3600.0);
+            double HJ1008Min_Du = CheckRules.GetDouble(纬度_度min);
+            double HJ1008Min_Fen = CheckRules.GetDouble(纬度_分min);
+            double HJ1008Min_Miao = CheckRules.GetDouble(纬度_秒min);
+            double HJ1008Min = (HJ1008Min_Du + (HJ1008Min_Fen / 60.0)) + (HJ1008Min_Miao / 3600.0);
+            double HJ1008Max_Du2 = CheckRules.GetDouble(this.HJ1008);
+            double HJ1008Max_Fen2 = CheckRules.GetDouble(this.HJ1009);
+            double HJ1010 = CheckRules.GetDouble(this.HJ1010);
+            double str2 = (HJ1008Max_Du2 + (HJ1008Max_Fen2 / 60.0)) + (HJ1010 / 3600.0);
+            string str4 = ((纬度_度max + "度") + HJ1008Max_Fen + "分") + 纬度_秒max + "秒";
+            string str3 = ((HJ1008Min_Du + "度") + HJ1008Min_Fen + "分") + 纬度_秒min + "秒";
+            return CheckRules.Check区间(HJ1008Min.ToString(), str2.ToString(), HJ1008Max.ToString(), "【中心纬度】< " + str3 + "或者【中心纬度】>" + str4);
         }
 
         internal string CheckHJ1_2002()
