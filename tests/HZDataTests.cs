@@ -5,7 +5,10 @@ using ALVIREX.DataValidation;
 using Gallera.ALVIREX.ZHNB.DataBase;
 using Gallera.ALVIREX.ZHNB.DataBase.HZ1DataSetTableAdapters;
 using Gallera.ALVIREX.ZHNB.DataBase.HZ1KDataSetTableAdapters;
+using Gallera.ALVIREX.ZHNB.DataBase.HZ2DataSetTableAdapters;
 using Gallera.ALVIREX.ZHNB.DataBase.HZ3DataSetTableAdapters;
+using Gallera.ALVIREX.ZHNB.DataBase.HZ4DataSetTableAdapters;
+using Gallera.ALVIREX.ZHNB.DataBase.HZ5DataSetTableAdapters;
 using Gallera.ALVIREX.ZHNB.DataBase.HZ6DataSetTableAdapters;
 using Gallera.ALVIREX.ZHNB.DataBase.HZH1DataSetTableAdapters;
 using Gallera.ALVIREX.ZHNB.DataBase.HZH2DataSetTableAdapters;
@@ -78,6 +81,39 @@ public class HZDataTests
         DataRow total = adapter.FillAsChinese专项(where, where, "石家庄市", "A").Select("加和方式代码 = '0'").Single();
         Assert.Equal(new[] { 8.75, 345.21, 315.0 },
             new[] { D(total["厂用电率(%)"]), D(total["供电标准煤耗(克/度)"]), D(total["平均发电标准煤耗(克/度)"]) });
+    }
+
+    /// <summary>The 专项 prints of type A, E and F: the regions in code order, each with its 加和方式 in order, then the total.</summary>
+    [Fact]
+    public void SpecialPrintsListTheRegionsInCodeOrderThenTheTotal()
+    {
+        SqlImplimentation db = new SqlImplimentation();
+        db.SqlExcuteAccess("insert into HC11 (HC101, HC102) values ('130102', '长安区'), ('130121', '井陉县')", AppConfig.GxConString);
+        foreach (string table in new[] { "HZ1", "HZ2", "HZ4", "HZ5", "HZ6", "HZH1", "HZH3" })
+            foreach (string row in new[] { "'130121', '2'", "'130102', '2'", "'130121', '1'", "'130102', '1'" })
+                db.SqlExcuteAccess("insert into " + table + " (HJ1001, HC101, HZ002, HZ001, HZ003) values (2008, " + row + ", '1', '原表')", AppConfig.GxConString);
+        string where = " where HC101 like '1301%' and HJ1001 = 2008";
+        Func<string, DataTable>[] prints =
+        {
+            t => new HZ1TableAdapter { Connection = AppConfig.GxConnection }.FillAsChinese专项(where, where, "石家庄市", t),
+            t => new HZ1TableAdapter { Connection = AppConfig.GxConnection }.FillSingleFieldAsChinese专项(where, where, "石家庄市", "HZ1003", "sum(HZ1003)", t),
+            t => new HZ2TableAdapter { Connection = AppConfig.GxConnection }.FillAsChinese专项(where, where, "石家庄市", t),
+            t => new HZ2TableAdapter { Connection = AppConfig.GxConnection }.FillSingleFieldAsChinese专项(where, where, "石家庄市", "HZ201", "sum(HZ201)", t),
+            t => new HZ4TableAdapter { Connection = AppConfig.GxConnection }.FillAsChinese专项(where, where, "石家庄市", t),
+            t => new HZ4TableAdapter { Connection = AppConfig.GxConnection }.FillSingleFieldAsChinese专项(where, where, "石家庄市", "HZ401", "sum(HZ401)", t),
+            t => new HZ5TableAdapter { Connection = AppConfig.GxConnection }.FillAsChinese专项(where, where, "石家庄市", t),
+            t => new HZ5TableAdapter { Connection = AppConfig.GxConnection }.FillSingleFieldAsChinese专项(where, where, "石家庄市", "HZ501", "sum(HZ501)", t),
+            t => new HZ6TableAdapter { Connection = AppConfig.GxConnection }.FillAsChinese专项(where, where, "石家庄市", t),
+            t => new HZ6TableAdapter { Connection = AppConfig.GxConnection }.FillSingleFieldAsChinese专项(where, where, "石家庄市", "HZ601", "sum(HZ601)", t),
+            t => new HZH1TableAdapter { Connection = AppConfig.GxConnection }.FillAsChinese专项(where, where, "石家庄市", t),
+            t => new HZH1TableAdapter { Connection = AppConfig.GxConnection }.FillSingleFieldAsChinese专项(where, where, "石家庄市", "HZH1004", "sum(HZH1004)", t),
+            t => new HZH3TableAdapter { Connection = AppConfig.GxConnection }.FillAsChinese专项(where, where, "石家庄市", t),
+            t => new HZH3TableAdapter { Connection = AppConfig.GxConnection }.FillSingleFieldAsChinese专项(where, where, "石家庄市", "HZH3001", "sum(HZH3001)", t),
+        };
+        string[] expected = { "130102|长安区:1", "130102|长安区:2", "130121|井陉县:1", "130121|井陉县:2", "石家庄市:0" };
+        foreach (Func<string, DataTable> print in prints)
+            foreach (string type in new[] { "A", "E", "F" })
+                Assert.Equal(expected, print(type).Rows.Cast<DataRow>().Select(r => r["行政区划代码"] + ":" + r["加和方式代码"]));
     }
 
     [Fact]

@@ -57,9 +57,9 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ1DataSetTableAdapters
             {
                 string safeName = (name ?? string.Empty).Replace("'", "''");
                 str = "SELECT hz002 as 加和方式代码,HZ003 AS 加和方式名称, HC11.HC101 + '|' + HC11.HC102 AS 行政区划代码, "
-                + filed + " FROM HZ1,HC11  " + WhereClause1 + " and HC11.hc101 = HZ1.hc101  order by HZ1.HC101,hz002 " +
+                + filed + " FROM HZ1,HC11  " + WhereClause1 + " and HC11.hc101 = HZ1.hc101 " +
                 " union select '0' as 加和方式代码,'总计' as 加和方式名称,'" + safeName + "' as 行政区划代码," +
-             filed专项 + " from HZ1 " + WhereClause2;
+             filed专项 + " from HZ1 " + WhereClause2 + " order by 行政区划代码,加和方式代码";
                 creatstr = " select '0' as 加和方式代码,'总计' as 加和方式名称,'" + safeName + "' as 行政区划代码," +
                  filed专项 + " into temptable from HZ1 " + WhereClause2;
                 insertstr1 = "insert into temptable  SELECT hz002 as 加和方式代码,HZ003 AS 加和方式名称, HC11.HC101 + '|' + HC11.HC102 AS 行政区划代码, "

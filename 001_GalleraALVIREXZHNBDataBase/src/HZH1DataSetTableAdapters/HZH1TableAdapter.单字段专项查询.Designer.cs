@@ -17,8 +17,8 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZH1DataSetTableAdapters {
             {
                 string nameLiteral = QuoteLiteral(name);
                 wheresql = @"SELECT hz002 as 加和方式代码,HZ003 AS 加和方式名称, HC11.HC101 + '|' + HC11.HC102 AS 行政区划代码, "
-                        + filed + @" FROM HZH1,HC11  "+ WhereClause1 + @" and HC11.hc101 = HZH1.hc101  order by HZH1.HC101,hz002  union "
-                        +"select '0' as 加和方式代码,'总计' as 加和方式名称,'"+nameLiteral+"' as 行政区划代码,"+filed专项+" from HZH1 "+WhereClause2 ;
+                        + filed + @" FROM HZH1,HC11  "+ WhereClause1 + @" and HC11.hc101 = HZH1.hc101  union "
+                        +"select '0' as 加和方式代码,'总计' as 加和方式名称,'"+nameLiteral+"' as 行政区划代码,"+filed专项+" from HZH1 "+WhereClause2+" order by 行政区划代码,加和方式代码" ;
                 this.creatstr = @" select '0' as 加和方式代码,'总计' as 加和方式名称,'" + nameLiteral + "' as 行政区划代码,"
                         + filed专项 + " into temptable from HZH1 " + WhereClause2;
                 this.insertstr1 = @"insert into temptable  SELECT hz002 as 加和方式代码,HZ003 AS 加和方式名称, HC11.HC101 + '|' + HC11.HC102 AS 行政区划代码, "

@@ -79,7 +79,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZH3DataSetTableAdapters {
                     + "Round(HZH3088,9) as [工业固体废物处置量(万吨)],"
                     + "Round(HZH3089,9) as [其中：处置往年贮存量(万吨)]," + "Round(HZH3090,9) as [工业固体废物排放量(万吨)]  "
                     + "FROM HZH3,HC11   " + WhereClause1 + " and HC11.hc101 = HZH3.hc101  "
-                    + "order by HZH3.HC101,hz002  union select '0' as 加和方式代码,'总计' as 加和方式名称,'"
+                    + "union select '0' as 加和方式代码,'总计' as 加和方式名称,'"
                     + name + "' as 行政区划代码,"
                     + "Round(sum(HZH3001),9) AS [汇总工业企业数(个)], Round(sum(HZH3002),9) AS [工业总产值（现价）(万元)], Round(sum(HZH3003),9) AS [“三废”综合利用产品产值(万元)], Round(sum(HZH3004),9) AS [企业专职环保人员数(人)], Round(sum(HZH3005),9) AS [工业用水总量(万吨)], Round(sum(HZH3006),9) AS [其中：新鲜用水量(万吨)], Round(sum(HZH3007),9) AS [重复用水量(万吨)], Round(sum(HZH3008),9) AS [工业煤炭消费总量（燃料煤）(万吨)], Round(sum(HZH3009),9) AS [其中：发电消费量(万吨)], Round(sum(HZH3010),9) AS [供热消费量(万吨)], "
                     + "IIF(sum(HZH3008) = 0,0,round(sum(HZH3011* HZH3008)/sum(HZH3008),2)) AS [燃料煤平均硫份（加权值）(% )], Round(sum(HZH3012),9) AS [燃料油消费量（不含车船用）(万吨)], Round(sum(HZH3013),9) AS [其中：重油(万吨)], Round(sum(HZH3014),9) AS [柴油(万吨)], "
@@ -93,7 +93,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZH3DataSetTableAdapters {
                     + "Round(sum(HZH3071),9) AS [其中：氮氧化物排放量排放达标量(吨)], Round(sum(HZH3072),9) AS [烟尘去除量(吨)], Round(sum(HZH3073),9) AS [烟尘排放量(吨)], Round(sum(HZH3074),9) AS [其中：烟尘排放达标量(吨)], Round(sum(HZH3075),9) AS [工业固体废物产生量(万吨)], Round(sum(HZH3076),9) AS [粉煤灰(产生量)(万吨)], Round(sum(HZH3077),9) AS [炉渣(产生量)(万吨)], Round(sum(HZH3078),9) AS [煤矸石(产生量)(万吨)], Round(sum(HZH3079),9) AS [脱硫石膏(产生量)(万吨)], Round(sum(HZH3080),9) AS [工业固体废物综合利用量(万吨)], Round(sum(HZH3081),9) AS [粉煤灰(利用量)(万吨)], Round(sum(HZH3082),9) AS [炉渣(利用量)(万吨)], Round(sum(HZH3083),9) AS [煤矸石(利用量)(万吨)], Round(sum(HZH3084),9) AS [脱硫石膏(利用量)(万吨)], Round(sum(HZH3085),9) AS [其中：综合利用往年贮存量(万吨)], "
                     + "round(IIF(IIF(sum(HZH3075) is null ,0,sum(HZH3075))+IIF(sum(HZH3085) is null,0,sum(HZH3085)) = 0,0,round(sum(HZH3080)/(IIF(sum(HZH3075) is null ,0,sum(HZH3075))+IIF(sum(HZH3085) is null,0,sum(HZH3085))),2)),2) AS [工业固体废物综合利用率(%)], "
                     + "Round(sum(HZH3087),9) AS [工业固体废物贮存量(万吨)], Round(sum(HZH3088),9) AS [工业固体废物处置量(万吨)], Round(sum(HZH3089),9) AS [其中：处置往年贮存量(万吨)], Round(sum(HZH3090),9) AS [工业固体废物排放量(万吨)] FROM HZH3"
-                    + WhereClause2;
+                    + WhereClause2 + " order by 行政区划代码,加和方式代码";
                 creatstr = "select '0' as 加和方式代码,'总计' as 加和方式名称,'" + name + "' as 行政区划代码," +
                            "Round(sum(HZH3001),9) AS [汇总工业企业数(个)], Round(sum(HZH3002),9) AS [工业总产值（现价）(万元)], Round(sum(HZH3003),9) AS [“三废”综合利用产品产值(万元)], Round(sum(HZH3004),9) AS [企业专职环保人员数(人)], Round(sum(HZH3005),9) AS [工业用水总量(万吨)], Round(sum(HZH3006),9) AS [其中：新鲜用水量(万吨)], Round(sum(HZH3007),9) AS [重复用水量(万吨)], Round(sum(HZH3008),9) AS [工业煤炭消费总量（燃料煤）(万吨)], Round(sum(HZH3009),9) AS [其中：发电消费量(万吨)], Round(sum(HZH3010),9) AS [供热消费量(万吨)], " +
                            "IIF(sum(HZH3008) = 0,0,round(sum(HZH3011* HZH3008)/sum(HZH3008),2)) AS [燃料煤平均硫份（加权值）(% )], Round(sum(HZH3012),9) AS [燃料油消费量（不含车船用）(万吨)], Round(sum(HZH3013),9) AS [其中：重油(万吨)], Round(sum(HZH3014),9) AS [柴油(万吨)], " +

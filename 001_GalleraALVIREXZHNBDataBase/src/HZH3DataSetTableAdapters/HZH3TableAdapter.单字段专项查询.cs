@@ -24,8 +24,8 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZH3DataSetTableAdapters
             if (type == "A" || type == "E" || type == "F")
             {//需给出总计
                 strexe = "SELECT hz002 as 加和方式代码,HZ003 AS 加和方式名称, HC11.HC101 + '|' + HC11.HC102 AS 行政区划代码, "
-                    + filed + " FROM HZH3,HC11  "+ WhereClause1 + " and HC11.hc101 = HZH3.hc101  order by HZH3.HC101,hz002 " +
-                    " union select '0' as 加和方式代码,'总计' as 加和方式名称,'" + safeName +"' as 行政区划代码," + filed专项 + " from HZH3 " + WhereClause2; 
+                    + filed + " FROM HZH3,HC11  "+ WhereClause1 + " and HC11.hc101 = HZH3.hc101 " +
+                    " union select '0' as 加和方式代码,'总计' as 加和方式名称,'" + safeName +"' as 行政区划代码," + filed专项 + " from HZH3 " + WhereClause2 + " order by 行政区划代码,加和方式代码"; 
                 creatstr="" + " select '0' as 加和方式代码,'总计' as 加和方式名称,'" + safeName +"' as 行政区划代码," + filed专项 + " into temptable from HZH3 " + WhereClause2;
                 insertstr1 = "insert into temptable  SELECT hz002 as 加和方式代码,HZ003 AS 加和方式名称, HC11.HC101 + '|' + HC11.HC102 AS 行政区划代码, "
                    + filed + "  FROM HZH3,HC11  " + WhereClause1 + " and HC11.hc101 = HZH3.hc101   order by hz002,HZH3.HC101 ";
