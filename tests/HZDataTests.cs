@@ -116,6 +116,24 @@ public class HZDataTests
                 Assert.Equal(expected, print(type).Rows.Cast<DataRow>().Select(r => r["行政区划代码"] + ":" + r["加和方式代码"]));
     }
 
+    /// <summary>Summary.SpecialSummaryData for HZ4 by the two control zones (SO2, 酸雨) of HC11.</summary>
+    [Fact]
+    public void HZ4ControlZoneSubtotalsCarryEveryColumnOfTheTable()
+    {
+        SqlImplimentation db = new SqlImplimentation();
+        db.SqlExcuteAccess("insert into HC11 (HC101, HC102, hc108) values ('130102', '长安区', '1'), ('130121', '井陉县', '2')", AppConfig.GxConString);
+        HZ4DataSet.HZ4DataTable counties = new HZ4DataSet.HZ4DataTable();
+        Row(counties, "130102", "1", "1", "HZ401", 2.0, "HZ402", 1.0);
+        Row(counties, "130121", "1", "1", "HZ401", 3.0, "HZ402", 1.0);
+        HZ4TableAdapter adapter = new HZ4TableAdapter { Connection = AppConfig.GxConnection };
+        adapter.Update(counties);
+
+        DataTable zones = adapter.SpecialSummaryData("130100", "D", "hc108", " where HZ4.HC101 like '1301%' and HJ1001 =2008 ");
+        HZ4DataSet.HZ4DataTable table = new HZ4DataSet.HZ4DataTable();
+        Assert.Equal(table.Columns.Cast<DataColumn>().Select(c => c.ColumnName), zones.Columns.Cast<DataColumn>().Select(c => c.ColumnName));
+        Assert.Equal(new[] { "SO2:2", "酸雨:3" }, zones.Select("", "HZ002").Select(r => r["HZ003"] + ":" + r["HZ401"]));
+    }
+
     [Fact]
     public void HZ1IsKeyPlusNonKeyTablesInTheValidateDatabase()
     {

@@ -331,7 +331,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ4DataSetTableAdapters {
             System.String selectCommand;
             selectCommand = "SELECT HJ1001, '" + QuoteValue(hc101) + "' AS HC101, '" + QuoteValue(HZ001) + "' AS HZ001, HC11."
            + hC11Field + " AS HZ002, IIf(HC11." + hC11Field + "= '1','SO2','酸雨') AS HZ003,"
-           + "sum(HZ402) as HZ402, sum(HZ403) as HZ403 , sum(HZ404) as HZ404 , sum(HZ405) as HZ405,"
+           + "sum(HZ401) as HZ401,sum(HZ402) as HZ402, sum(HZ403) as HZ403 , sum(HZ404) as HZ404 , sum(HZ405) as HZ405,"
            + "sum(HZ406) as HZ406, sum(HZ407) as HZ407, sum(HZ408) as HZ408, sum(HZ409) as HZ409, "
            + "sum(HZ410) as HZ410, sum(HZ411) as HZ411, sum(HZ412) as HZ412, sum(HZ413) as HZ413,"
            + "sum(HZ414) as HZ414, sum(HZ415) as HZ415, sum(HZ416) as HZ416, sum(HZ417) as HZ417,"
