@@ -83,6 +83,23 @@ public class HZDataTests
             new[] { D(total["厂用电率(%)"]), D(total["供电标准煤耗(克/度)"]), D(total["平均发电标准煤耗(克/度)"]) });
     }
 
+    [Fact]
+    public void HZH3TotalRowGivesDesulfurizationAndUtilizationRatesInPercent()
+    {
+        HZH3TableAdapter adapter = new HZH3TableAdapter { Connection = AppConfig.GxConnection };
+        HZH3DataSet.HZH3DataTable counties = new HZH3DataSet.HZH3DataTable();
+        // SO2 去除量, 排放量; 固废产生量, 综合利用量
+        Row(counties, "130102", "1", "1", "HZH3066", 80.0, "HZH3067", 20.0, "HZH3075", 10.0, "HZH3080", 6.0);
+        Row(counties, "130121", "1", "1", "HZH3066", 60.0, "HZH3067", 40.0, "HZH3075", 30.0, "HZH3080", 18.0);
+        adapter.Update(counties);
+        SqlImplimentation db = new SqlImplimentation();
+        db.SqlExcuteAccess("insert into HC11 (HC101, HC102) values ('130102', '长安区'), ('130121', '井陉县')", AppConfig.GxConString);
+
+        string where = " where HC101 like '1301%' and HJ1001 = 2008";
+        DataRow total = adapter.FillAsChinese专项(where, where, "石家庄市", "A").Select("加和方式代码 = '0'").Single();
+        Assert.Equal(new[] { 70.0, 60.0 }, new[] { D(total["脱硫设施平均脱硫效率(%)"]), D(total["工业固体废物综合利用率(%)"]) });
+    }
+
     /// <summary>The 专项 prints of type A, E and F: the regions in code order, each with its 加和方式 in order, then the total.</summary>
     [Fact]
     public void SpecialPrintsListTheRegionsInCodeOrderThenTheTotal()
