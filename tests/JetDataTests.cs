@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using ALVIREX.DataValidation;
+using ALVIREX.DataValidation.DataAccess;
 using Gallera.ALVIREX.ZHNB.DataBase;
 using Xunit;
 
@@ -127,5 +128,18 @@ public class JetDataTests
         state.reason = "未审核";
         state.UpdateHHState();
         Assert.Equal("未审核", state.Query("HHState", "where HJ1001 = 2008").Rows[0]["HJ1_1"]);
+    }
+
+    [Fact]
+    public void ProvinceSummaryOfProjectsTakesTheSumByNameAsItIs()
+    {
+        CodeTableImport.CreateViewHJ3();
+        Sql("insert into HJ (HJ1001, HJ1002, HC101) values (2008, 'E1', '130102')");
+        Sql("insert into HJ3 (HJ1001, HJ1002, HC101, HJ3001, HCG01, HJ3002, HJ3006) values (2008, 'E1', '130102', '脱硫', '2', '2008-05-01', 100)");
+
+        new Summary { HJ1001 = 2008 }.省HZ2SummaryRoot("130000", "1", "1", "O'Neil集团");
+        DataTable hz2 = Sql("select HC101, HZ003, HZ201, HZ202, HZ222 from HZ2 order by HC101");
+        Assert.Equal(new[] { "130000", "130100", "130101", "130102" }, Array.ConvertAll(hz2.Select(), r => (string)r["HC101"]));
+        Assert.Equal(new object[] { "130000", "O'Neil集团", 1.0, 1.0, 100.0 }, Array.ConvertAll(hz2.Rows[0].ItemArray, v => v is string ? v : Convert.ToDouble(v)));
     }
 }

@@ -288,13 +288,11 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ3DataSetTableAdapters
             try
             {
             string sqlstring;
-            sqlstring = "INSERT INTO tempHZ2 SELECT * FROM (SELECT HJ1001, HC101, '" + HZ001 + "' AS HZ001, '" + HZ002 + "' AS HZ002, '" + HZ003 + "' AS HZ003, count(HJ1002) AS HZ201 FROM (SELECT distinct(HJ1002),HJ1001,HC101 from ViewHJ3 " + WhereClause + ")  GROUP BY HJ1001, HC101 union SELECT HJ1001, left(HC101,4)+'01' as HC101, '" + HZ001 + "' AS HZ001, '" + HZ002 + "' AS HZ002, '" + HZ003 + "' AS HZ003, count(HJ1002) AS HZ201 FROM (SELECT distinct(HJ1002),HJ1001,HC101 from ViewHJ3 " + WhereClause + " And mid(HC101,5,1) in ('0','1') and left(HC101,2) not in ('11','12','31','50') and mid(HC101,3,2)<'21')  GROUP BY HJ1001, left(HC101,4))";
-            this.Adapter.SelectCommand.CommandText = sqlstring;
-            this.Adapter.SelectCommand.ExecuteNonQuery();
-            sqlstring = "INSERT INTO tempHZ2 SELECT * FROM (SELECT HJ1001,left(HC101,4)+'00' as HC101, '" + HZ001 + "' AS HZ001, '" + HZ002 + "' AS HZ002, '" + HZ003 + "' AS HZ003, count(HJ1002) AS HZ201 FROM (SELECT distinct(HJ1002),HJ1001,HC101 from ViewHJ3 " + WhereClause + ")  GROUP BY HJ1001, left(HC101,4) union SELECT HJ1001,left(HC101,2)+'0000' as HC101, '" + HZ001 + "' AS HZ001, '" + HZ002 + "' AS HZ002, '" + HZ003 + "' AS HZ003, count(HJ1002) AS HZ201 FROM (SELECT distinct(HJ1002),HJ1001,HC101 from ViewHJ3 " + WhereClause + ")  GROUP BY HJ1001, left(HC101,2))";
+            sqlstring = "INSERT INTO tempHZ2 SELECT * FROM (SELECT HJ1001, HC101, ? AS HZ001, ? AS HZ002, ? AS HZ003, count(HJ1002) AS HZ201 FROM (SELECT distinct(HJ1002),HJ1001,HC101 from ViewHJ3 " + WhereClause + ")  GROUP BY HJ1001, HC101 union SELECT HJ1001, left(HC101,4)+'01' as HC101, ? AS HZ001, ? AS HZ002, ? AS HZ003, count(HJ1002) AS HZ201 FROM (SELECT distinct(HJ1002),HJ1001,HC101 from ViewHJ3 " + WhereClause + " And mid(HC101,5,1) in ('0','1') and left(HC101,2) not in ('11','12','31','50') and mid(HC101,3,2)<'21')  GROUP BY HJ1001, left(HC101,4))";
+            global::Gallera.ALVIREX.ZHNB.DataBase.TableAdapterCommands.CreateCommand(sqlstring, this.Connection, HZ001, HZ002, HZ003, HZ001, HZ002, HZ003).ExecuteNonQuery();
+            sqlstring = "INSERT INTO tempHZ2 SELECT * FROM (SELECT HJ1001,left(HC101,4)+'00' as HC101, ? AS HZ001, ? AS HZ002, ? AS HZ003, count(HJ1002) AS HZ201 FROM (SELECT distinct(HJ1002),HJ1001,HC101 from ViewHJ3 " + WhereClause + ")  GROUP BY HJ1001, left(HC101,4) union SELECT HJ1001,left(HC101,2)+'0000' as HC101, ? AS HZ001, ? AS HZ002, ? AS HZ003, count(HJ1002) AS HZ201 FROM (SELECT distinct(HJ1002),HJ1001,HC101 from ViewHJ3 " + WhereClause + ")  GROUP BY HJ1001, left(HC101,2))";
 
-            this.Adapter.SelectCommand.CommandText = sqlstring;
-            this.Adapter.SelectCommand.ExecuteNonQuery();
+            global::Gallera.ALVIREX.ZHNB.DataBase.TableAdapterCommands.CreateCommand(sqlstring, this.Connection, HZ001, HZ002, HZ003, HZ001, HZ002, HZ003).ExecuteNonQuery();
             }
             finally
             {
@@ -308,14 +306,12 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ3DataSetTableAdapters
             try
             {
             string sqlstring;
-            sqlstring = "INSERT INTO tempHZ2 SELECT * FROM (SELECT HJ1001, HC101, '" + HZ001 + "' AS HZ001, '" + HZ002 + "' AS HZ002, '" + HZ003 + "' AS HZ003, count(HJ1002) AS HZ201 FROM (SELECT distinct(HJ1002),HJ1001,HC101 from ViewHJ3 " +
-                WhereClause + ")  GROUP BY HJ1001, HC101 union SELECT HJ1001, left(HC101,4)+'01' as HC101, '" + HZ001 + "' AS HZ001, '" + HZ002 + "' AS HZ002, '" + HZ003 + "' AS HZ003, count(HJ1002) AS HZ201 FROM (SELECT distinct(HJ1002),HJ1001,HC101 from ViewHJ3 " + WhereClause +
+            sqlstring = "INSERT INTO tempHZ2 SELECT * FROM (SELECT HJ1001, HC101, ? AS HZ001, ? AS HZ002, ? AS HZ003, count(HJ1002) AS HZ201 FROM (SELECT distinct(HJ1002),HJ1001,HC101 from ViewHJ3 " +
+                WhereClause + ")  GROUP BY HJ1001, HC101 union SELECT HJ1001, left(HC101,4)+'01' as HC101, ? AS HZ001, ? AS HZ002, ? AS HZ003, count(HJ1002) AS HZ201 FROM (SELECT distinct(HJ1002),HJ1001,HC101 from ViewHJ3 " + WhereClause +
                 " And mid(HC101,5,1) in ('0','1') and left(HC101,2) not in ('11','12','31','50') and mid(HC101,3,2)<'21')  GROUP BY HJ1001, left(HC101,4))";
-            this.Adapter.SelectCommand.CommandText = sqlstring;
-            this.Adapter.SelectCommand.ExecuteNonQuery();
-            sqlstring = "INSERT INTO tempHZ2 SELECT * FROM (SELECT HJ1001,left(HC101,4)+'00' as HC101, '" + HZ001 + "' AS HZ001, '" + HZ002 + "' AS HZ002, '" + HZ003 + "' AS HZ003, count(HJ1002) AS HZ201 FROM (SELECT distinct(HJ1002),HJ1001,HC101 from ViewHJ3 " + WhereClause + ")  GROUP BY HJ1001, left(HC101,4))";
-            this.Adapter.SelectCommand.CommandText = sqlstring;
-            this.Adapter.SelectCommand.ExecuteNonQuery();
+            global::Gallera.ALVIREX.ZHNB.DataBase.TableAdapterCommands.CreateCommand(sqlstring, this.Connection, HZ001, HZ002, HZ003, HZ001, HZ002, HZ003).ExecuteNonQuery();
+            sqlstring = "INSERT INTO tempHZ2 SELECT * FROM (SELECT HJ1001,left(HC101,4)+'00' as HC101, ? AS HZ001, ? AS HZ002, ? AS HZ003, count(HJ1002) AS HZ201 FROM (SELECT distinct(HJ1002),HJ1001,HC101 from ViewHJ3 " + WhereClause + ")  GROUP BY HJ1001, left(HC101,4))";
+            global::Gallera.ALVIREX.ZHNB.DataBase.TableAdapterCommands.CreateCommand(sqlstring, this.Connection, HZ001, HZ002, HZ003).ExecuteNonQuery();
             }
             finally
             {
@@ -329,11 +325,10 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ3DataSetTableAdapters
             try
             {
             string sqlstring;
-            sqlstring = "INSERT INTO tempHZ2 SELECT * FROM (SELECT HJ1001, HC101, '" + HZ001 + "' AS HZ001, '" + HZ002 + "' AS HZ002, '" + HZ003 + "' AS HZ003, count(HJ1002) AS HZ201 FROM (SELECT distinct(HJ1002),HJ1001,HC101 from ViewHJ3 " +
-                WhereClause + ")  GROUP BY HJ1001, HC101 union SELECT HJ1001, left(HC101,4)+'01' as HC101, '" + HZ001 + "' AS HZ001, '" + HZ002 + "' AS HZ002, '" + HZ003 + "' AS HZ003, count(HJ1002) AS HZ201 FROM (SELECT distinct(HJ1002),HJ1001,HC101 from ViewHJ3 " + WhereClause +
+            sqlstring = "INSERT INTO tempHZ2 SELECT * FROM (SELECT HJ1001, HC101, ? AS HZ001, ? AS HZ002, ? AS HZ003, count(HJ1002) AS HZ201 FROM (SELECT distinct(HJ1002),HJ1001,HC101 from ViewHJ3 " +
+                WhereClause + ")  GROUP BY HJ1001, HC101 union SELECT HJ1001, left(HC101,4)+'01' as HC101, ? AS HZ001, ? AS HZ002, ? AS HZ003, count(HJ1002) AS HZ201 FROM (SELECT distinct(HJ1002),HJ1001,HC101 from ViewHJ3 " + WhereClause +
                 " And mid(HC101,5,1) in ('0','1') and left(HC101,2) not in ('11','12','31','50') and mid(HC101,3,2)<'21')  GROUP BY HJ1001, left(HC101,4))";
-            this.Adapter.SelectCommand.CommandText = sqlstring;
-            this.Adapter.SelectCommand.ExecuteNonQuery();
+            global::Gallera.ALVIREX.ZHNB.DataBase.TableAdapterCommands.CreateCommand(sqlstring, this.Connection, HZ001, HZ002, HZ003, HZ001, HZ002, HZ003).ExecuteNonQuery();
             }
             finally
             {
@@ -347,9 +342,8 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ3DataSetTableAdapters
             try
             {
             string sqlstring;
-            sqlstring = "INSERT INTO tempHZ2 SELECT HJ1001, HC101, '" + HZ001 + "' AS HZ001, '" + HZ002 + "' AS HZ002, '" + HZ003 + "' AS HZ003, count(HJ1002) AS HZ201 FROM (SELECT distinct(HJ1002),HJ1001,HC101 from ViewHJ3 " + WhereClause + ")  GROUP BY HJ1001, HC101";
-            this.Adapter.SelectCommand.CommandText = sqlstring;
-            this.Adapter.SelectCommand.ExecuteNonQuery();
+            sqlstring = "INSERT INTO tempHZ2 SELECT HJ1001, HC101, ? AS HZ001, ? AS HZ002, ? AS HZ003, count(HJ1002) AS HZ201 FROM (SELECT distinct(HJ1002),HJ1001,HC101 from ViewHJ3 " + WhereClause + ")  GROUP BY HJ1001, HC101";
+            global::Gallera.ALVIREX.ZHNB.DataBase.TableAdapterCommands.CreateCommand(sqlstring, this.Connection, HZ001, HZ002, HZ003).ExecuteNonQuery();
             }
             finally
             {
@@ -366,16 +360,14 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ3DataSetTableAdapters
             try
             {
             string sqlstring;
-            sqlstring = "INSERT INTO HZ2 select * from (SELECT HJ1001, HC101, '" + HZ001 + "' AS HZ001, '" + HZ002 + "' AS HZ002, '" + HZ003 + "' AS HZ003," + Field +
-                " FROM  ViewHJ3 " + WhereClause + " GROUP BY HJ1001, HC101  union SELECT HJ1001, left(HC101,4)+'01' as HC101, '" + HZ001 + "' AS HZ001, '" + HZ002 + "' AS HZ002, '" + HZ003 + "' AS HZ003," + Field +
+            sqlstring = "INSERT INTO HZ2 select * from (SELECT HJ1001, HC101, ? AS HZ001, ? AS HZ002, ? AS HZ003," + Field +
+                " FROM  ViewHJ3 " + WhereClause + " GROUP BY HJ1001, HC101  union SELECT HJ1001, left(HC101,4)+'01' as HC101, ? AS HZ001, ? AS HZ002, ? AS HZ003," + Field +
                 " FROM  ViewHJ3 " + WhereClause + " And mid(HC101,5,1) in ('0','1') and left(HC101,2) not in ('11','12','31','50') and mid(HC101,3,2)<'21' GROUP BY HJ1001, left(HC101,4))";
-            this.Adapter.SelectCommand.CommandText = sqlstring;
-            this.Adapter.SelectCommand.ExecuteNonQuery();
-            sqlstring = "INSERT INTO HZ2 select * from (SELECT HJ1001, left(HC101,4)+'00' as HC101, '" + HZ001 + "' AS HZ001, '" + HZ002 + "' AS HZ002, '" + HZ003 + "' AS HZ003," + Field +
-                " FROM  ViewHJ3 " + WhereClause + " GROUP BY HJ1001, left(HC101,4)  union SELECT HJ1001, left(HC101,2)+'0000' as HC101, '" + HZ001 + "' AS HZ001, '" + HZ002 + "' AS HZ002, '" + HZ003 + "' AS HZ003," + Field +
+            global::Gallera.ALVIREX.ZHNB.DataBase.TableAdapterCommands.CreateCommand(sqlstring, this.Connection, HZ001, HZ002, HZ003, HZ001, HZ002, HZ003).ExecuteNonQuery();
+            sqlstring = "INSERT INTO HZ2 select * from (SELECT HJ1001, left(HC101,4)+'00' as HC101, ? AS HZ001, ? AS HZ002, ? AS HZ003," + Field +
+                " FROM  ViewHJ3 " + WhereClause + " GROUP BY HJ1001, left(HC101,4)  union SELECT HJ1001, left(HC101,2)+'0000' as HC101, ? AS HZ001, ? AS HZ002, ? AS HZ003," + Field +
                 " FROM  ViewHJ3 " + WhereClause + " GROUP BY HJ1001, left(HC101,2))";
-            this.Adapter.SelectCommand.CommandText = sqlstring;
-            this.Adapter.SelectCommand.ExecuteNonQuery();
+            global::Gallera.ALVIREX.ZHNB.DataBase.TableAdapterCommands.CreateCommand(sqlstring, this.Connection, HZ001, HZ002, HZ003, HZ001, HZ002, HZ003).ExecuteNonQuery();
             }
             finally
             {
@@ -393,15 +385,13 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ3DataSetTableAdapters
             try
             {
             string sqlstring;
-            sqlstring = "INSERT INTO HZ2 select * from (SELECT HJ1001, HC101, '" + HZ001 + "' AS HZ001, '" + HZ002 + "' AS HZ002, '" + HZ003 + "' AS HZ003," + Field +
-                " FROM  ViewHJ3 " + WhereClause + " GROUP BY HJ1001, HC101  union SELECT HJ1001, left(HC101,4)+'01' as HC101, '" + HZ001 + "' AS HZ001, '" + HZ002 + "' AS HZ002, '" + HZ003 + "' AS HZ003," + Field +
+            sqlstring = "INSERT INTO HZ2 select * from (SELECT HJ1001, HC101, ? AS HZ001, ? AS HZ002, ? AS HZ003," + Field +
+                " FROM  ViewHJ3 " + WhereClause + " GROUP BY HJ1001, HC101  union SELECT HJ1001, left(HC101,4)+'01' as HC101, ? AS HZ001, ? AS HZ002, ? AS HZ003," + Field +
                 " FROM  ViewHJ3 " + WhereClause + " And mid(HC101,5,1) in ('0','1') and left(HC101,2) not in ('11','12','31','50') and mid(HC101,3,2)<'21' GROUP BY HJ1001, left(HC101,4))";
-            this.Adapter.SelectCommand.CommandText = sqlstring;
-            this.Adapter.SelectCommand.ExecuteNonQuery();
-            sqlstring = "INSERT INTO HZ2 select * from (SELECT HJ1001, left(HC101,4)+'00' as HC101, '" + HZ001 + "' AS HZ001, '" + HZ002 + "' AS HZ002, '" + HZ003 + "' AS HZ003," + Field +
+            global::Gallera.ALVIREX.ZHNB.DataBase.TableAdapterCommands.CreateCommand(sqlstring, this.Connection, HZ001, HZ002, HZ003, HZ001, HZ002, HZ003).ExecuteNonQuery();
+            sqlstring = "INSERT INTO HZ2 select * from (SELECT HJ1001, left(HC101,4)+'00' as HC101, ? AS HZ001, ? AS HZ002, ? AS HZ003," + Field +
                 " FROM  ViewHJ3 " + WhereClause + " GROUP BY HJ1001, left(HC101,4)) ";
-            this.Adapter.SelectCommand.CommandText = sqlstring;
-            this.Adapter.SelectCommand.ExecuteNonQuery();
+            global::Gallera.ALVIREX.ZHNB.DataBase.TableAdapterCommands.CreateCommand(sqlstring, this.Connection, HZ001, HZ002, HZ003).ExecuteNonQuery();
             }
             finally
             {
@@ -419,11 +409,10 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ3DataSetTableAdapters
             try
             {
             string sqlstring;
-            sqlstring = "INSERT INTO HZ2 select * from (SELECT HJ1001, HC101, '" + HZ001 + "' AS HZ001, '" + HZ002 + "' AS HZ002, '" + HZ003 + "' AS HZ003," + Field +
-                " FROM  ViewHJ3 " + WhereClause + " GROUP BY HJ1001, HC101  union SELECT HJ1001, left(HC101,4)+'01' as HC101, '" + HZ001 + "' AS HZ001, '" + HZ002 + "' AS HZ002, '" + HZ003 + "' AS HZ003," + Field +
+            sqlstring = "INSERT INTO HZ2 select * from (SELECT HJ1001, HC101, ? AS HZ001, ? AS HZ002, ? AS HZ003," + Field +
+                " FROM  ViewHJ3 " + WhereClause + " GROUP BY HJ1001, HC101  union SELECT HJ1001, left(HC101,4)+'01' as HC101, ? AS HZ001, ? AS HZ002, ? AS HZ003," + Field +
                 " FROM  ViewHJ3 " + WhereClause + " And mid(HC101,5,1) in ('0','1') and left(HC101,2) not in ('11','12','31','50') and mid(HC101,3,2)<'21' GROUP BY HJ1001, left(HC101,4))";
-            this.Adapter.SelectCommand.CommandText = sqlstring;
-            this.Adapter.SelectCommand.ExecuteNonQuery();
+            global::Gallera.ALVIREX.ZHNB.DataBase.TableAdapterCommands.CreateCommand(sqlstring, this.Connection, HZ001, HZ002, HZ003, HZ001, HZ002, HZ003).ExecuteNonQuery();
             }
             finally
             {
@@ -440,9 +429,8 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ3DataSetTableAdapters
             try
             {
             string sqlstring;
-            sqlstring = "INSERT INTO HZ2 SELECT HJ1001, HC101, '" + HZ001 + "' AS HZ001, '" + HZ002 + "' AS HZ002, '" + HZ003 + "' AS HZ003," + Field + " FROM  ViewHJ3 " + WhereClause + " GROUP BY HJ1001, HC101 ";
-            this.Adapter.SelectCommand.CommandText = sqlstring;
-            this.Adapter.SelectCommand.ExecuteNonQuery();
+            sqlstring = "INSERT INTO HZ2 SELECT HJ1001, HC101, ? AS HZ001, ? AS HZ002, ? AS HZ003," + Field + " FROM  ViewHJ3 " + WhereClause + " GROUP BY HJ1001, HC101 ";
+            global::Gallera.ALVIREX.ZHNB.DataBase.TableAdapterCommands.CreateCommand(sqlstring, this.Connection, HZ001, HZ002, HZ003).ExecuteNonQuery();
             }
             finally
             {
