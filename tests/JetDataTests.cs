@@ -142,4 +142,15 @@ public class JetDataTests
         Assert.Equal(new[] { "130000", "130100", "130101", "130102" }, Array.ConvertAll(hz2.Select(), r => (string)r["HC101"]));
         Assert.Equal(new object[] { "130000", "O'Neil集团", 1.0, 1.0, 100.0 }, Array.ConvertAll(hz2.Rows[0].ItemArray, v => v is string ? v : Convert.ToDouble(v)));
     }
+
+    [Fact]
+    public void CountySummaryOfWastewaterPlantsRunsOnANewSummary()
+    {
+        CodeTableImport.CreateViewHJ1_1();
+        CodeTableImport.CreateViewHJ1_2();
+        Sql("insert into HJ5 (HJ1001, HJ1002, HC101, HC901, HJ5014) values (2008, 'W1', '130102', '1', 20000)");
+
+        new Summary { HJ1001 = 2008 }.县区HZ4SummaryRoot("130102", "1", "1", "原表");
+        Assert.Equal(new object[] { "130102", 1.0, 2.0 }, Array.ConvertAll(Sql("select HC101, HZ401, HZ403 from HZ4").Rows[0].ItemArray, v => v is string ? v : Convert.ToDouble(v)));
+    }
 }

@@ -77,7 +77,8 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ5DataSetTableAdapters
             commandtext = @"INSERT INTO HZ4 SELECT HJ1001, HC101, '" + HZ001 + "' AS HZ001, '" + HZ002 + "' AS HZ002, '" + HZ003 + "' AS HZ003," + tempstr +
                 @" FROM  HJ5 " + WhereClause +
             " GROUP BY HJ1001, HC101 ";
-            this.Adapter.SelectCommand.CommandText = commandtext;
+            CommandCollection[0].CommandText = commandtext;
+            this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.ExecuteNonQuery();
             }
             finally
@@ -103,7 +104,8 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ5DataSetTableAdapters
                 @" FROM  HJ5 " + WhereClause +
                 " And mid(HC101,5,1) in ('0','1') and left(HC101,2) not in ('11','12','31','50') and mid(HC101,3,2)<'21' GROUP BY HJ1001, left(HC101,4))";
 
-            this.Adapter.SelectCommand.CommandText = commandtext;
+            CommandCollection[0].CommandText = commandtext;
+            this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.ExecuteNonQuery();
             commandtext = @"INSERT INTO HZ4 select * from (SELECT HJ1001, left(HC101,4)+'00' as HC101, '" + HZ001 + "' AS HZ001, '" + HZ002 + "' AS HZ002, '" + HZ003 + "' AS HZ003," + tempstr +
                 @" FROM  HJ5 " + WhereClause +
@@ -134,7 +136,8 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ5DataSetTableAdapters
                 @" FROM  HJ5 " + WhereClause +
                 " And mid(HC101,5,1) in ('0','1') and left(HC101,2) not in ('11','12','31','50') and mid(HC101,3,2)<'21' GROUP BY HJ1001, left(HC101,4))";
 
-            this.Adapter.SelectCommand.CommandText = commandtext;
+            CommandCollection[0].CommandText = commandtext;
+            this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.ExecuteNonQuery();
             }
             finally
