@@ -153,4 +153,18 @@ public class JetDataTests
         new Summary { HJ1001 = 2008 }.县区HZ4SummaryRoot("130102", "1", "1", "原表");
         Assert.Equal(new object[] { "130102", 1.0, 2.0 }, Array.ConvertAll(Sql("select HC101, HZ401, HZ403 from HZ4").Rows[0].ItemArray, v => v is string ? v : Convert.ToDouble(v)));
     }
+
+    [Fact]
+    public void ProvinceSummaryOfWastewaterPlantsByIndustryCodeOfThreeKeepsToTheProvince()
+    {
+        CodeTableImport.CreateViewHJ1_1();
+        CodeTableImport.CreateViewHJ1_2();
+        Sql("insert into HC71 (HC701, HC702) values ('46', '水的生产和供应业')");
+        Sql("insert into HJ5 (HJ1001, HJ1002, HC101, HC701) values (2008, 'W1', '130102', '4620')");
+        Sql("insert into HJ (HJ1001, HJ1002, HC101) values (2008, 'A1', '130102'), (2008, 'B1', '110101')");
+        Sql("insert into HJ1_1 (HJ1001, HJ1002, HC101, HJ1074) values (2008, 'A1', '130102', 10000), (2008, 'B1', '110101', 50000)");
+
+        new Summary { HJ1001 = 2008 }.省HZ4SummaryRoot("130000", "5", "3", "行业汇总");
+        Assert.Equal(1.0, Convert.ToDouble(Sql("select HZ414 from HZ4 where HC101 = '130000' and HZ002 = '46'").Rows[0][0]));
+    }
 }

@@ -9,7 +9,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ5DataSetTableAdapters {
             try
             {
             string T;
-            string strWhereClause = string.Empty;
+            string strWhereClause = WhereClause1;
             //根据传进来的区域代码,对查询条件语句进行修正
             switch (i)
             {
@@ -89,7 +89,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ5DataSetTableAdapters {
             try
             {
             string T;
-            string strWhereClause =string.Empty;
+            string strWhereClause =WhereClause1;
             //根据传进来的区域代码,对查询条件语句进行修正
             switch (i)
             {
@@ -166,7 +166,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ5DataSetTableAdapters {
             try
             {
             string T;
-            string strWhereClause = string.Empty;
+            string strWhereClause = WhereClause1;
             //根据传进来的区域代码,对查询条件语句进行修正
             switch (i)
             {
@@ -243,7 +243,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ5DataSetTableAdapters {
             try
             {
             string T;
-            string strWhereClause = string.Empty;
+            string strWhereClause = WhereClause1;
             //根据传进来的区域代码,对查询条件语句进行修正
             switch (i)
             {
