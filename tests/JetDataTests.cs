@@ -167,4 +167,17 @@ public class JetDataTests
         new Summary { HJ1001 = 2008 }.省HZ4SummaryRoot("130000", "5", "3", "行业汇总");
         Assert.Equal(1.0, Convert.ToDouble(Sql("select HZ414 from HZ4 where HC101 = '130000' and HZ002 = '46'").Rows[0][0]));
     }
+
+    [Fact]
+    public void EfficiencyAnalysisOfSummaryTablesGivesConcentrationsOfTonnesPerTenThousandTonnesOrCubicMetres()
+    {
+        // 1 t of COD in 10 000 t of wastewater is 100 mg/l; 1 t of dust in 10 000 x 10 000 m3 of waste gas is 10 mg/m3
+        Sql("insert into HZH1 (HJ1001, HC101, HZ001, HZ002, HZH1038, HZH1049, HZH1059, HZH1081) values (2008, '130000', '1', '1', 1, 1, 10000, 1)");
+        Sql("insert into HZ1 (HJ1001, HC101, HZ001, HZ002, HZ1037, HZ1048, HZ1058, HZ1080) values (2008, '130000', '1', '1', 1, 1, 10000, 1)");
+        ViewHJ1_1.Connection = AppConfig.GxConnection;
+        foreach (DataTable analysis in new[] { ViewHJ1_1.Fill_HZH1效率指标分析(" where HJ1001 = 2008"), ViewHJ1_1.Fill_HZ1效率指标分析(" where HJ1001 = 2008") })
+            Assert.Equal(new[] { 100.0, 10.0 }, new[] { Convert.ToDouble(analysis.Rows[0]["COD排放浓度(mg/l)"]), Convert.ToDouble(analysis.Rows[0]["烟尘排放浓度(mg/标立方米)"]) });
+        Sql("insert into HZH2 (HJ1001, HC101, HZ001, HZ002, HZH2005, HZH2009) values (2008, '130000', '1', '1', 1, 1)");
+        Assert.Equal(100.0, Convert.ToDouble(ViewHJ1_1.Fill_HZH2效率指标分析(" where HJ1001 = 2008").Rows[0]["COD排放浓度(mg/l)"]));
+    }
 }
