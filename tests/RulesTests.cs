@@ -103,6 +103,16 @@ public class RulesTests
     }
 
     [Fact]
+    public void SolidWasteBalanceOfHJ1_2SubtractsTheDisposalFromEarlierStores()
+    {
+        // 产生量 10 = 综合利用量 6 + 贮存量 2 + 处置量 5 + 排放量 0 - 综合利用往年贮存量 0 - 处置往年贮存量 3 (FrmHJ1_2 检查其它)
+        HJ1_2Data data = new HJ1_2Data { HJ1_2049 = "10", HJ1_2054 = "6", HJ1_2059 = "0", HJ1_2060 = "2", HJ1_2061 = "5", HJ1_2062 = "3", HJ1_2063 = "0" };
+        Assert.DoesNotContain("【工业固体废物产生量】<>【工业固体废物综合利用量】", data.CheckOther());
+        data.HJ1_2049 = "16";
+        Assert.Contains("【工业固体废物产生量】<>【工业固体废物综合利用量】", data.CheckOther());
+    }
+
+    [Fact]
     public void SetModifyStateRecordsTheChangeForTheTableAndItsSummaryModes()
     {
         SetTableState state = new SetTableState();

@@ -968,8 +968,8 @@ namespace ALVIREX.DataValidation.BusinessRules.Data
 
         internal string CheckHJ1_2063()
         {
-            string[] digits2 = new string[] { this.HJ1_2054, this.HJ1_2060, this.HJ1_2061, this.HJ1_2062, this.HJ1_2063 };
-            string[] digits1 = new string[] { this.HJ1_2049, this.HJ1_2059 };
+            string[] digits2 = new string[] { this.HJ1_2054, this.HJ1_2060, this.HJ1_2061, this.HJ1_2063 };
+            string[] digits1 = new string[] { this.HJ1_2049, this.HJ1_2059, this.HJ1_2062 };
             return CheckRules.Check加和等于加和(digits1, digits2, "【工业固体废物产生量】<>【工业固体废物综合利用量】+【贮存量】+【处置量】+【排放量】-【综合利用往年贮存量】-【处置往年贮存量】");
         }
 
