@@ -113,6 +113,18 @@ public class RulesTests
     }
 
     [Fact]
+    public void SulphurRemovalEfficiencyIsCheckedOnlyAgainstARatioThatExists()
+    {
+        HJ1_21Data data = new HJ1_21Data();
+        Assert.Equal("", data.CheckOther());
+        data.HJ1_21083 = "80";
+        Assert.Equal("【脱硫设施脱硫效率】<>【二氧化硫去除量】/(【二氧化硫去除量】+【二氧化硫排放量】)", data.CheckOther());
+        data.HJ1_21093 = "40";
+        data.HJ1_21094 = "10";
+        Assert.Equal("", data.CheckOther());
+    }
+
+    [Fact]
     public void SetModifyStateRecordsTheChangeForTheTableAndItsSummaryModes()
     {
         SetTableState state = new SetTableState();

@@ -248,7 +248,7 @@ namespace ALVIREX.DataValidation.BusinessRules.Data
             double SO2排放量 = CheckRules.GetDouble(HJ1_21094);
             string message21094_1 = CheckRules.CheckA大于零并且B大于零(HJ1_21071, HJ1_21094, "有【工业煤消费量】但是【二氧化硫排放量】为零或为空",string.Empty );
             string message21094_2;
-            if (Math.Round(SO2去除量 / (SO2去除量 + SO2排放量) * 100, 2) == 脱硫效率)
+            if ((SO2去除量 + SO2排放量 == 0 ? 0 : Math.Round(SO2去除量 / (SO2去除量 + SO2排放量) * 100, 2)) == 脱硫效率)
             {
                 message21094_2 = string.Empty;
             }
