@@ -125,6 +125,18 @@ public class RulesTests
     }
 
     [Fact]
+    public void NewLandfillCapacityOfAHazardousWastePlantIsCheckedOnSave()
+    {
+        // FrmHJ4 保存: 实际处置能力 10 = 焚烧 5 + 填埋 5; 当年新增 焚烧 4, 填埋 7
+        HJ4Data data = new HJ4Data { HJ4016 = "10", HJ4017 = "5", HJ4018 = "5", HJ4019 = "4", HJ4020 = "7" };
+        string errors = data.CheckOthers();
+        Assert.Contains("【当年新增填埋处置能力】>【填埋处置能力】", errors);
+        Assert.Contains("【危险废物实际处置能力】<【当年新增焚烧处置能力】+【当年新增填埋处置能力】", errors);
+        data.HJ4020 = "5";
+        Assert.DoesNotContain("当年新增填埋", data.CheckOthers());
+    }
+
+    [Fact]
     public void SetModifyStateRecordsTheChangeForTheTableAndItsSummaryModes()
     {
         SetTableState state = new SetTableState();

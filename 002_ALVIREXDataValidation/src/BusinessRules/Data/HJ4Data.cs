@@ -409,6 +409,11 @@ namespace ALVIREX.DataValidation.BusinessRules.Data
             {
                 strResult += strRet + "，";
             }
+            strRet = CheckHJ4020();
+            if (strRet != string.Empty)
+            {
+                strResult += strRet + "，";
+            }
             strRet = CheckHJ4021();
             if (strRet != string.Empty)
             {
