@@ -137,6 +137,22 @@ public class RulesTests
     }
 
     [Fact]
+    public void SecondsOfAHospitalsCentreCountAsSixtiethsOfAMinute()
+    {
+        // HCN: 经度 115°1'0"..117°30'0", 纬度 36°1'0"..42°30'0"; FrmHJ6 reads them on opening
+        Sql("update HCN set 经纬度校验 = '1', 经度_度min = 115, 经度_分min = 1, 经度_秒min = 0, 经度_度max = 117, 经度_分max = 30, 经度_秒max = 0,"
+            + " 纬度_度min = 36, 纬度_分min = 1, 纬度_秒min = 0, 纬度_度max = 42, 纬度_分max = 30, 纬度_秒max = 0");
+        HJ6Data data = new HJ6Data { HJ6002 = "117", HJ6003 = "29", HJ6004 = "50", HJ6005 = "42", HJ6006 = "29", HJ6007 = "50" };
+        data.Set地理经纬度极值();
+        Assert.DoesNotContain("【中心经度】", data.CheckOthers());
+        Assert.DoesNotContain("【中心纬度】", data.CheckOthers());
+        data.HJ6002 = "115"; data.HJ6003 = "0"; data.HJ6004 = "59";
+        data.HJ6005 = "36"; data.HJ6006 = "0"; data.HJ6007 = "59";
+        Assert.Contains("【中心经度】< 115度1分0秒", data.CheckOthers());
+        Assert.Contains("【中心纬度】< 36度1分0秒", data.CheckOthers());
+    }
+
+    [Fact]
     public void SetModifyStateRecordsTheChangeForTheTableAndItsSummaryModes()
     {
         SetTableState state = new SetTableState();

@@ -641,17 +641,17 @@ namespace ALVIREX.DataValidation.BusinessRules.Data
             double max度 = CheckRules.GetDouble(经度_度max);
             double max分 = CheckRules.GetDouble(经度_分max);
             double max秒 = CheckRules.GetDouble(经度_秒max);
-            double max = max度 + max分 / 60 + max秒 / 360;
+            double max = max度 + max分 / 60 + max秒 / 3600;
 
             double min度 = CheckRules.GetDouble(经度_度min);
             double min分 = CheckRules.GetDouble(经度_分min);
             double min秒 = CheckRules.GetDouble(经度_秒min);
-            double min = min度 + min分 / 60 + min秒 / 360;
+            double min = min度 + min分 / 60 + min秒 / 3600;
 
             double v度 = CheckRules.GetDouble(HJ6002);
             double v分 = CheckRules.GetDouble(HJ6003);
             double v秒 = CheckRules.GetDouble(HJ6004);
-            double v = v度 + v分 / 60 + v秒 / 360;
+            double v = v度 + v分 / 60 + v秒 / 3600;
 
 
             //字符串拼接
@@ -718,17 +718,17 @@ namespace ALVIREX.DataValidation.BusinessRules.Data
             double max度 = CheckRules.GetDouble(纬度_度max);
             double max分 = CheckRules.GetDouble(纬度_分max);
             double max秒 = CheckRules.GetDouble(纬度_秒max);
-            double max = max度 + max分 / 60 + max秒 / 360;
+            double max = max度 + max分 / 60 + max秒 / 3600;
 
             double min度 = CheckRules.GetDouble(纬度_度min);
             double min分 = CheckRules.GetDouble(纬度_分min);
             double min秒 = CheckRules.GetDouble(纬度_秒min);
-            double min = min度 + min分 / 60 + min秒 / 360;
+            double min = min度 + min分 / 60 + min秒 / 3600;
 
             double v度 = CheckRules.GetDouble(HJ6005);
             double v分 = CheckRules.GetDouble(HJ6006);
             double v秒 = CheckRules.GetDouble(HJ6007);
-            double v = v度 + v分 / 60 + v秒 / 360;
+            double v = v度 + v分 / 60 + v秒 / 3600;
 
 
             //字符串拼接
