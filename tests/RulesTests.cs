@@ -153,6 +153,16 @@ public class RulesTests
     }
 
     [Fact]
+    public void DustEmissionIsAskedForWhenRawCoalIsUsedOrTheIndustryIsCementOrSteel()
+    {
+        const string message = "有【原料煤消费量】或者为水泥、钢铁行业但是【工业粉尘排放量】为零或为空";
+        Assert.DoesNotContain(message, new HJJData { MyHC301 = "31", HJJ26 = "5" }.CheckOthers());
+        Assert.Contains(message, new HJJData { MyHC301 = "32", HJJ26 = "0" }.CheckOthers());
+        Assert.Contains(message, new HJJData { MyHC301 = "44", HJJ09 = "3" }.CheckOthers());
+        Assert.DoesNotContain(message, new HJJData { MyHC301 = "44", HJJ09 = "3", HJJ26 = "1" }.CheckOthers());
+    }
+
+    [Fact]
     public void SetModifyStateRecordsTheChangeForTheTableAndItsSummaryModes()
     {
         SetTableState state = new SetTableState();

@@ -258,7 +258,7 @@ namespace ALVIREX.DataValidation.BusinessRules.Data
 
         internal string CheckHJJ26()
         {
-            if (MyHC301 == "31" || MyHC301 == "32")
+            if ((CheckRules.GetDouble(HJJ09) > 0 || MyHC301 == "31" || MyHC301 == "32") && CheckRules.GetDouble(HJJ26) <= 0)
             {
                 return "有【原料煤消费量】或者为水泥、钢铁行业但是【工业粉尘排放量】为零或为空";
             }
