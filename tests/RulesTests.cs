@@ -163,6 +163,14 @@ public class RulesTests
     }
 
     [Fact]
+    public void RegionCodeWithLettersInTheMiddleIsNoMunicipalDistrict()
+    {
+        // FrmHJ4 checks the chosen region on leaving the box
+        Assert.Equal("", new HJ4Data { HC101 = "13ab02" }.CheckHC101());
+        Assert.Equal("【企业行政区代码】不能为市辖区代码", new HJ4Data { HC101 = "130101" }.CheckHC101());
+    }
+
+    [Fact]
     public void SetModifyStateRecordsTheChangeForTheTableAndItsSummaryModes()
     {
         SetTableState state = new SetTableState();

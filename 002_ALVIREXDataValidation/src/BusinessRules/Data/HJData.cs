@@ -315,7 +315,7 @@ namespace ALVIREX.DataValidation.BusinessRules.Data
                 }
 
                 //市区代码01
-                if (area3 == "01" & area1 != "11" & area1 != "12" & area1 != "31" & area1!="50"   &  Convert.ToInt32(area2)<21 )
+                if (area3 == "01" & area1 != "11" & area1 != "12" & area1 != "31" & area1!="50"   && Convert.ToInt32(area2)<21 )
                 {
                     return  "【企业行政区代码】不能为市辖区代码";//xzq           
                 }
