@@ -153,6 +153,15 @@ public class RulesTests
     }
 
     [Fact]
+    public void AHospitalWithoutItsWastewaterCapacityIsReportedAsSuch()
+    {
+        HJ6Data data = new HJ6Data { HJ6018 = "2", HJ6019 = "" };
+        Assert.Contains("有【废水处理设施】但是【废水设施处理能力】为零或为空", data.CheckOthers());
+        data.HJ6018 = "0"; data.HJ6019 = "50";
+        Assert.Contains("【废水处理设施】为零或为空但是有【废水设施处理能力】", data.CheckOthers());
+    }
+
+    [Fact]
     public void DustEmissionIsAskedForWhenRawCoalIsUsedOrTheIndustryIsCementOrSteel()
     {
         const string message = "有【原料煤消费量】或者为水泥、钢铁行业但是【工业粉尘排放量】为零或为空";

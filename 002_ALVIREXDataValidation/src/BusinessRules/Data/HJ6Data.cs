@@ -765,7 +765,7 @@ namespace ALVIREX.DataValidation.BusinessRules.Data
         }
         internal string CheckHJ6019()
         {
-            return CheckRules.CheckA大于零并且B大于零(HJ6018, HJ6019, "【废水处理设施】为零或为空但是有【废水设施处理能力】", "有【废水处理设施】但是【废水设施处理能力】为零或为空");
+            return CheckRules.CheckA大于零并且B大于零(HJ6018, HJ6019, "有【废水处理设施】但是【废水设施处理能力】为零或为空", "【废水处理设施】为零或为空但是有【废水设施处理能力】");
         }
 
         internal string CheckHJ6025()
