@@ -113,6 +113,12 @@ public class RulesTests
     }
 
     [Fact]
+    public void GypsumUsedBeyondTheSolidWasteUsedIsNamedAsSuch()
+    {
+        Assert.Contains("【脱硫石膏综利量】>【工业固体废物综利量】", new HJ1_2Data { HJ1_2054 = "5", HJ1_2058 = "6" }.CheckOther());
+    }
+
+    [Fact]
     public void SulphurRemovalEfficiencyIsCheckedOnlyAgainstARatioThatExists()
     {
         HJ1_21Data data = new HJ1_21Data();

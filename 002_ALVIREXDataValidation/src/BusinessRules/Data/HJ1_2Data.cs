@@ -946,7 +946,7 @@ namespace ALVIREX.DataValidation.BusinessRules.Data
         {
             string checkMsg = string.Empty;
             string CheckSum = string.Empty;
-            checkMsg = CheckRules.Check大于等于(this.HJ1_2054, this.HJ1_2058, "【工业固体废物综利量】>【脱硫石膏综利量】");
+            checkMsg = CheckRules.Check大于等于(this.HJ1_2054, this.HJ1_2058, "【脱硫石膏综利量】>【工业固体废物综利量】");
             string[] digits2 = new string[] { this.HJ1_2055, this.HJ1_2056, this.HJ1_2057, this.HJ1_2058 };
             CheckSum = CheckRules.Check等于加和(this.HJ1_2054, digits2, "【工业固体废物综利量】<>【粉煤灰综利量】+【炉渣综利量】+【煤矸石综利量】+【脱硫石膏综利量】");
             if ((checkMsg != string.Empty) & (CheckSum != string.Empty))
