@@ -84,7 +84,7 @@ public class HZDataTests
     }
 
     [Fact]
-    public void HZH3TotalRowGivesDesulfurizationAndUtilizationRatesInPercent()
+    public void HZH3CityAndTotalRowsGiveDesulfurizationAndUtilizationRatesInPercent()
     {
         HZH3TableAdapter adapter = new HZH3TableAdapter { Connection = AppConfig.GxConnection };
         HZH3DataSet.HZH3DataTable counties = new HZH3DataSet.HZH3DataTable();
@@ -92,6 +92,9 @@ public class HZDataTests
         Row(counties, "130102", "1", "1", "HZH3066", 80.0, "HZH3067", 20.0, "HZH3075", 10.0, "HZH3080", 6.0);
         Row(counties, "130121", "1", "1", "HZH3066", 60.0, "HZH3067", 40.0, "HZH3075", 30.0, "HZH3080", 18.0);
         adapter.Update(counties);
+        // Summary.ZSummaryRoot: the city row of the counties
+        DataRow city = adapter.SummaryData(new DataTable(), " where HC101 like '1301%' and HJ1001 = 2008 and HZ001='1' ", "'130100'").Rows[0];
+        Assert.Equal(new[] { 70.0, 60.0 }, new[] { D(city["HZH3058"]), D(city["HZH3086"]) });
         SqlImplimentation db = new SqlImplimentation();
         db.SqlExcuteAccess("insert into HC11 (HC101, HC102) values ('130102', '长安区'), ('130121', '井陉县')", AppConfig.GxConString);
 
