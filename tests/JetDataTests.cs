@@ -144,6 +144,18 @@ public class JetDataTests
     }
 
     [Fact]
+    public void ProvinceSummaryOfProjectsByReceivingWaterRunsOnANewSummary()
+    {
+        CodeTableImport.CreateViewHJ3();
+        Sql("insert into HC71 (HC701, HC702) values ('46', '海河')");
+        Sql("insert into HJ (HJ1001, HJ1002, HC101, HC701) values (2008, 'E1', '130102', '4601000000')");
+        Sql("insert into HJ3 (HJ1001, HJ1002, HC101, HJ3001, HCG01, HJ3002, HJ3006) values (2008, 'E1', '130102', '脱硫', '2', '2008-05-01', 100)");
+
+        new Summary { HJ1001 = 2008 }.省HZ2SummaryRoot("130000", "2", "2", null);
+        Assert.Equal(new object[] { "130000", "46", "海河", 1.0 }, Array.ConvertAll(Sql("select HC101, HZ002, HZ003, HZ201 from HZ2 order by HC101").Rows[0].ItemArray, v => v is string ? v : Convert.ToDouble(v)));
+    }
+
+    [Fact]
     public void CountySummaryOfWastewaterPlantsRunsOnANewSummary()
     {
         CodeTableImport.CreateViewHJ1_1();

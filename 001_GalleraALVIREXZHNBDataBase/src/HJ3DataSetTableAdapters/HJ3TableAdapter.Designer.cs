@@ -32,6 +32,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ3DataSetTableAdapters {
                 "HJ1001,HC101,left(HC71.hc701," + i + ") as HZ002,HC71.HC702 as HZ003 from ViewHJ3,HC71" + WhereClause + " ) GROUP BY HJ1001, left(HC101,4),HZ002,HZ003 " +
                 "union SELECT HJ1001, left(HC101,2)+\'0000\' as HC101, \'" + HZ001 + "\' AS HZ001, HZ002,HZ003, count(HJ1002) AS HZ201 FROM (SELECT distinct(HJ1002)," +
                 "HJ1001,HC101,left(HC71.hc701," + i + ") as HZ002,HC71.HC702 as HZ003 from ViewHJ3,HC71" + WhereClause + " ) GROUP BY HJ1001, left(HC101,2),HZ002,HZ003)";
+            this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.CommandText = sSql;
             this.Adapter.SelectCommand.ExecuteNonQuery();
             } finally {
@@ -63,6 +64,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ3DataSetTableAdapters {
                    "union SELECT HJ1001,left(HC101,4)+\'01\' as HC101, \'" + HZ001 + "\' AS HZ001, left(HC71.hc701," + i + ") as HZ002,HC71.hc702 AS HZ003, " + strField + " FROM  ViewHJ3,HC71 " + WhereClause + " And mid(HC101,5,1) in (\'0\',\'1\') and left(HC101,2) not in (\'11\',\'12\',\'31\',\'50\')  and mid(HC101,3,2)<\'21\' GROUP BY HJ1001, left(HC101,4),left(HC71.hc701," + i + "),HC71.hc702 " +
                    "union SELECT HJ1001,left(HC101,4)+\'00\' as HC101, \'" + HZ001 + "\' AS HZ001, left(HC71.hc701," + i + ") as HZ002,HC71.hc702 AS HZ003," + strField + " FROM  ViewHJ3,HC71 " + WhereClause + " GROUP BY HJ1001, left(HC101,4),left(HC71.hc701," + i + "),HC71.hc702" +
                    " union SELECT HJ1001,left(HC101,2)+\'0000\' as HC101, \'" + HZ001 + "\' AS HZ001, left(HC71.hc701," + i + ") as HZ002,HC71.hc702 AS HZ003," + strField + " FROM  ViewHJ3,HC71 " + WhereClause + " GROUP BY HJ1001, left(HC101,2),left(HC71.hc701," + i + "),HC71.hc702)";
+            this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.CommandText = sSql;
             this.Adapter.SelectCommand.ExecuteNonQuery();
             } finally {
@@ -100,6 +102,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ3DataSetTableAdapters {
                  "HJ1001,HC101,left(HC71.hc701," + i + ") as HZ002 , HC71.HC702 as HZ003 from ViewHJ3,HC71" + WhereClause + " And mid(HC101,5,1) in (\'0\',\'1\') and left(HC101,2) not in (\'11\',\'12\',\'31\',\'50\')  and mid(HC101,3,2)<\'21\') GROUP BY HJ1001, left(HC101,4),HZ002,HZ003  " +
                  "union SELECT HJ1001, left(HC101,4)+\'00\' as HC101, \'" + HZ001 + "\' AS HZ001, HZ002, HZ003, count(HJ1002) AS HZ201 FROM (SELECT distinct(HJ1002)," +
                  "HJ1001,HC101,left(HC71.hc701," + i + ") as HZ002,HC71.HC702 as HZ003 from ViewHJ3,HC71" + WhereClause + " ) GROUP BY HJ1001, left(HC101,4),HZ002,HZ003)";
+            this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.CommandText = sSql;
             this.Adapter.SelectCommand.ExecuteNonQuery();
             } finally {
@@ -130,6 +133,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ3DataSetTableAdapters {
                    "SELECT HJ1001, HC101, \'" + HZ001 + "\' AS HZ001, left(HC71.hc701," + i + ") as HZ002,HC71.hc702 AS HZ003," + strField + " FROM  ViewHJ3,HC71 " + WhereClause + " GROUP BY HJ1001, HC101,left(HC71.hc701," + i + "),HC71.HC702 " +
                    "union SELECT HJ1001,left(HC101,4)+\'01\' as HC101, \'" + HZ001 + "\' AS HZ001, left(HC71.hc701," + i + ") as HZ002,HC71.hc702 AS HZ003, " + strField + " FROM  ViewHJ3,HC71 " + WhereClause + " And mid(HC101,5,1) in (\'0\',\'1\') and left(HC101,2) not in (\'11\',\'12\',\'31\',\'50\')  and mid(HC101,3,2)<\'21\' GROUP BY HJ1001, left(HC101,4),left(HC71.hc701," + i + "),HC71.hc702 " +
                    "union SELECT HJ1001,left(HC101,4)+\'00\' as HC101, \'" + HZ001 + "\' AS HZ001, left(HC71.hc701," + i + ") as HZ002,HC71.hc702 AS HZ003," + strField + " FROM  ViewHJ3,HC71 " + WhereClause + " GROUP BY HJ1001, left(HC101,4),left(HC71.hc701," + i + "),HC71.hc702)";
+            this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.CommandText = sSql;
             this.Adapter.SelectCommand.ExecuteNonQuery();
             } finally {
@@ -165,6 +169,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ3DataSetTableAdapters {
                 "union SELECT HJ1001, left(HC101,4)+\'01\' as HC101, \'" + HZ001 + "\' AS HZ001, HZ002,HZ003, count(HJ1002) AS HZ201 FROM (SELECT distinct(HJ1002)," +
                 "HJ1001,HC101,left(HC71.hc701," + i + ") as HZ002 , HC71.HC702 as HZ003 from ViewHJ3,HC71" + WhereClause +
                 " And mid(HC101,5,1) in (\'0\',\'1\') and left(HC101,2) not in (\'11\',\'12\',\'31\',\'50\')  and mid(HC101,3,2)<\'21\') GROUP BY HJ1001, left(HC101,4),HZ002,HZ003) ";
+            this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.CommandText = sSql;
             this.Adapter.SelectCommand.ExecuteNonQuery();
             } finally {
@@ -194,6 +199,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ3DataSetTableAdapters {
             string sSql = "insert into HZ2 select * from (" +
                    "SELECT HJ1001, HC101, \'" + HZ001 + "\' AS HZ001, left(HC71.hc701," + i + ") as HZ002,HC71.hc702 AS HZ003," + strField + " FROM  ViewHJ3,HC71 " + WhereClause + " GROUP BY HJ1001, HC101,left(HC71.hc701," + i + "),HC71.HC702 " +
                    "union SELECT HJ1001,left(HC101,4)+\'01\' as HC101, \'" + HZ001 + "\' AS HZ001, left(HC71.hc701," + i + ") as HZ002,HC71.hc702 AS HZ003, " + strField + " FROM  ViewHJ3,HC71 " + WhereClause + " And mid(HC101,5,1) in (\'0\',\'1\') and left(HC101,2) not in (\'11\',\'12\',\'31\',\'50\')  and mid(HC101,3,2)<\'21\' GROUP BY HJ1001, left(HC101,4),left(HC71.hc701," + i + "),HC71.hc702)";
+            this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.CommandText = sSql;
             this.Adapter.SelectCommand.ExecuteNonQuery();
             } finally {
@@ -226,6 +232,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ3DataSetTableAdapters {
                 "HZ002,HZ003, count(HJ1002) AS HZ201  FROM (SELECT distinct(HJ1002)," +
                 "HJ1001,HC101,left(HC71.hc701," + i + ") as HZ002, HC71.HC702 as HZ003 from ViewHJ3, HC71 " + WhereClause +
                 ")  GROUP BY HJ1001, HC101,HZ002,HZ003";
+            this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.CommandText = sSql;
             this.Adapter.SelectCommand.ExecuteNonQuery();
             } finally {
@@ -253,6 +260,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ3DataSetTableAdapters {
                     break;
             }
             string sSql = "insert into HZ2 SELECT HJ1001, HC101, \'" + HZ001 + "\' AS HZ001, left(HC71.hc701," + i + ") as HZ002,HC71.hc702 AS HZ003," + strField + " FROM  ViewHJ3,HC71 " + WhereClause + " GROUP BY HJ1001, HC101,left(HC71.hc701," + i + "),HC71.HC702";
+            this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.CommandText = sSql;
             this.Adapter.SelectCommand.ExecuteNonQuery();
             } finally {
@@ -299,7 +307,8 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ3DataSetTableAdapters {
                  "union SELECT HJ1001, left(HC101,2)+\'0000\' as HC101, \'" + HZ001 + "\' AS HZ001,HZ002,HZ003, count(HJ1002) AS HZ201" +
                  "  FROM (SELECT distinct(HJ1002),HJ1001,HC101,\'" + s + "\' AS HZ002,\'其它行业\' AS HZ003 from ViewHJ3 " + WhereClause2 +
                  ")  GROUP BY HJ1001, left(HC101,2),HZ002,HZ003 )";
-                this.Adapter.SelectCommand.CommandText = sSql;
+                this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand.CommandText = sSql;
                 this.Adapter.SelectCommand.ExecuteNonQuery();
             } else {
                 HZ001 = (HZ001 ?? "").Replace("'", "''");
@@ -317,7 +326,8 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ3DataSetTableAdapters {
                  "union SELECT HJ1001, left(HC101,2)+\'0000\' as HC101, \'" + HZ001 + "\' AS HZ001, HZ002,HZ003, count(HJ1002) AS HZ201" +
                  " FROM (SELECT distinct(HJ1002),HJ1001,HC101," + CodeTableName + "." + CodeTableField1 + " as HZ002," + CodeTableField2 + " AS HZ003 from ViewHJ3," + CodeTableName + WhereClause +
                  ") GROUP BY HJ1001, left(HC101,2),HZ002,HZ003)";
-                this.Adapter.SelectCommand.CommandText = sSql;
+                this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand.CommandText = sSql;
                 this.Adapter.SelectCommand.ExecuteNonQuery();
             }
             } finally {
