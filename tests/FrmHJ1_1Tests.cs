@@ -134,6 +134,20 @@ public class FrmHJ1_1Tests : IDisposable
     }
 
     [Fact]
+    public void SaveOfAnAddedEnterpriseWhoseRegionIsNotInTheListIsRefused()
+    {
+        Sql("insert into HJ1_2 (HJ1001, HJ1002, HC101, HJ1003) values (2008, '12345678-9', '110102', '甲厂')");
+        // Frm数据整理.Data修改：按整理添加记录打开；110102 不在行政区列表中，行政区无选中项
+        mdi.Show();
+        FrmHJ1_1 frm = new FrmHJ1_1 { MdiParent = mdi, HJ1_1状态 = ALVIREX.DataValidation.BusinessRules.录入状态.整理添加记录 };
+        frm.Show();
+        frm.Set基本值(Sql("select * from HJ1_2"));
+        foreach (Action save in new Action[] { () => Get<Button>(frm, "btn保存").PerformClick(), () => Click(frm, "hJBindingNavigatorSaveItem") })
+            Assert.Contains("【行政地区代码】为空", Dialogs(save).Single(b => b.StartsWith("填写内容错误")));
+        Assert.Equal(0, Sql("select * from HJ").Rows.Count);
+    }
+
+    [Fact]
     public void PageSaveRefusesAnEnterpriseAlreadyEntered()
     {
         Seed("11111111-1");

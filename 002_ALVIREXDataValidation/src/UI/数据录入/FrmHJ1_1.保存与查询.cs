@@ -21,7 +21,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             Int32 int年份 = AreaRules.年份;
             //用户
             string str用户 = string.Empty;
-            str用户 = hC101ComboBox.SelectedValue.ToString();
+            str用户 = Convert.ToString(hC101ComboBox.SelectedValue);
 
             if (tabControl1.SelectedIndex == 0)
             {

@@ -472,7 +472,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
             {
                 m_HJ1_1Data.HJ1002 = HJ1002新代码;
                 string hc101 = string.Empty;
-                hc101 = hC101ComboBox.SelectedValue.ToString();
+                hc101 = Convert.ToString(hC101ComboBox.SelectedValue);
                 m_HJ1_1Data.Id_Key = hJ1001TextBox.Text.Trim() + "|" + HJ1002新代码 + "|" + hc101;
                 error = m_HJ1_1Data.CheckKeys_新纪录保存();
             }
