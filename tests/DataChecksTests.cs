@@ -192,6 +192,25 @@ public class DataChecksTests : IDisposable
     }
 
     [Fact]
+    public void SummaryCheckListsAStoredRowTheRecomputationHasNoRowFor()
+    {
+        Regions("130000|河北省", "130100|石家庄市", "130102|长安区", "130121|井陉县");
+        Enterprise("130121", "B", "HJ1021", 7.0);
+        HZH1DataSet.HZH1DataTable hzh1 = new HZH1DataSet.HZH1DataTable();
+        Summary(hzh1, "130102", "1", "原表", "HZH1005", 5.0);   // 长安区 has no enterprise
+        Summary(hzh1, "130121", "1", "原表", "HZH1004", 1.0, "HZH1005", 7.0);
+        new HZH1TableAdapter { Connection = AppConfig.GxConnection }.Update(hzh1);
+        new HZ1TableAdapter { Connection = AppConfig.GxConnection }.Update(Summary(new HZ1DataSet.HZ1DataTable(), "130000", "1", "总计", "HZ1007", 40.0));
+        new HZ6TableAdapter { Connection = AppConfig.GxConnection }.Update(Summary(new HZ6DataSet.HZ6DataTable(), "130000", "1", "原表", "HZ601", 4.0));
+
+        Frm综表校验 frm = Open(new Frm综表校验());
+        Assert.Equal(new[] { "130000:总计" }, Check(frm, "rbHZ1", "btnOK", "dataGridView1", "HC101", "HZ003"));
+        Assert.Equal(new[] { "130000:原表" }, Check(frm, "rbHZ6", "btnOK", "dataGridView1", "HC101", "HZ003"));
+        Find<ComboBox>(frm, "cmbHC101").SelectedValue = "130100";
+        Assert.Equal(new[] { "130102" }, Check(frm, "rbHZH1", "btnOK", "dataGridView1", "HC101"));
+    }
+
+    [Fact]
     public void SummaryCheckOfAProvinceCountsACityWithOnlyItsOwnHZ6RowOfTheYearOnly()
     {
         Regions("130000|河北省", "130100|石家庄市", "130102|长安区", "130200|唐山市");

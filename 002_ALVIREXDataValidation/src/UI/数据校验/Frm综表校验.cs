@@ -275,6 +275,11 @@ namespace ALVIREX.DataValidation.UI.数据校验
                 {
                     dr_target = drs[0];
                 }
+                else
+                {
+                    target_data.ImportRow(dr_source);
+                    continue;
+                }
                 for (int j = 0; j < data.Columns.Count; j++)
                 {
                     str = data.Columns[j].ColumnName;
@@ -384,6 +389,11 @@ namespace ALVIREX.DataValidation.UI.数据校验
                 {
                     dr_target = drs[0];
 
+                }
+                else
+                {
+                    target_data.ImportRow(dr_source);
+                    continue;
                 }
                 for (int j = 0; j < table.Columns.Count; j++)
                 {
@@ -510,6 +520,11 @@ namespace ALVIREX.DataValidation.UI.数据校验
                 if (drs.Length == 1)
                 {
                     dr_target = drs[0];
+                }
+                else
+                {
+                    target_data.ImportRow(dr_source);
+                    continue;
                 }
                 for (int j = 0; j < data.Columns.Count; j++)
                 {
