@@ -381,6 +381,18 @@ public class DataChecksTests : IDisposable
     }
 
     [Fact]
+    public void WaterCodeAuditOfARegionWithoutHC108RowsListsTheCodesNotInHC7()
+    {
+        Regions("130100|石家庄市", "130102|长安区");
+        new HC7TableAdapter { Connection = AppConfig.GxConnection }.Update(Add(new HC7DataSet.HC7DataTable(), "HC701", "10010000"));
+        Enterprise("130102", "123456789-0", "HC701", "10010000");
+        Enterprise("130102", "323456789-0", "HC701", "10020000");
+
+        Frm属性代码审核 frm = Open(new Frm属性代码审核());
+        Assert.Equal(new[] { "323456789-0:10020000" }, Check(frm, "radioBtnHC701", "btn_检查", "dataGridView检查", "企业法人代码", "受纳水体代码"));
+    }
+
+    [Fact]
     public void ReasonablenessCheckListsTheRecordsItsRuleNamesAndOpensTheOneClickedInTheSortedGrid()
     {
         Regions("130100|石家庄市", "130102|长安区");

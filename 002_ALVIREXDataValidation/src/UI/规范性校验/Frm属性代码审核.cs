@@ -182,15 +182,18 @@ namespace ALVIREX.DataValidation.UI.规范性校验
                         strCodeTwo = strCodeTwo + "'" + row[0].ToString() + "',";
                     }
                 }
-                strCodeTwo = strCodeTwo.Substring(0, strCodeTwo.Length - 1);
-
-                sqlStr = " Select HJ1001 as 统计年份 ,HJ1002 as 企业法人代码 ,HJ1003 as 企业详细名称 ,HC101 as 行政地区,HC701 AS 受纳水体代码 ,HC702  AS 受纳水体名称 from "
-                    + TableName + strWhere + " and left(hc701,1) not in (" + strCodeTwo + ")";
-
-                tb = hJ5TableAdapter.FillByWhereClause(sqlStr);
-                foreach (DataRow row in tb.Rows)
+                if (strCodeTwo != null)
                 {
-                    Tb检查.ImportRow(row);
+                    strCodeTwo = strCodeTwo.Substring(0, strCodeTwo.Length - 1);
+
+                    sqlStr = " Select HJ1001 as 统计年份 ,HJ1002 as 企业法人代码 ,HJ1003 as 企业详细名称 ,HC101 as 行政地区,HC701 AS 受纳水体代码 ,HC702  AS 受纳水体名称 from "
+                        + TableName + strWhere + " and left(hc701,1) not in (" + strCodeTwo + ")";
+
+                    tb = hJ5TableAdapter.FillByWhereClause(sqlStr);
+                    foreach (DataRow row in tb.Rows)
+                    {
+                        Tb检查.ImportRow(row);
+                    }
                 }
             }
 
