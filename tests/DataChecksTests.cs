@@ -211,6 +211,18 @@ public class DataChecksTests : IDisposable
     }
 
     [Fact]
+    public void SummaryCheckOfACountysHZ6FindsItsOwnRow()
+    {
+        Regions("130100|石家庄市", "130121|井陉县");
+        new HZ6TableAdapter { Connection = AppConfig.GxConnection }.Update(Summary(new HZ6DataSet.HZ6DataTable(), "130121", "1", "原表", "HZ601", 1.0));
+
+        Frm综表校验 frm = Open(new Frm综表校验());
+        Find<ComboBox>(frm, "cmbHC101").SelectedValue = "130121";
+        Find<RadioButton>(frm, "rbHZ6").Checked = true;
+        Assert.Equal("综表汇总结果正确！", Click(frm, "btnOK"));
+    }
+
+    [Fact]
     public void SummaryCheckOfAProvinceCountsACityWithOnlyItsOwnHZ6RowOfTheYearOnly()
     {
         Regions("130000|河北省", "130100|石家庄市", "130102|长安区", "130200|唐山市");

@@ -360,6 +360,11 @@ namespace ALVIREX.DataValidation.UI.数据校验
             {
                 targetData = summaryObj.辖区HZ6SummaryRoot(HC101);
             }
+            else
+            {
+                //县区：综6表在本级录入，汇总条件只取本县区的行
+                targetData = summaryObj.辖区HZ6SummaryRoot(HC101);
+            }
            
             DataRow[] drs = null;
             DataRow dr_target = null;
