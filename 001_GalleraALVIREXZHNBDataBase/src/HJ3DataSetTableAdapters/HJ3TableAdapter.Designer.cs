@@ -308,7 +308,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ3DataSetTableAdapters {
                  "  FROM (SELECT distinct(HJ1002),HJ1001,HC101,\'" + s + "\' AS HZ002,\'其它行业\' AS HZ003 from ViewHJ3 " + WhereClause2 +
                  ")  GROUP BY HJ1001, left(HC101,2),HZ002,HZ003 )";
                 this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.CommandText = sSql;
+                this.Adapter.SelectCommand.CommandText = sSql;
                 this.Adapter.SelectCommand.ExecuteNonQuery();
             } else {
                 HZ001 = (HZ001 ?? "").Replace("'", "''");
@@ -327,7 +327,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ3DataSetTableAdapters {
                  " FROM (SELECT distinct(HJ1002),HJ1001,HC101," + CodeTableName + "." + CodeTableField1 + " as HZ002," + CodeTableField2 + " AS HZ003 from ViewHJ3," + CodeTableName + WhereClause +
                  ") GROUP BY HJ1001, left(HC101,2),HZ002,HZ003)";
                 this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.CommandText = sSql;
+                this.Adapter.SelectCommand.CommandText = sSql;
                 this.Adapter.SelectCommand.ExecuteNonQuery();
             }
             } finally {
