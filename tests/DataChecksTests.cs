@@ -285,6 +285,11 @@ public class DataChecksTests : IDisposable
         Click(frm, "btn_清除");
         Assert.Empty(new HJTableAdapter { Connection = AppConfig.GxConnection }.Fill(" where HJ1002 = 'T1'").Rows);
         Assert.Empty(tidy("radioBtn条件2"));
+        tidy("radioBtn条件1");
+        Find<NumericUpDown>(frm, "hJ1001NmericUpDown").Value = 2007;   // 该年没有数据：表中不再留上一条件的行
+        Find<RadioButton>(frm, "radioBtn条件3").Checked = true;
+        Assert.Equal("没有符合该条件的不合理的数据！", Click(frm, "btn_检查"));
+        Assert.Equal("没有要进行修改的数据！", Click(frm, "btn_修改"));
     }
 
     [Fact]

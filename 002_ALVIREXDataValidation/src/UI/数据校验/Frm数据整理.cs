@@ -301,6 +301,7 @@ namespace ALVIREX.DataValidation.UI.数据校验
                 }
                 else
                 {
+                    this.dataGridView检查.DataSource = null;
                     System.Windows.Forms.MessageBox.Show("没有符合该条件的不合理的数据！", "系统消息", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
 
                 }
