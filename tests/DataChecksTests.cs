@@ -275,6 +275,7 @@ public class DataChecksTests : IDisposable
         Frm数据整理 frm = Open(new Frm数据整理());
         Func<string, string[]> tidy = condition => Check(frm, condition, "btn_检查", "dataGridView检查", "企业法人代码", "行政地区");
         Assert.Equal(new[] { "S1:130102|长安区" }, tidy("radioBtn条件1"));   // 自备电厂的企业不在HJ中
+        Assert.Equal(1, Find<DataGridView>(frm, "dataGridView检查").Rows.Count);   // 没有可双击的空白新行
         Assert.Equal("S1", Opened(frm, "btn_修改", "hJ1002TextBox"));          // 以火电厂的基本信息添加
         Assert.Equal(new[] { "A:130102|长安区", "T2:130102|长安区" }, tidy("radioBtn条件3"));    // 污水处理厂不在HJ5中
         Assert.Equal("A", Opened(frm, "btn_修改", "hJ1002TextBox"));

@@ -140,6 +140,7 @@ namespace ALVIREX.DataValidation.UI.数据校验
             // 
             // dataGridView检查
             // 
+            this.dataGridView检查.AllowUserToAddRows = false;
             this.dataGridView检查.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dataGridView检查.Location = new System.Drawing.Point(2, 66);
             this.dataGridView检查.Name = "dataGridView检查";
