@@ -387,14 +387,16 @@ public class DataChecksTests : IDisposable
         Enterprise("130102", "323456789-0", "HC701", "10020000");
         Enterprise("130102", "423456789-0", "HC301", "2610", "HC702", "某河");
         Enterprise("139999", "42", "HC301", "2610");
+        Enterprise("1399", "523456789-0", "HC301", "2610");   // 不足6位的行政区代码
 
         Frm属性代码审核 frm = Open(new Frm属性代码审核());
         Func<string, string, string[]> audit = (kind, column) => Check(frm, kind, "btn_检查", "dataGridView检查", "企业法人代码", column);
         Assert.Equal(new[] { "223456789-0:5010|不存在该行业", "323456789-0:" }, audit("radioBtnHC301", "行业类别"));
         // 不在受纳水体代码表中、只填了名称；首位不属于本地区
         Assert.Equal(new[] { "323456789-0:10020000", "423456789-0:", "223456789-0:20010000" }, audit("radioBtnHC701", "受纳水体代码"));
-        Assert.Equal(new[] { "42:139999" }, audit("radioBtnHC101", "行政地区"));
+        Assert.Equal(new[] { "42:139999", "523456789-0:1399" }, audit("radioBtnHC101", "行政地区"));
         Assert.Equal("42", Opened(frm, "btn_修改", "hJ1002TextBox"));
+        Assert.Equal("523456789-0", SortedOpened(frm, "dataGridView检查", "企业法人代码", "hJ1002TextBox"));
         Assert.Equal(new[] { "42:【企业法人代码】格式不正确，应该至少存在八位本体码，“-”，一位校验码！" }, audit("radioBtnHJ1002", "出错信息"));
     }
 

@@ -292,7 +292,7 @@ namespace ALVIREX.DataValidation.UI.规范性校验
                 int int统计年份 = Convert.ToInt16(dataGridView检查["统计年份", dataGridView检查.CurrentCell.RowIndex].Value.ToString());
                 string str企业法人代码 = dataGridView检查["企业法人代码", dataGridView检查.CurrentCell.RowIndex].Value.ToString();
                 string str行政地区 = dataGridView检查["行政地区", dataGridView检查.CurrentCell.RowIndex].Value.ToString();
-                str行政地区 = str行政地区.Substring(0, 6);
+                str行政地区 = str行政地区.Split('|')[0];
 
                 if (TableName == "HJ")
                 {
