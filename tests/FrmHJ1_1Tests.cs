@@ -230,6 +230,16 @@ public class FrmHJ1_1Tests : IDisposable
     }
 
     [Fact]
+    public void DeletingTheOnlyEnterpriseReportsItDoneAndDisablesTheEmptyForm()
+    {
+        Seed("11111111-1");
+        FrmHJ1_1 frm = Open();
+        Dialogs(() => Click(frm, "bindingNavigatorDeleteItem"));
+        Assert.Equal("记录成功删除！", mdi.toolStripStatusLabel7.Text);
+        Assert.False(Get<TabControl>(frm, "tabControl1").Enabled);
+    }
+
+    [Fact]
     public void BoilerFiguresEditedWithoutASlashLoseTheOldSecondFigure()
     {
         Seed("11111111-1");

@@ -965,6 +965,8 @@ namespace ALVIREX.DataValidation.UI.数据录入
         private void hJBindingSource_PositionChanged(object sender, EventArgs e)
         {
 
+            if (this.hJBindingSource.Current == null)
+                return;
             LoadHJ1_1HJ1_11();
 
             //将企业标识清空，然后重新从表中读取，避免记录移动后和上一条记录一样（因为实体数据没有根据网格修改）

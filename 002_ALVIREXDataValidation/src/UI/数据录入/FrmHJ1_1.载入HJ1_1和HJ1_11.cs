@@ -12,7 +12,7 @@ namespace ALVIREX.DataValidation.UI.数据录入
         private void LoadHJ1_1HJ1_11()
         {
             
-            if (hJ1001TextBox.Text!=String.Empty&&hJ1002TextBox.Text!=String.Empty)
+            if (hJBindingSource.Current!=null&&hJ1001TextBox.Text!=String.Empty&&hJ1002TextBox.Text!=String.Empty)
             {
                 int hj1=Convert.ToInt16(hJ1001TextBox.Text);
                 String strHC101=null;
