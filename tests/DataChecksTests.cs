@@ -257,6 +257,20 @@ public class DataChecksTests : IDisposable
     }
 
     [Fact]
+    public void SummaryCheckTakesARateTheHZH2EntryLeftEmptyAsZero()
+    {
+        Regions("130100|石家庄市", "130102|长安区");
+        // 录入表只填了用水量就保存时，各率（HZH2004 等）为空
+        new HZH2TableAdapter { Connection = AppConfig.GxConnection }.Update(Summary(new HZH2DataSet.HZH2DataTable(), "130100", "1", "原表",
+            "HZH2001", 30m, "HZH2034", 10m, "HZH2067", 75m, "HZH2037", 20m));
+
+        Frm综表校验 frm = Open(new Frm综表校验());
+        Check(frm, "rbHZH2", "btnOK", "dataGridView1");
+        Assert.Equal(new[] { "工业用水总量:30:10:75", "工业重复用水率::20:20" }, Find<DataGridView>(frm, "dataGridView1").Rows.Cast<DataGridViewRow>().Take(2)
+            .Select(r => string.Join(":", new[] { "字段中文名", "非重点量", "重点量", "所占比例" }.Select(c => r.Cells[c].Value))));
+    }
+
+    [Fact]
     public void TidyUpListsEachConditionsRowsAndClearsIndependentPlantsFromHJ()
     {
         Regions("130100|石家庄市", "130102|长安区");

@@ -130,7 +130,7 @@ namespace ALVIREX.DataValidation.UI.数据校验
                 }
                 else
                 {
-                    r1["所占比例"] = Math.Round(Convert.ToDouble(r1["重点量"]) - Convert.ToDouble(r1["非重点量"]), 2);
+                    r1["所占比例"] = Math.Round((r1["重点量"] == DBNull.Value ? 0d : Convert.ToDouble(r1["重点量"])) - (r1["非重点量"] == DBNull.Value ? 0d : Convert.ToDouble(r1["非重点量"])), 2);
                 }
                 target_data.Rows.Add(r1);
             }
