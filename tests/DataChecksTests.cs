@@ -271,6 +271,19 @@ public class DataChecksTests : IDisposable
     }
 
     [Fact]
+    public void SummaryCheckOfARegionWithoutStoredHZ1OrHZ6RowsSaysSo()
+    {
+        Regions("130100|石家庄市", "130102|长安区");
+        Enterprise("130102", "A", "HJ1021", 5.0);
+
+        Frm综表校验 frm = Open(new Frm综表校验());
+        Find<RadioButton>(frm, "rbHZ1").Checked = true;
+        Assert.Equal("数据库中没有汇总数据，请检查数据库！", Click(frm, "btnOK"));
+        Find<RadioButton>(frm, "rbHZ6").Checked = true;
+        Assert.Equal("数据库中没有汇总数据，请检查数据库！", Click(frm, "btnOK"));
+    }
+
+    [Fact]
     public void TidyUpListsEachConditionsRowsAndClearsIndependentPlantsFromHJ()
     {
         Regions("130100|石家庄市", "130102|长安区");

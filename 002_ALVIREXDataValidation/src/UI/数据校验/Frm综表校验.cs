@@ -263,6 +263,11 @@ namespace ALVIREX.DataValidation.UI.数据校验
             hz1TableAdapter.Connection.ConnectionString = AppConfig.GxConStringValidate;
             DataTable datatable = hz1TableAdapter.Fill(Later_GXLSQueryConditon_HJ101HC101 + " and HZ001 = '1'");
             target_data = data.Clone();
+            if (data.Rows.Count == 0)
+            {
+                MessageBox.Show("数据库中没有汇总数据，请检查数据库！");
+                return;
+            }
             this.progressBar.StepCount = data.Rows.Count;
             for (int i = 0; i < data.Rows.Count; i++)
             {
@@ -382,6 +387,11 @@ namespace ALVIREX.DataValidation.UI.数据校验
                 table = hz6TableAdapter.Fill(Later_GXLSQueryConditon_HJ101HC101 + " and HZ003 = '原表'");
             }
             target_data = table.Clone();
+            if (table.Rows.Count == 0)
+            {
+                MessageBox.Show("数据库中没有汇总数据，请检查数据库！");
+                return;
+            }
             this.progressBar.StepCount = table.Rows.Count;
             DataRow dr_source;
             for (int i = 0; i < table.Rows.Count; i++)
