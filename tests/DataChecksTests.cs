@@ -296,6 +296,7 @@ public class DataChecksTests : IDisposable
         Enterprise("130102", "A", "HCH01", "W9");
         Enterprise("130102", "B", "HCH01", "W1");
         Enterprise("130102", "C");
+        Enterprise("1301", "D", "HCH01", "W9");
         new HJ5TableAdapter { Connection = AppConfig.GxConnection }.Update(Row(new HJ5DataSet.HJ5DataTable(), "130102", "W1"));
         new HJ1_1TableAdapter { Connection = AppConfig.GxConnection }.Update(Row(new HJ1_1DataSet.HJ1_1DataTable(), "130102", "C", "HJ1074", 5m));
 
@@ -304,9 +305,11 @@ public class DataChecksTests : IDisposable
         Assert.Equal(new[] { "S1:130102|长安区" }, tidy("radioBtn条件1"));   // 自备电厂的企业不在HJ中
         Assert.Equal(1, Find<DataGridView>(frm, "dataGridView检查").Rows.Count);   // 没有可双击的空白新行
         Assert.Equal("S1", Opened(frm, "btn_修改", "hJ1002TextBox"));          // 以火电厂的基本信息添加
-        Assert.Equal(new[] { "A:130102|长安区", "T2:130102|长安区" }, tidy("radioBtn条件3"));    // 污水处理厂不在HJ5中
+        Assert.Equal(new[] { "A:130102|长安区", "D:1301|该行政地区在本地区代码表中不存在", "T2:130102|长安区" }, tidy("radioBtn条件3"));    // 污水处理厂不在HJ5中
         Assert.Equal("A", Opened(frm, "btn_修改", "hJ1002TextBox"));
         Find<DataGridView>(frm, "dataGridView检查").CurrentCell = Find<DataGridView>(frm, "dataGridView检查")[0, 1];
+        Assert.Equal("D", Opened(frm, "btn_修改", "hJ1002TextBox"));   // 代码不足6位的也按“|”前的代码打开
+        Find<DataGridView>(frm, "dataGridView检查").CurrentCell = Find<DataGridView>(frm, "dataGridView检查")[0, 2];
         Assert.Equal("T2", Opened(frm, "btn_修改", "HJ1002"));
         Assert.Equal(new[] { "C:130102|长安区" }, tidy("radioBtn条件4"));    // 排入污水处理厂却没填它
         Assert.Equal(new[] { "T1:130102|长安区" }, tidy("radioBtn条件2"));   // 独立火电厂也在HJ中

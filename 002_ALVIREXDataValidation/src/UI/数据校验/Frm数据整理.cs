@@ -444,7 +444,7 @@ namespace ALVIREX.DataValidation.UI.数据校验
                         FrmHJ1_1 frm = new FrmHJ1_1();
                         frm.HJ1001 = Convert.ToInt16(dataGridView检查["统计年份", dataGridView检查.CurrentCell.RowIndex].Value.ToString());
                         frm.HJ1002 = dataGridView检查["企业法人代码", dataGridView检查.CurrentCell.RowIndex].Value.ToString();
-                        frm.HC101 = dataGridView检查["行政地区", dataGridView检查.CurrentCell.RowIndex].Value.ToString().Substring(0, 6);
+                        frm.HC101 = dataGridView检查["行政地区", dataGridView检查.CurrentCell.RowIndex].Value.ToString().Split('|')[0];
                         frm.MdiParent = this.ParentForm;
                         frm.HJ1_1状态 = 录入状态.整理修改记录;
 
@@ -457,7 +457,7 @@ namespace ALVIREX.DataValidation.UI.数据校验
                         FrmHJ1_2 frm = new FrmHJ1_2();
                         frm.HJ1001Quary = Convert.ToInt16(dataGridView检查["统计年份", dataGridView检查.CurrentCell.RowIndex].Value.ToString());
                         frm.HJ1002Quary = dataGridView检查["企业法人代码", dataGridView检查.CurrentCell.RowIndex].Value.ToString();
-                        frm.HC101Quary = dataGridView检查["行政地区", dataGridView检查.CurrentCell.RowIndex].Value.ToString().Substring(0, 6);
+                        frm.HC101Quary = dataGridView检查["行政地区", dataGridView检查.CurrentCell.RowIndex].Value.ToString().Split('|')[0];
                         frm.MdiParent = this.ParentForm;
                         frm.HJ1_2状态 = 录入状态.整理修改记录;
 
@@ -472,7 +472,7 @@ namespace ALVIREX.DataValidation.UI.数据校验
                         FrmHJ1_1 frm = new FrmHJ1_1();
                         frm.HJ1001 = Convert.ToInt16(dataGridView检查["统计年份", dataGridView检查.CurrentCell.RowIndex].Value.ToString());
                         frm.HJ1002 = dataGridView检查["企业法人代码", dataGridView检查.CurrentCell.RowIndex].Value.ToString();
-                        frm.HC101 = dataGridView检查["行政地区", dataGridView检查.CurrentCell.RowIndex].Value.ToString().Substring(0, 6);
+                        frm.HC101 = dataGridView检查["行政地区", dataGridView检查.CurrentCell.RowIndex].Value.ToString().Split('|')[0];
                         frm.MdiParent = this.ParentForm;
                         frm.HJ1_1状态 = 录入状态.整理修改记录;
 
@@ -485,7 +485,7 @@ namespace ALVIREX.DataValidation.UI.数据校验
                         FrmHJ1_2 frm = new FrmHJ1_2();
                         frm.HJ1001Quary = Convert.ToInt16(dataGridView检查["统计年份", dataGridView检查.CurrentCell.RowIndex].Value.ToString());
                         frm.HJ1002Quary = dataGridView检查["企业法人代码", dataGridView检查.CurrentCell.RowIndex].Value.ToString();
-                        frm.HC101Quary = dataGridView检查["行政地区", dataGridView检查.CurrentCell.RowIndex].Value.ToString().Substring(0, 6);
+                        frm.HC101Quary = dataGridView检查["行政地区", dataGridView检查.CurrentCell.RowIndex].Value.ToString().Split('|')[0];
                         frm.MdiParent = this.ParentForm;
                         frm.HJ1_2状态 = 录入状态.整理修改记录;
 
